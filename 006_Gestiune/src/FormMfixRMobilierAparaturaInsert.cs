@@ -1,0 +1,293 @@
+using System;
+using WControl;
+
+namespace Gestiune
+{
+    /// <summary>
+    /// Each control's DataBindColumn names the column it fills.
+    /// </summary>
+    public class FormMfixRMobilierAparaturaInsert : WDbInsertForm
+    {
+        /// <summary>
+        /// AutoUpdateNextIdField names this control, so it is prefilled with the next free number.
+        /// </summary>
+        private WNumericBox NR_INVENTAR;
+        private WTextBox DENUMIRE;
+        private WTextBox MATERIAL;
+        private WTextBox CARACTERISTICI;
+        /// <summary>
+        /// Hidden and unlabelled, yet flagged isPkField like NR_INVENTAR and DENUMIRE, so the user
+        /// never edits it here.
+        /// </summary>
+        private WTextBox REGISTRU;
+        private WTextBox DIMENSIUNI;
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.Container components = null;
+
+        public FormMfixRMobilierAparaturaInsert()
+        {
+            //
+            // Required for Windows Form Designer support
+            //
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose( bool disposing )
+        {
+            if( disposing )
+            {
+                if (components != null) 
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose( disposing );
+        }
+
+		#region Windows Form Designer generated code
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.NR_INVENTAR = new WControl.WNumericBox();
+            this.DENUMIRE = new WControl.WTextBox();
+            this.MATERIAL = new WControl.WTextBox();
+            this.CARACTERISTICI = new WControl.WTextBox();
+            this.REGISTRU = new WControl.WTextBox();
+            this.DIMENSIUNI = new WControl.WTextBox();
+            this.groupPanelControls.SuspendLayout();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NR_INVENTAR)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // groupPanelControls
+            // 
+            this.groupPanelControls.AutoScroll = true;
+            this.groupPanelControls.Controls.Add(this.DIMENSIUNI);
+            this.groupPanelControls.Controls.Add(this.CARACTERISTICI);
+            this.groupPanelControls.Controls.Add(this.MATERIAL);
+            this.groupPanelControls.Controls.Add(this.DENUMIRE);
+            this.groupPanelControls.Controls.Add(this.NR_INVENTAR);
+            this.groupPanelControls.Controls.Add(this.REGISTRU);
+            this.groupPanelControls.Size = new System.Drawing.Size(424, 167);
+            // 
+            // 
+            // 
+            this.groupPanelControls.Style.BackColor = System.Drawing.Color.Gainsboro;
+            this.groupPanelControls.Style.BackColor2 = System.Drawing.Color.LightSteelBlue;
+            this.groupPanelControls.Style.BackColorGradientAngle = 90;
+            this.groupPanelControls.Style.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanelControls.Style.BorderBottomWidth = 1;
+            this.groupPanelControls.Style.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanelControls.Style.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanelControls.Style.BorderLeftWidth = 1;
+            this.groupPanelControls.Style.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanelControls.Style.BorderRightWidth = 1;
+            this.groupPanelControls.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanelControls.Style.BorderTopWidth = 1;
+            this.groupPanelControls.Style.CornerDiameter = 4;
+            this.groupPanelControls.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            this.groupPanelControls.Style.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.groupPanelControls.Style.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.groupPanelControls.Style.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            // 
+            // 
+            // 
+            this.groupPanelControls.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            // 
+            // 
+            // 
+            this.groupPanelControls.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            // 
+            // panel1
+            // 
+            this.panel1.Size = new System.Drawing.Size(440, 209);
+            // 
+            // panel2
+            // 
+            this.panel2.Location = new System.Drawing.Point(0, 209);
+            this.panel2.Size = new System.Drawing.Size(440, 40);
+            // 
+            // NR_INVENTAR
+            // 
+            this.NR_INVENTAR.AllowEmptyState = false;
+            // 
+            // 
+            // 
+            this.NR_INVENTAR.BackgroundStyle.BackColor = System.Drawing.Color.Khaki;
+            this.NR_INVENTAR.BackgroundStyle.Class = "DateTimeInputBackground";
+            this.NR_INVENTAR.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.NR_INVENTAR.ButtonFreeText.Shortcut = DevComponents.DotNetBar.eShortcut.F2;
+            this.NR_INVENTAR.ChangeBgColorOnFocus = true;
+            this.NR_INVENTAR.DataBindColumn = "NR_INVENTAR";
+            this.NR_INVENTAR.decimalValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.NR_INVENTAR.DisplayFormat = "0";
+            this.NR_INVENTAR.Increment = 1;
+            this.NR_INVENTAR.int32Value = 0;
+            this.NR_INVENTAR.int64Value = ((long)(0));
+            this.NR_INVENTAR.isPkField = true;
+            this.NR_INVENTAR.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.NR_INVENTAR.LabelLeftDistance = 250;
+            this.NR_INVENTAR.LabelPosition = WControl.ControlLabelPosition.Left;
+            this.NR_INVENTAR.LabelText = "Nr. Inventar:";
+            this.NR_INVENTAR.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.NR_INVENTAR.Location = new System.Drawing.Point(88, 8);
+            this.NR_INVENTAR.MaxValue = 9.2233720368547758E+18;
+            this.NR_INVENTAR.MinValue = -9.2233720368547758E+18;
+            this.NR_INVENTAR.Name = "NR_INVENTAR";
+            this.NR_INVENTAR.RequiredField = true;
+            this.NR_INVENTAR.ShowUpDown = true;
+            this.NR_INVENTAR.Size = new System.Drawing.Size(100, 22);
+            this.NR_INVENTAR.TabIndex = 0;
+            this.NR_INVENTAR.ValueType = WControl.WNumericBoxValueTypes.decimalValue;
+            // 
+            // DENUMIRE
+            // 
+            this.DENUMIRE.BackColor = System.Drawing.Color.White;
+            // 
+            // 
+            // 
+            this.DENUMIRE.Border.Class = "TextBoxBorder";
+            this.DENUMIRE.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.DENUMIRE.ChangeBgColorOnFocus = true;
+            this.DENUMIRE.DataBindColumn = "DENUMIRE";
+            this.DENUMIRE.isPkField = true;
+            this.DENUMIRE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.DENUMIRE.LabelLeftDistance = 250;
+            this.DENUMIRE.LabelPosition = WControl.ControlLabelPosition.Left;
+            this.DENUMIRE.LabelText = "Denumire:";
+            this.DENUMIRE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.DENUMIRE.Location = new System.Drawing.Point(88, 36);
+            this.DENUMIRE.Name = "DENUMIRE";
+            this.DENUMIRE.PreventEnterBeep = true;
+            this.DENUMIRE.RequiredField = true;
+            this.DENUMIRE.Size = new System.Drawing.Size(300, 22);
+            this.DENUMIRE.TabIndex = 1;
+            // 
+            // MATERIAL
+            // 
+            this.MATERIAL.BackColor = System.Drawing.Color.White;
+            // 
+            // 
+            // 
+            this.MATERIAL.Border.Class = "TextBoxBorder";
+            this.MATERIAL.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.MATERIAL.ChangeBgColorOnFocus = true;
+            this.MATERIAL.DataBindColumn = "MATERIAL";
+            this.MATERIAL.isPkField = false;
+            this.MATERIAL.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.MATERIAL.LabelLeftDistance = 250;
+            this.MATERIAL.LabelPosition = WControl.ControlLabelPosition.Left;
+            this.MATERIAL.LabelText = "Material:";
+            this.MATERIAL.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.MATERIAL.Location = new System.Drawing.Point(88, 74);
+            this.MATERIAL.Name = "MATERIAL";
+            this.MATERIAL.PreventEnterBeep = true;
+            this.MATERIAL.RequiredField = false;
+            this.MATERIAL.Size = new System.Drawing.Size(300, 22);
+            this.MATERIAL.TabIndex = 2;
+            // 
+            // CARACTERISTICI
+            // 
+            this.CARACTERISTICI.BackColor = System.Drawing.Color.White;
+            // 
+            // 
+            // 
+            this.CARACTERISTICI.Border.Class = "TextBoxBorder";
+            this.CARACTERISTICI.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.CARACTERISTICI.ChangeBgColorOnFocus = true;
+            this.CARACTERISTICI.DataBindColumn = "CARACTERISTICI";
+            this.CARACTERISTICI.isPkField = false;
+            this.CARACTERISTICI.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.CARACTERISTICI.LabelLeftDistance = 250;
+            this.CARACTERISTICI.LabelPosition = WControl.ControlLabelPosition.Left;
+            this.CARACTERISTICI.LabelText = "Caracteristici:";
+            this.CARACTERISTICI.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.CARACTERISTICI.Location = new System.Drawing.Point(88, 102);
+            this.CARACTERISTICI.Name = "CARACTERISTICI";
+            this.CARACTERISTICI.PreventEnterBeep = true;
+            this.CARACTERISTICI.RequiredField = false;
+            this.CARACTERISTICI.Size = new System.Drawing.Size(300, 22);
+            this.CARACTERISTICI.TabIndex = 3;
+            // 
+            // REGISTRU
+            // 
+            this.REGISTRU.BackColor = System.Drawing.Color.White;
+            // 
+            // 
+            // 
+            this.REGISTRU.Border.Class = "TextBoxBorder";
+            this.REGISTRU.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.REGISTRU.ChangeBgColorOnFocus = true;
+            this.REGISTRU.DataBindColumn = "REGISTRU";
+            this.REGISTRU.isPkField = true;
+            this.REGISTRU.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.REGISTRU.LabelLeftDistance = 0;
+            this.REGISTRU.LabelPosition = WControl.ControlLabelPosition.Left;
+            this.REGISTRU.LabelText = "";
+            this.REGISTRU.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.REGISTRU.Location = new System.Drawing.Point(315, 8);
+            this.REGISTRU.Name = "REGISTRU";
+            this.REGISTRU.PreventEnterBeep = true;
+            this.REGISTRU.RequiredField = false;
+            this.REGISTRU.Size = new System.Drawing.Size(73, 22);
+            this.REGISTRU.TabIndex = 7;
+            this.REGISTRU.Visible = false;
+            // 
+            // DIMENSIUNI
+            // 
+            this.DIMENSIUNI.BackColor = System.Drawing.Color.White;
+            // 
+            // 
+            // 
+            this.DIMENSIUNI.Border.Class = "TextBoxBorder";
+            this.DIMENSIUNI.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.DIMENSIUNI.ChangeBgColorOnFocus = true;
+            this.DIMENSIUNI.DataBindColumn = "DIMENSIUNI";
+            this.DIMENSIUNI.isPkField = false;
+            this.DIMENSIUNI.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.DIMENSIUNI.LabelLeftDistance = 250;
+            this.DIMENSIUNI.LabelPosition = WControl.ControlLabelPosition.Left;
+            this.DIMENSIUNI.LabelText = "Dimensiuni:";
+            this.DIMENSIUNI.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.DIMENSIUNI.Location = new System.Drawing.Point(88, 130);
+            this.DIMENSIUNI.Name = "DIMENSIUNI";
+            this.DIMENSIUNI.PreventEnterBeep = true;
+            this.DIMENSIUNI.RequiredField = false;
+            this.DIMENSIUNI.Size = new System.Drawing.Size(300, 22);
+            this.DIMENSIUNI.TabIndex = 4;
+            // 
+            // FormMfixRMobilierAparaturaInsert
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoUpdateNextIdField = "NR_INVENTAR";
+            this.ClientSize = new System.Drawing.Size(440, 249);
+            this.Name = "FormMfixRMobilierAparaturaInsert";
+            this.Text = "Mobiler, aparatura si decoratiuni";
+            this.Title = "Adaugare";
+            this.TitleText = "Mobiler, aparatura si decoratiuni";
+            this.Controls.SetChildIndex(this.panel2, 0);
+            this.Controls.SetChildIndex(this.panel1, 0);
+            this.groupPanelControls.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NR_INVENTAR)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+    }
+}

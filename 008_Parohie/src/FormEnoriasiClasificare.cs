@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using WAppControl;
+using FirebirdSql.Data.FirebirdClient;
+using WData;
+using WControl;
+using WDock;
+
+namespace Parohie
+{
+    public class FormEnoriasiClasificare : ContentV4
+    {
+        private WControl.WListView wListView1;
+        private System.Windows.Forms.ColumnHeader columnHeader1;
+        private System.Windows.Forms.ColumnHeader columnHeader2;
+
+        public FormEnoriasiClasificare()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The table is created before the list is configured and filled, so the first load also
+        /// works on a database that lacks it.
+        /// </summary>
+        private void FormEnoriasiClasificare_Load(object sender, EventArgs e)
+        {
+            (globalFb as GlobalFbAp).createParohieTipuriDeEnoriasiFbda();
+            setListViewValues(wListView1);
+            // The insert form is attached before the items are loaded, so adding and editing use
+            // it from the start.
+            wListView1.DbForm = new FormEnoriasiClasificareInsert();
+            wListView1.getItems(false);
+            AppGlobalFunctions.setPrintProperties(wListView1, false, new int[] { 60, 500 }, false, true, WAppControl.Properties.Resources.portrait_empty_report, globalFb.clientData, Title, " ");
+        }
+
+        private System.ComponentModel.IContainer components = null;
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.wListView1 = new WControl.WListView();
+            this.columnHeader1 = ((System.Windows.Forms.ColumnHeader)(new System.Windows.Forms.ColumnHeader()));
+            this.columnHeader2 = ((System.Windows.Forms.ColumnHeader)(new System.Windows.Forms.ColumnHeader()));
+            this.metroToolbar2.SuspendLayout();
+            this.SuspendLayout();
+            this.metroToolbar2.BackgroundStyle.BackColor = System.Drawing.Color.Gray;
+            this.metroToolbar2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.metroToolbar2.Location = new System.Drawing.Point(0, 36);
+            this.metroToolbar2.Size = new System.Drawing.Size(934, 42);
+            this.panelFiltersTitle.Location = new System.Drawing.Point(108, 1);
+            this.wListView1.addNewItemAfterLastIndexEdited = false;
+            this.wListView1.allowSorting = true;
+            this.wListView1.ButtonCall = null;
+            this.wListView1.ButtonDelete = this.buttonDelete;
+            this.wListView1.ButtonEmail = null;
+            this.wListView1.ButtonEmailColumn = 0;
+            this.wListView1.ButtonEmailSender = null;
+            this.wListView1.ButtonGet = null;
+            this.wListView1.ButtonInsert = this.buttonInsert;
+            this.wListView1.ButtonInsertRepeat = false;
+            this.wListView1.ButtonMailMerge = null;
+            this.wListView1.ButtonPDF = this.buttonPdf;
+            this.wListView1.ButtonPreview = this.buttonPreview;
+            this.wListView1.ButtonPrint = this.buttonPrint;
+            this.wListView1.ButtonPrintArguments=null;
+            this.wListView1.ButtonSms = null;
+            this.wListView1.ButtonSmsColumn = -1;
+            this.wListView1.ButtonUpdate = this.buttonUpdate;
+            this.wListView1.ButtonXLS = this.buttonXls;
+            this.wListView1.ButtonXLSArguments=null;
+            this.wListView1.ClientInfo = "";
+            this.wListView1.clientInfoItem = null;
+            this.wListView1.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeader1,
+            this.columnHeader2});
+            this.wListView1.ContentInfo = "";
+            this.wListView1.contentInfoItem = null;
+            this.wListView1.DbForm = null;
+            this.wListView1.displayTotalItem1 = false;
+            this.wListView1.displayTotalItem2 = false;
+            this.wListView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.wListView1.DoubleClickActivation = false;
+            this.wListView1.editControls=null;
+            this.wListView1.FixedStringForLastItem=null;
+            this.wListView1.FullRowSelect = true;
+            this.wListView1.globalFb = null;
+            this.wListView1.HasRowNumberColumn = false;
+            this.wListView1.Location = new System.Drawing.Point(0, 36);
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.From_Query;
+            this.wListView1.Name = "wListView1";
+            this.wListView1.OperationDeleteFailMessage=null;
+            this.wListView1.OperationDeleteSuccessMessage=null;
+            this.wListView1.OperationGetFailMessage=null;
+            this.wListView1.OperationGetSuccessMessage=null;
+            this.wListView1.OperationInsertFailMessage=null;
+            this.wListView1.OperationInsertSuccessMessage=null;
+            this.wListView1.OperationUpdateFailMessage=null;
+            this.wListView1.OperationUpdateSuccessMessage=null;
+            this.wListView1.Order = System.Windows.Forms.SortOrder.None;
+            this.wListView1.parentControl = null;
+            this.wListView1.PrintSimpleReport = false;
+            this.wListView1.PrintSimpleReportAddRowFromTotalItem1 = false;
+            this.wListView1.PrintSimpleReportCenterTable = false;
+            this.wListView1.PrintSimpleReportColumnNames=null;
+            this.wListView1.PrintSimpleReportColumns=null;
+            this.wListView1.PrintSimpleReportColumnWidths=null;
+            this.wListView1.PrintSimpleReportFontStyleColumn = -1;
+            this.wListView1.PrintSimpleReportParameterNames=null;
+            this.wListView1.PrintSimpleReportParameters = null;
+            this.wListView1.PrintSimpleReportParameterValues=null;
+            this.wListView1.PrintSimpleReportRowTypeColumn = -1;
+            this.wListView1.PrintSimpleReportTableName=null;
+            this.wListView1.PrintSimpleReportUseTopColumns = false;
+            this.wListView1.PrintSimpleReportXmlResourse=null;
+            this.wListView1.progressBar = null;
+            this.wListView1.selectCommand = "";
+            this.wListView1.selectParameters=null;
+            this.wListView1.Size = new System.Drawing.Size(934, 426);
+            this.wListView1.SortColumn = -1;
+            this.wListView1.subItemsCount = 0;
+            this.wListView1.TabIndex = 2;
+            this.wListView1.tableName = "enoriasiClasificare";
+            this.wListView1.TotalItem1_Columns=null;
+            this.wListView1.TotalItem1_Text=null;
+            this.wListView1.TotalItem12_Columns=null;
+            this.wListView1.TotalItem2_Columns=null;
+            this.wListView1.TotalItem2_Text=null;
+            this.wListView1.UseCompatibleStateImageBehavior = false;
+            this.columnHeader1.Text = "Cod";
+            this.columnHeader2.Text = "Denumire";
+            this.columnHeader2.Width = 300;
+            this.ClientSize = new System.Drawing.Size(934, 462);
+            this.Controls.Add(this.wListView1);
+            this.Name = "FormEnoriasiClasificare";
+            this.showEmailButton = false;
+            this.showFilterPanelDeLaPanaLa = false;
+            this.showFilterPanelLaDataDe = false;
+            this.showFilterPanelLunaAnul = false;
+            this.showFiltersPanel = false;
+            this.showFiltersTitlePanel = false;
+            this.showGetButton = false;
+            this.showGetButtonAfterTitle = false;
+            this.showMailMergeButton = false;
+            this.showSmsButton = false;
+            this.Text = "Tipuri de enoriasi";
+            this.Title = "Tipuri de enoriasi";
+            this.Load += new System.EventHandler(this.FormEnoriasiClasificare_Load);
+            this.Controls.SetChildIndex(this.metroToolbar2, 0);
+            this.Controls.SetChildIndex(this.wListView1, 0);
+            this.metroToolbar2.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+    }
+}

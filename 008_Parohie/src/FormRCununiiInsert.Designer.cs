@@ -1,0 +1,8 @@
+using WControl;
+
+namespace Parohie
+{
+    partial class FormRCununiiInsert 
+    {
+    }
+}
