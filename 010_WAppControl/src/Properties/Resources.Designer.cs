@@ -89,6 +89,12 @@ namespace WAppControl.Properties {
             }
         }
         
+        public static string contabilitate_eb_welvito {
+            get {
+                return ResourceManager.GetString("contabilitate_eb_welvito", resourceCulture);
+            }
+        }
+        
         public static string contabilitate_fisa_partizi {
             get {
                 return ResourceManager.GetString("contabilitate_fisa_partizi", resourceCulture);
