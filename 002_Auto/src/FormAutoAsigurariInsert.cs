@@ -180,7 +180,7 @@ namespace Auto
             this.wDateTimePicker1.IsPopupCalendarOpen = false;
             this.wDateTimePicker1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wDateTimePicker1.LabelLeftDistance = 100;
-            this.wDateTimePicker1.LabelPosition = WControl.ControlLabelPosition.LeftTop;
+            this.wDateTimePicker1.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wDateTimePicker1.LabelText = "Data efectuarii:";
             this.wDateTimePicker1.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wDateTimePicker1.Location = new System.Drawing.Point(94, 36);
@@ -249,7 +249,7 @@ namespace Auto
             this.wDateTimePicker2.IsPopupCalendarOpen = false;
             this.wDateTimePicker2.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wDateTimePicker2.LabelLeftDistance = 100;
-            this.wDateTimePicker2.LabelPosition = WControl.ControlLabelPosition.LeftTop;
+            this.wDateTimePicker2.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wDateTimePicker2.LabelText = "Data expirarii:";
             this.wDateTimePicker2.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wDateTimePicker2.Location = new System.Drawing.Point(94, 64);
@@ -322,7 +322,7 @@ namespace Auto
             this.wNumericBox1.isPkField = false;
             this.wNumericBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wNumericBox1.LabelLeftDistance = 100;
-            this.wNumericBox1.LabelPosition = WControl.ControlLabelPosition.LeftTop;
+            this.wNumericBox1.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wNumericBox1.LabelText = "Valoare platita:";
             this.wNumericBox1.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wNumericBox1.Location = new System.Drawing.Point(94, 146);
@@ -333,7 +333,7 @@ namespace Auto
             this.wNumericBox1.ShowUpDown = true;
             this.wNumericBox1.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox1.TabIndex = 4;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // 
             // 
@@ -348,7 +348,7 @@ namespace Auto
             this.wTextBox1.isPkField = false;
             this.wTextBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wTextBox1.LabelLeftDistance = 100;
-            this.wTextBox1.LabelPosition = WControl.ControlLabelPosition.LeftTop;
+            this.wTextBox1.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wTextBox1.LabelText = "Societate:";
             this.wTextBox1.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wTextBox1.Location = new System.Drawing.Point(94, 92);
@@ -378,7 +378,7 @@ namespace Auto
             this.TIP_ASIGURARE.ItemHeight = 16;
             this.TIP_ASIGURARE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.TIP_ASIGURARE.LabelLeftDistance = 100;
-            this.TIP_ASIGURARE.LabelPosition = WControl.ControlLabelPosition.LeftTop;
+            this.TIP_ASIGURARE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.TIP_ASIGURARE.LabelText = "Tip asigurare:";
             this.TIP_ASIGURARE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.TIP_ASIGURARE.Location = new System.Drawing.Point(94, 8);
@@ -412,7 +412,7 @@ namespace Auto
             this.DATA_DOC_PLATA.IsPopupCalendarOpen = false;
             this.DATA_DOC_PLATA.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DATA_DOC_PLATA.LabelLeftDistance = 100;
-            this.DATA_DOC_PLATA.LabelPosition = WControl.ControlLabelPosition.LeftTop;
+            this.DATA_DOC_PLATA.LabelPosition = WControl.ControlLabelPosition.Left;
             this.DATA_DOC_PLATA.LabelText = "Data platii:";
             this.DATA_DOC_PLATA.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.DATA_DOC_PLATA.Location = new System.Drawing.Point(94, 174);

@@ -117,7 +117,7 @@ namespace Auto
             wListView1.globalFb = null;
             wListView1.HasRowNumberColumn = false;
             wListView1.Location = new System.Drawing.Point(3, 33);
-            wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.MailMerge;
+            wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             wListView1.Name = "wListView1";
             wListView1.OperationDeleteFailMessage = null;
             wListView1.OperationDeleteSuccessMessage = null;
@@ -225,7 +225,7 @@ namespace Auto
             wListView2.globalFb = null;
             wListView2.HasRowNumberColumn = false;
             wListView2.Location = new System.Drawing.Point(373, 33);
-            wListView2.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.MailMerge;
+            wListView2.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             wListView2.Name = "wListView2";
             wListView2.OperationDeleteFailMessage = null;
             wListView2.OperationDeleteSuccessMessage = null;

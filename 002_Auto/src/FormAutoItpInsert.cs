@@ -259,7 +259,7 @@ namespace Auto
             this.wNumericBox1.ShowUpDown = true;
             this.wNumericBox1.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox1.TabIndex = 3;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // wTextBox1
             // 

@@ -185,7 +185,7 @@ namespace Auto {
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.Location = new System.Drawing.Point(3, 33);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.Simple;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;
@@ -296,7 +296,7 @@ namespace Auto {
             this.wListView2.globalFb = null;
             this.wListView2.HasRowNumberColumn = false;
             this.wListView2.Location = new System.Drawing.Point(373, 33);
-            this.wListView2.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.Simple;
+            this.wListView2.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView2.Name = "wListView2";
             this.wListView2.OperationDeleteFailMessage = null;
             this.wListView2.OperationDeleteSuccessMessage = null;

@@ -199,7 +199,7 @@ namespace Auto
             this.VALOARE_MANOPERA.ShowUpDown = true;
             this.VALOARE_MANOPERA.Size = new System.Drawing.Size(100, 22);
             this.VALOARE_MANOPERA.TabIndex = 7;
-            this.VALOARE_MANOPERA.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.VALOARE_MANOPERA.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // SOCIETATE
             // 
@@ -265,7 +265,7 @@ namespace Auto
             this.KILOMETRAJ.ShowUpDown = true;
             this.KILOMETRAJ.Size = new System.Drawing.Size(100, 22);
             this.KILOMETRAJ.TabIndex = 2;
-            this.KILOMETRAJ.ValueType = WControl.WNumericBoxValueTypes.Int;
+            this.KILOMETRAJ.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // DURATA
             // 
@@ -308,7 +308,7 @@ namespace Auto
             this.DURATA.ShowUpDown = true;
             this.DURATA.Size = new System.Drawing.Size(100, 22);
             this.DURATA.TabIndex = 3;
-            this.DURATA.ValueType = WControl.WNumericBoxValueTypes.Int;
+            this.DURATA.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // DESCRIERE
             // 
@@ -374,7 +374,7 @@ namespace Auto
             this.VALOARE_PIESE.ShowUpDown = true;
             this.VALOARE_PIESE.Size = new System.Drawing.Size(100, 22);
             this.VALOARE_PIESE.TabIndex = 8;
-            this.VALOARE_PIESE.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.VALOARE_PIESE.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // CALIFICATIV
             // 
@@ -417,7 +417,7 @@ namespace Auto
             this.CALIFICATIV.ShowUpDown = true;
             this.CALIFICATIV.Size = new System.Drawing.Size(100, 22);
             this.CALIFICATIV.TabIndex = 6;
-            this.CALIFICATIV.ValueType = WControl.WNumericBoxValueTypes.Int;
+            this.CALIFICATIV.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // TIP_REPARATIE
             // 

@@ -228,7 +228,7 @@ namespace Auto
             this.AN_ACHIZITIE.ShowUpDown = true;
             this.AN_ACHIZITIE.Size = new System.Drawing.Size(135, 22);
             this.AN_ACHIZITIE.TabIndex = 4;
-            this.AN_ACHIZITIE.ValueType = WControl.WNumericBoxValueTypes.TinyInt;
+            this.AN_ACHIZITIE.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // AN_FABRICATIE
             // 
@@ -265,7 +265,7 @@ namespace Auto
             this.AN_FABRICATIE.ShowUpDown = true;
             this.AN_FABRICATIE.Size = new System.Drawing.Size(135, 22);
             this.AN_FABRICATIE.TabIndex = 3;
-            this.AN_FABRICATIE.ValueType = WControl.WNumericBoxValueTypes.TinyInt;
+            this.AN_FABRICATIE.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // MARCA
             // 
@@ -473,7 +473,7 @@ namespace Auto
             this.CC.ShowUpDown = true;
             this.CC.Size = new System.Drawing.Size(135, 22);
             this.CC.TabIndex = 5;
-            this.CC.ValueType = WControl.WNumericBoxValueTypes.TinyInt;
+            this.CC.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // PUTERE_KW
             // 
@@ -510,7 +510,7 @@ namespace Auto
             this.PUTERE_KW.ShowUpDown = true;
             this.PUTERE_KW.Size = new System.Drawing.Size(135, 22);
             this.PUTERE_KW.TabIndex = 4;
-            this.PUTERE_KW.ValueType = WControl.WNumericBoxValueTypes.TinyInt;
+            this.PUTERE_KW.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // CATEGORIE
             // 
@@ -664,7 +664,7 @@ namespace Auto
             this.CONSUM_URBAN.ShowUpDown = true;
             this.CONSUM_URBAN.Size = new System.Drawing.Size(100, 22);
             this.CONSUM_URBAN.TabIndex = 1;
-            this.CONSUM_URBAN.ValueType = WControl.WNumericBoxValueTypes.TinyInt;
+            this.CONSUM_URBAN.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // CONSUM_MEDIU
             // 
@@ -701,7 +701,7 @@ namespace Auto
             this.CONSUM_MEDIU.ShowUpDown = true;
             this.CONSUM_MEDIU.Size = new System.Drawing.Size(100, 22);
             this.CONSUM_MEDIU.TabIndex = 0;
-            this.CONSUM_MEDIU.ValueType = WControl.WNumericBoxValueTypes.TinyInt;
+            this.CONSUM_MEDIU.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // CONSUM_EXTRAURBAN
             // 
@@ -738,7 +738,7 @@ namespace Auto
             this.CONSUM_EXTRAURBAN.ShowUpDown = true;
             this.CONSUM_EXTRAURBAN.Size = new System.Drawing.Size(100, 22);
             this.CONSUM_EXTRAURBAN.TabIndex = 2;
-            this.CONSUM_EXTRAURBAN.ValueType = WControl.WNumericBoxValueTypes.TinyInt;
+            this.CONSUM_EXTRAURBAN.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // groupPanel4
             // 

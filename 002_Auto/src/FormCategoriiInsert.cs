@@ -107,7 +107,7 @@ public class FormCategoriiInsert : WControl.WDbInsertForm
       this.wNumericBox1.ShowUpDown = true;
       this.wNumericBox1.Size = (new System.Drawing.Size(100, 22));
       this.wNumericBox1.TabIndex = 0;
-      this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.Integer;
+      this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32;
       // 
       // wTextBox1
       // 

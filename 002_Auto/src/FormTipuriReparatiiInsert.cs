@@ -129,7 +129,7 @@ namespace Auto
             this.wNumericBox1.ShowUpDown = true;
             this.wNumericBox1.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox1.TabIndex = 0;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.NotSet;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // wTextBox1
             // 

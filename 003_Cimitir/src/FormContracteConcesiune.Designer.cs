@@ -202,7 +202,7 @@ namespace Cimitir
             this.wListView2.globalFb = null;
             this.wListView2.HasRowNumberColumn = false;
             this.wListView2.Location = new System.Drawing.Point(223, 33);
-            this.wListView2.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.Undefined;
+            this.wListView2.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView2.Name = "wListView2";
             this.wListView2.OperationDeleteFailMessage = null;
             this.wListView2.OperationDeleteSuccessMessage = null;
@@ -294,7 +294,7 @@ namespace Cimitir
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.Location = new System.Drawing.Point(3, 33);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.Undefined;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;
@@ -403,7 +403,7 @@ namespace Cimitir
             this.wListView3.globalFb = null;
             this.wListView3.HasRowNumberColumn = false;
             this.wListView3.Location = new System.Drawing.Point(443, 33);
-            this.wListView3.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.Undefined;
+            this.wListView3.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView3.Name = "wListView3";
             this.wListView3.OperationDeleteFailMessage = null;
             this.wListView3.OperationDeleteSuccessMessage = null;

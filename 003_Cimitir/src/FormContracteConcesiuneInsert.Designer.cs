@@ -111,7 +111,7 @@ namespace Cimitir
             this.NR_CONTRACT.ShowUpDown = true;
             this.NR_CONTRACT.Size = new System.Drawing.Size(100, 22);
             this.NR_CONTRACT.TabIndex = 1;
-            this.NR_CONTRACT.ValueType = WControl.WNumericBoxValueTypes.Int16;
+            this.NR_CONTRACT.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // DATA_CONTRACT
             // 
@@ -265,7 +265,7 @@ namespace Cimitir
             this.VALOARE_ANUALA.ShowUpDown = true;
             this.VALOARE_ANUALA.Size = new System.Drawing.Size(100, 22);
             this.VALOARE_ANUALA.TabIndex = 4;
-            this.VALOARE_ANUALA.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.VALOARE_ANUALA.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // COD_PARTENER
             // 

@@ -43,7 +43,7 @@ namespace Cimitir
         {
             // Edit only: captures the holder before any change. The unboxing cast throws unless
             // the column holds a long.
-            if (FormType == WdbFormType.edit)
+            if (FormType == WdbFormType.Update)
                 CodPartenerOld = (long)dataRow["COD_PARTENER"];
         }
     }

@@ -253,7 +253,7 @@ namespace Cimitir
             this.VALOARE.ShowUpDown = true;
             this.VALOARE.Size = new System.Drawing.Size(100, 22);
             this.VALOARE.TabIndex = 4;
-            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.Number2;
+            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // panelGenerareRip1
             // 

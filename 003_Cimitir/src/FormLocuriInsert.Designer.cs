@@ -123,7 +123,7 @@ namespace Cimitir
             this.CODL.ShowUpDown = true;
             this.CODL.Size = new System.Drawing.Size(100, 22);
             this.CODL.TabIndex = 0;
-            this.CODL.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.CODL.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // DETALII
             // 
@@ -218,7 +218,7 @@ namespace Cimitir
             this.NR_DECEDATI.ShowUpDown = true;
             this.NR_DECEDATI.Size = new System.Drawing.Size(100, 22);
             this.NR_DECEDATI.TabIndex = 5;
-            this.NR_DECEDATI.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.NR_DECEDATI.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // DECEDATI
             // 

@@ -344,7 +344,7 @@ namespace Cimitir
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.Location = new System.Drawing.Point(3, 63);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.Full;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;
@@ -508,7 +508,7 @@ namespace Cimitir
             this.wListView2.globalFb = null;
             this.wListView2.HasRowNumberColumn = false;
             this.wListView2.Location = new System.Drawing.Point(223, 63);
-            this.wListView2.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.Full;
+            this.wListView2.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView2.Name = "wListView2";
             this.wListView2.OperationDeleteFailMessage = null;
             this.wListView2.OperationDeleteSuccessMessage = null;
@@ -603,7 +603,7 @@ namespace Cimitir
             this.wListView3.globalFb = null;
             this.wListView3.HasRowNumberColumn = false;
             this.wListView3.Location = new System.Drawing.Point(443, 63);
-            this.wListView3.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.Full;
+            this.wListView3.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView3.Name = "wListView3";
             this.wListView3.OperationDeleteFailMessage = null;
             this.wListView3.OperationDeleteSuccessMessage = null;
@@ -716,7 +716,7 @@ namespace Cimitir
             this.wNumericBoxParcele.ShowUpDown = true;
             this.wNumericBoxParcele.Size = new System.Drawing.Size(68, 20);
             this.wNumericBoxParcele.TabIndex = 2;
-            this.wNumericBoxParcele.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.wNumericBoxParcele.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // buttonParcele
             // 
@@ -778,7 +778,7 @@ namespace Cimitir
             this.wNumericBoxRanduri.ShowUpDown = true;
             this.wNumericBoxRanduri.Size = new System.Drawing.Size(75, 20);
             this.wNumericBoxRanduri.TabIndex = 3;
-            this.wNumericBoxRanduri.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.wNumericBoxRanduri.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // buttonRanduri
             // 
@@ -841,7 +841,7 @@ namespace Cimitir
             this.wNumericBoxLocuri.ShowUpDown = true;
             this.wNumericBoxLocuri.Size = new System.Drawing.Size(75, 20);
             this.wNumericBoxLocuri.TabIndex = 4;
-            this.wNumericBoxLocuri.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.wNumericBoxLocuri.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // buttonLocuri
             // 

@@ -116,7 +116,7 @@ namespace Cimitir
             this.CODR.ShowUpDown = true;
             this.CODR.Size = new System.Drawing.Size(100, 22);
             this.CODR.TabIndex = 0;
-            this.CODR.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.CODR.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // DENUMIRE
             // 

@@ -70,10 +70,10 @@ namespace Cimitir
             // An empty buyer column (the third one) means the plot has no sale yet, so a fresh row
             // is inserted; otherwise the item's Tag row is edited in place.
             if (e.Item.SubItems[2].Text == "")
-                (wListView3.DbForm as FormVanzareLocuriInsert).FormType = WdbFormType.INSERT;
+                (wListView3.DbForm as FormVanzareLocuriInsert).FormType = WdbFormType.Insert;
             else
             {
-                (wListView3.DbForm as FormVanzareLocuriInsert).FormType = WdbFormType.UPDATE;
+                (wListView3.DbForm as FormVanzareLocuriInsert).FormType = WdbFormType.Update;
                 (wListView3.DbForm as FormVanzareLocuriInsert).dataRow =(e.Item.Tag as DataRow);
             }
             wListView3.DbForm.ShowDialog();

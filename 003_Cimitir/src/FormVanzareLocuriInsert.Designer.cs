@@ -112,7 +112,7 @@ namespace Cimitir
             this.NR_CONTRACT.ShowUpDown = true;
             this.NR_CONTRACT.Size = new System.Drawing.Size(100, 22);
             this.NR_CONTRACT.TabIndex = 1;
-            this.NR_CONTRACT.ValueType = WControl.WNumericBoxValueTypes.SmallInt;
+            this.NR_CONTRACT.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // DATA_CONTRACT
             // 
@@ -242,7 +242,7 @@ namespace Cimitir
             this.VALOARE.ShowUpDown = true;
             this.VALOARE.Size = new System.Drawing.Size(100, 22);
             this.VALOARE.TabIndex = 4;
-            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.Money;
+            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // panelGenerareRip1
             // 

@@ -60,7 +60,7 @@ namespace Contabilitate {
                 foreach (ListViewItem lvi in wListView1.CheckedItems) {
                     // SubItems[9] holds a.id, the tenth field of the select, which has no column
                     // header; reordering the select fields breaks this index.
-                    AppGlobalFunctions.PrintBp(printTypes.Prezentare, globalFb, Convert.ToInt64(lvi.SubItems[9].Text));
+                    AppGlobalFunctions.PrintBp(printTypes.Preview, globalFb, Convert.ToInt64(lvi.SubItems[9].Text));
                 }
             }
             else {
@@ -76,7 +76,7 @@ namespace Contabilitate {
                     if (i * 4 + 1 < wListView1.CheckedItems.Count) idB2 = Convert.ToInt64(wListView1.CheckedItems[i * 4 + 1].SubItems[9].Text); else idB2 = -1;
                     if (i * 4 + 2 < wListView1.CheckedItems.Count) idB3 = Convert.ToInt64(wListView1.CheckedItems[i * 4 + 2].SubItems[9].Text); else idB3 = -1;
                     if (i * 4 + 3 < wListView1.CheckedItems.Count) idB4 = Convert.ToInt64(wListView1.CheckedItems[i * 4 + 3].SubItems[9].Text); else idB4 = -1;
-                    AppGlobalFunctions.PrintBp4Buc(printTypes.Prezentare, globalFb, idB1, idB2, idB3, idB4);
+                    AppGlobalFunctions.PrintBp4Buc(printTypes.Preview, globalFb, idB1, idB2, idB3, idB4);
                 }
             }
         }
@@ -242,7 +242,7 @@ namespace Contabilitate {
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.HideSelection = false;
             this.wListView1.Location = new System.Drawing.Point(0, 78);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.MsWord;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;

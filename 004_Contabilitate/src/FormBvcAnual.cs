@@ -484,7 +484,7 @@ end";
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.HideSelection = false;
             this.wListView1.Location = new System.Drawing.Point(0, 36);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.Print;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;
@@ -599,7 +599,7 @@ end";
             this.wNumericBox1.Size = new System.Drawing.Size(58, 23);
             this.wNumericBox1.TabIndex = 2;
             this.wNumericBox1.Value = 2015D;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.Integer;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32;
             this.wNumericBox1.ValueChanged += new System.EventHandler(this.wNumericBox1_ValueChanged);
             // 
             // FormBvcAnual

@@ -112,7 +112,7 @@ namespace Contabilitate
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.Location = new System.Drawing.Point(0, 36);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.Unspecified;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;
@@ -282,7 +282,7 @@ namespace Contabilitate
             this.wNumericBox1.Size = new System.Drawing.Size(58, 20);
             this.wNumericBox1.TabIndex = 2;
             this.wNumericBox1.Value = 2015D;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.Int32Value;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // FormCEB
             // 

@@ -343,9 +343,9 @@ namespace Contabilitate
           if (wCheckBoxPrint.Checked)
           {
               if(checkBoxA4.Checked)
-                AppGlobalFunctions.PrintCh(WControl.printTypes.directPrint, globalFb, SERIE_DOC.Text, NR_DOC.int32Value);
+                AppGlobalFunctions.PrintCh(WControl.printTypes.Print, globalFb, SERIE_DOC.Text, NR_DOC.int32Value);
               if (checkBox8Cm.Checked)
-                  AppGlobalFunctions.PrintChTermic8cm(WControl.printTypes.directPrint, globalFb, SERIE_DOC.Text, NR_DOC.int32Value);
+                  AppGlobalFunctions.PrintChTermic8cm(WControl.printTypes.Print, globalFb, SERIE_DOC.Text, NR_DOC.int32Value);
           }
       }
 
@@ -459,7 +459,7 @@ namespace Contabilitate
           VAL_INCASARE.ShowUpDown = true;
           VAL_INCASARE.Size = new System.Drawing.Size(100, 22);
           VAL_INCASARE.TabIndex = 2;
-          VAL_INCASARE.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+          VAL_INCASARE.ValueType = WControl.WNumericBoxValueTypes.@decimal;
           // 
           // NR_DOC
           // 
@@ -491,7 +491,7 @@ namespace Contabilitate
           NR_DOC.Size = new System.Drawing.Size(100, 22);
           NR_DOC.TabIndex = 10;
           NR_DOC.TabStop = false;
-          NR_DOC.ValueType = WControl.WNumericBoxValueTypes.Int64;
+          NR_DOC.ValueType = WControl.WNumericBoxValueTypes.int64;
           // 
           // CONT
           // 

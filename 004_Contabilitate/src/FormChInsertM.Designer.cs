@@ -150,7 +150,7 @@ namespace Contabilitate
             this.VAL_INCASARE.ShowUpDown = true;
             this.VAL_INCASARE.Size = new System.Drawing.Size(100, 22);
             this.VAL_INCASARE.TabIndex = 2;
-            this.VAL_INCASARE.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.VAL_INCASARE.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // NR_DOC
             // 
@@ -189,7 +189,7 @@ namespace Contabilitate
             this.NR_DOC.Size = new System.Drawing.Size(100, 22);
             this.NR_DOC.TabIndex = 10;
             this.NR_DOC.TabStop = false;
-            this.NR_DOC.ValueType = WControl.WNumericBoxValueTypes.Integer64;
+            this.NR_DOC.ValueType = WControl.WNumericBoxValueTypes.int64;
             // 
             // CONT
             // 
@@ -203,7 +203,7 @@ namespace Contabilitate
             this.CONT.DbForm = null;
             this.CONT.DisplayColumnNo = 1;
             this.CONT.DropDownHeight = 200;
-            this.CONT.GridLines = WControl.GridLines.Solid;
+            this.CONT.GridLines = WControl.GridLines.Both;
             this.CONT.InsertButtonVisible = false;
             this.CONT.isPkField = false;
             this.CONT.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -304,7 +304,7 @@ namespace Contabilitate
             this.familie.DbForm = null;
             this.familie.DisplayColumnNo = 1;
             this.familie.DropDownHeight = 200;
-            this.familie.GridLines = WControl.GridLines.Solid;
+            this.familie.GridLines = WControl.GridLines.Both;
             this.familie.InsertButtonVisible = true;
             this.familie.isPkField = false;
             this.familie.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -339,7 +339,7 @@ namespace Contabilitate
             this.partener.DbForm = null;
             this.partener.DisplayColumnNo = 1;
             this.partener.DropDownHeight = 200;
-            this.partener.GridLines = WControl.GridLines.Solid;
+            this.partener.GridLines = WControl.GridLines.Both;
             this.partener.InsertButtonVisible = true;
             this.partener.isPkField = false;
             this.partener.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -585,7 +585,7 @@ namespace Contabilitate
             this.CONT1.DbForm = null;
             this.CONT1.DisplayColumnNo = 1;
             this.CONT1.DropDownHeight = 200;
-            this.CONT1.GridLines = WControl.GridLines.Solid;
+            this.CONT1.GridLines = WControl.GridLines.Both;
             this.CONT1.InsertButtonVisible = false;
             this.CONT1.isPkField = false;
             this.CONT1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -642,7 +642,7 @@ namespace Contabilitate
             this.VAL_INCASARE1.ShowUpDown = true;
             this.VAL_INCASARE1.Size = new System.Drawing.Size(100, 22);
             this.VAL_INCASARE1.TabIndex = 30;
-            this.VAL_INCASARE1.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.VAL_INCASARE1.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // CONT2
             // 
@@ -656,7 +656,7 @@ namespace Contabilitate
             this.CONT2.DbForm = null;
             this.CONT2.DisplayColumnNo = 1;
             this.CONT2.DropDownHeight = 200;
-            this.CONT2.GridLines = WControl.GridLines.Solid;
+            this.CONT2.GridLines = WControl.GridLines.Both;
             this.CONT2.InsertButtonVisible = false;
             this.CONT2.isPkField = false;
             this.CONT2.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -713,7 +713,7 @@ namespace Contabilitate
             this.VAL_INCASARE2.ShowUpDown = true;
             this.VAL_INCASARE2.Size = new System.Drawing.Size(100, 22);
             this.VAL_INCASARE2.TabIndex = 36;
-            this.VAL_INCASARE2.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.VAL_INCASARE2.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // EXPLICATII2
             // 

@@ -372,7 +372,7 @@ namespace Contabilitate
             ((GlobalFbAp)globalFb).incrementSerieChNrc(SERIE_DOC.Text);
             // NR_DOC still holds the number just saved, so this prints the receipt that was
             // entered.
-            if (wCheckBoxPrint.Checked) AppGlobalFunctions.PrintCh(printTypes.DevExpressLorvovio, globalFb, SERIE_DOC.Text, NR_DOC.int32Value);
+            if (wCheckBoxPrint.Checked) AppGlobalFunctions.PrintCh(printTypes.Print, globalFb, SERIE_DOC.Text, NR_DOC.int32Value);
             
         }
     }

@@ -73,10 +73,10 @@ namespace Contabilitate
             foreach (ListViewItem item in wListView1.CheckedItems)
             {
                 if (checkBoxA4.Checked)
-                    AppGlobalFunctions.PrintCh(printTypes.PREVIEW, globalFb, item.SubItems[2].Text, Convert.ToInt32(item.SubItems[3].Text));
+                    AppGlobalFunctions.PrintCh(printTypes.Preview, globalFb, item.SubItems[2].Text, Convert.ToInt32(item.SubItems[3].Text));
 
                 if (checkBox8Cm.Checked)
-                    AppGlobalFunctions.PrintChTermic8cm(printTypes.PREVIEW, globalFb, item.SubItems[2].Text, Convert.ToInt32(item.SubItems[3].Text));
+                    AppGlobalFunctions.PrintChTermic8cm(printTypes.Preview, globalFb, item.SubItems[2].Text, Convert.ToInt32(item.SubItems[3].Text));
             }
         }
     }

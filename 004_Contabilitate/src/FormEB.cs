@@ -219,7 +219,7 @@ namespace Contabilitate
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.Location = new System.Drawing.Point(0, 36);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.NotSet;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;
@@ -369,7 +369,7 @@ namespace Contabilitate
             this.wNumericBox1.Size = new System.Drawing.Size(61, 20);
             this.wNumericBox1.TabIndex = 4;
             this.wNumericBox1.Value = 2000;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int_32t;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // FormEB
             // 

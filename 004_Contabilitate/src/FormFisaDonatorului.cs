@@ -201,7 +201,7 @@ namespace Contabilitate
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = true;
             this.wListView1.Location = new System.Drawing.Point(0, 78);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.Aggregated;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;
@@ -308,12 +308,12 @@ namespace Contabilitate
             this.wMultiColumnComboBox1.DbForm = null;
             this.wMultiColumnComboBox1.DisplayColumnNo = 1;
             this.wMultiColumnComboBox1.DropDownHeight = 200;
-            this.wMultiColumnComboBox1.GridLines = WControl.GridLines.gridsDisplayAll;
+            this.wMultiColumnComboBox1.GridLines = WControl.GridLines.Both;
             this.wMultiColumnComboBox1.InsertButtonVisible = false;
             this.wMultiColumnComboBox1.isPkField = false;
             this.wMultiColumnComboBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wMultiColumnComboBox1.LabelLeftDistance = 0;
-            this.wMultiColumnComboBox1.LabelPosition = WControl.ControlLabelPosition.controlLabelLeft;
+            this.wMultiColumnComboBox1.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wMultiColumnComboBox1.LabelText = "Donator:";
             this.wMultiColumnComboBox1.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.wMultiColumnComboBox1.Location = new System.Drawing.Point(213, 17);

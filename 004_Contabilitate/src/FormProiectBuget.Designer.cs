@@ -320,7 +320,7 @@ namespace Contabilitate
             this.wNumericBoxAn.ShowUpDown = true;
             this.wNumericBoxAn.Size = new System.Drawing.Size(71, 20);
             this.wNumericBoxAn.TabIndex = 5;
-            this.wNumericBoxAn.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.wNumericBoxAn.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // t
             // 
@@ -357,7 +357,7 @@ namespace Contabilitate
             this.t.RequiredField = false;
             this.t.Size = new System.Drawing.Size(100, 20);
             this.t.TabIndex = 3;
-            this.t.ValueType = WControl.WNumericBoxValueTypes.Double;
+            this.t.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             this.t.Visible = false;
             // 
             // t1
@@ -395,7 +395,7 @@ namespace Contabilitate
             this.t1.RequiredField = false;
             this.t1.Size = new System.Drawing.Size(100, 20);
             this.t1.TabIndex = 4;
-            this.t1.ValueType = WControl.WNumericBoxValueTypes.Double;
+            this.t1.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             this.t1.Visible = false;
             // 
             // t2
@@ -433,7 +433,7 @@ namespace Contabilitate
             this.t2.RequiredField = false;
             this.t2.Size = new System.Drawing.Size(100, 20);
             this.t2.TabIndex = 5;
-            this.t2.ValueType = WControl.WNumericBoxValueTypes.Double;
+            this.t2.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             this.t2.Visible = false;
             // 
             // t3
@@ -471,7 +471,7 @@ namespace Contabilitate
             this.t3.RequiredField = false;
             this.t3.Size = new System.Drawing.Size(100, 20);
             this.t3.TabIndex = 6;
-            this.t3.ValueType = WControl.WNumericBoxValueTypes.Double;
+            this.t3.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             this.t3.Visible = false;
             // 
             // t4
@@ -509,7 +509,7 @@ namespace Contabilitate
             this.t4.RequiredField = false;
             this.t4.Size = new System.Drawing.Size(100, 20);
             this.t4.TabIndex = 7;
-            this.t4.ValueType = WControl.WNumericBoxValueTypes.Double;
+            this.t4.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             this.t4.Visible = false;
             // 
             // buttonImport

@@ -211,7 +211,7 @@ namespace Contabilitate
             // WMessageBox returns "da" for the affirmative answer.
             if (WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti toate previziunile bugetare pentru anul "
                 + wNumericBoxAn.int32Value.ToString()
-                + "?\r\nStergerea este ireversibila.", WMessageBox.MessageBoxButtons.YesNo) == "da")
+                + "?\r\nStergerea este ireversibila.", WMessageBoxButtons.YesNo) == "da")
             {
                 (globalFb as GlobalFbAp).clearPreviziuni(wNumericBoxAn.int32Value);
                 // Reloads so the list, totals and balances reflect the emptied year.
@@ -235,7 +235,7 @@ namespace Contabilitate
             if (WMessageBox.ShowBox("Aceasta optiune va inlocui toate datele din proiectul de buget pentru anul "
                 + wNumericBoxAn.int32Value.ToString()
                 + " cu valoarile din executia bugetara la luna decembrie " + (wNumericBoxAn.int32Value - 1).ToString()
-                + ".\r\nContinuati?", WMessageBox.MessageBoxButtons.YesNo) == "da")
+                + ".\r\nContinuati?", WMessageBoxButtons.YesNo) == "da")
             {
                 // The year to fill is passed to the procedure, and the screen is reloaded only on
                 // success.
@@ -387,7 +387,7 @@ namespace Contabilitate
         {
             if (WMessageBox.ShowBox("Aceasta optiune va inlocui toate datele din proiectul de buget pentru anul "
                 + wNumericBoxAn.int32Value.ToString()
-                + " cu valoarile din proiectul de buget pe anul anterior.\r\nContinuati?", WMessageBox.MessageBoxButtons.YesNo) == "da")
+                + " cu valoarile din proiectul de buget pe anul anterior.\r\nContinuati?", WMessageBoxButtons.YesNo) == "da")
             {
                 // Passes the source year (the previous one) first and the target year second.
                 if (!globalFb.executeNonQueryCommand("execute procedure DUPLICATE_PREVIZIUNI(?, ?)", wNumericBoxAn.int32Value - 1, wNumericBoxAn.int32Value))

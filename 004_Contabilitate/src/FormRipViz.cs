@@ -853,7 +853,7 @@ namespace Contabilitate
             this.wNumericBoxNrDoc.ShowUpDown = true;
             this.wNumericBoxNrDoc.Size = new System.Drawing.Size(80, 20);
             this.wNumericBoxNrDoc.TabIndex = 17;
-            this.wNumericBoxNrDoc.ValueType = WControl.WNumericBoxValueTypes.Int64;
+            this.wNumericBoxNrDoc.ValueType = WControl.WNumericBoxValueTypes.int64;
             // 
             // wNumericBoxNrBonPlata
             // 
@@ -890,7 +890,7 @@ namespace Contabilitate
             this.wNumericBoxNrBonPlata.ShowUpDown = true;
             this.wNumericBoxNrBonPlata.Size = new System.Drawing.Size(80, 20);
             this.wNumericBoxNrBonPlata.TabIndex = 20;
-            this.wNumericBoxNrBonPlata.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.wNumericBoxNrBonPlata.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // wListView1
             // 
@@ -1094,7 +1094,7 @@ namespace Contabilitate
             this.wListViewSearchBox1.isPkField = false;
             this.wListViewSearchBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wListViewSearchBox1.LabelLeftDistance = 0;
-            this.wListViewSearchBox1.LabelPosition = WControl.ControlLabelPosition.Up;
+            this.wListViewSearchBox1.LabelPosition = WControl.ControlLabelPosition.Top;
             this.wListViewSearchBox1.LabelText = "";
             this.wListViewSearchBox1.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wListViewSearchBox1.Location = new System.Drawing.Point(0, 442);

@@ -160,7 +160,7 @@ namespace Contabilitate
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.Location = new System.Drawing.Point(0, 36);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.SpecifyEmailAddressFieldAfterOpening;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;
@@ -257,7 +257,7 @@ namespace Contabilitate
             this.wNumericBoxAn.isPkField = false;
             this.wNumericBoxAn.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wNumericBoxAn.LabelLeftDistance = 0;
-            this.wNumericBoxAn.LabelPosition = WControl.ControlLabelPosition.LEFT;
+            this.wNumericBoxAn.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wNumericBoxAn.LabelText = "Pentru anul:";
             this.wNumericBoxAn.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.wNumericBoxAn.Location = new System.Drawing.Point(6, 15);
@@ -268,7 +268,7 @@ namespace Contabilitate
             this.wNumericBoxAn.ShowUpDown = true;
             this.wNumericBoxAn.Size = new System.Drawing.Size(71, 20);
             this.wNumericBoxAn.TabIndex = 7;
-            this.wNumericBoxAn.ValueType = WControl.WNumericBoxValueTypes.INTEGER;
+            this.wNumericBoxAn.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // FormSItuatiaCotizatiilor
             // 

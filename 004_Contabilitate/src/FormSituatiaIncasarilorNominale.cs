@@ -194,7 +194,7 @@ namespace Contabilitate
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = true;
             this.wListView1.Location = new System.Drawing.Point(0, 78);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.FromCustomerButton;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;
@@ -308,7 +308,7 @@ namespace Contabilitate
             this.wMultiColumnComboBox1.isPkField = false;
             this.wMultiColumnComboBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wMultiColumnComboBox1.LabelLeftDistance = 0;
-            this.wMultiColumnComboBox1.LabelPosition = WControl.ControlLabelPosition.WestMiddleAlign;
+            this.wMultiColumnComboBox1.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wMultiColumnComboBox1.LabelText = "Contribuabil:";
             this.wMultiColumnComboBox1.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.wMultiColumnComboBox1.Location = new System.Drawing.Point(213, 17);
@@ -344,7 +344,7 @@ namespace Contabilitate
             this.wComboBox1.ItemHeight = 14;
             this.wComboBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wComboBox1.LabelLeftDistance = 0;
-            this.wComboBox1.LabelPosition = WControl.ControlLabelPosition.WestMiddleAlign;
+            this.wComboBox1.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wComboBox1.LabelText = "Cont:";
             this.wComboBox1.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.wComboBox1.Location = new System.Drawing.Point(41, 15);

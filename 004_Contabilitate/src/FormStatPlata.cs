@@ -489,7 +489,7 @@ namespace Contabilitate
 			this.restPlata.ShowUpDown = true;
 			this.restPlata.Size = new System.Drawing.Size(100, 22);
 			this.restPlata.TabIndex = 11;
-			this.restPlata.ValueType = WNumericBoxValueTypes.Decimal;
+			this.restPlata.ValueType = WNumericBoxValueTypes.@decimal;
 			this.impozit.AllowEmptyState = false;
 			this.impozit.BackgroundStyle.BackColor = System.Drawing.Color.White;
 			this.impozit.BackgroundStyle.Class = "DateTimeInputBackground";
@@ -516,7 +516,7 @@ namespace Contabilitate
 			this.impozit.ShowUpDown = true;
 			this.impozit.Size = new System.Drawing.Size(100, 22);
 			this.impozit.TabIndex = 10;
-			this.impozit.ValueType = WNumericBoxValueTypes.Decimal;
+			this.impozit.ValueType = WNumericBoxValueTypes.@decimal;
 			this.alteCheltuieli.AllowEmptyState = false;
 			this.alteCheltuieli.BackgroundStyle.BackColor = System.Drawing.Color.White;
 			this.alteCheltuieli.BackgroundStyle.Class = "DateTimeInputBackground";
@@ -543,7 +543,7 @@ namespace Contabilitate
 			this.alteCheltuieli.ShowUpDown = true;
 			this.alteCheltuieli.Size = new System.Drawing.Size(100, 22);
 			this.alteCheltuieli.TabIndex = 9;
-			this.alteCheltuieli.ValueType = WNumericBoxValueTypes.Decimal;
+			this.alteCheltuieli.ValueType = WNumericBoxValueTypes.@decimal;
 			this.somajS.AllowEmptyState = false;
 			this.somajS.BackgroundStyle.BackColor = System.Drawing.Color.White;
 			this.somajS.BackgroundStyle.Class = "DateTimeInputBackground";
@@ -570,7 +570,7 @@ namespace Contabilitate
 			this.somajS.ShowUpDown = true;
 			this.somajS.Size = new System.Drawing.Size(100, 22);
 			this.somajS.TabIndex = 8;
-			this.somajS.ValueType = WNumericBoxValueTypes.Decimal;
+			this.somajS.ValueType = WNumericBoxValueTypes.@decimal;
 			this.somajU.AllowEmptyState = false;
 			this.somajU.BackgroundStyle.BackColor = System.Drawing.Color.White;
 			this.somajU.BackgroundStyle.Class = "DateTimeInputBackground";
@@ -597,7 +597,7 @@ namespace Contabilitate
 			this.somajU.ShowUpDown = true;
 			this.somajU.Size = new System.Drawing.Size(100, 22);
 			this.somajU.TabIndex = 7;
-			this.somajU.ValueType = WNumericBoxValueTypes.Decimal;
+			this.somajU.ValueType = WNumericBoxValueTypes.@decimal;
 			this.cassS.AllowEmptyState = false;
 			this.cassS.BackgroundStyle.BackColor = System.Drawing.Color.White;
 			this.cassS.BackgroundStyle.Class = "DateTimeInputBackground";
@@ -624,7 +624,7 @@ namespace Contabilitate
 			this.cassS.ShowUpDown = true;
 			this.cassS.Size = new System.Drawing.Size(100, 22);
 			this.cassS.TabIndex = 6;
-			this.cassS.ValueType = WNumericBoxValueTypes.Decimal;
+			this.cassS.ValueType = WNumericBoxValueTypes.@decimal;
 			this.cassU.AllowEmptyState = false;
 			this.cassU.BackgroundStyle.BackColor = System.Drawing.Color.White;
 			this.cassU.BackgroundStyle.Class = "DateTimeInputBackground";
@@ -651,7 +651,7 @@ namespace Contabilitate
 			this.cassU.ShowUpDown = true;
 			this.cassU.Size = new System.Drawing.Size(100, 22);
 			this.cassU.TabIndex = 5;
-			this.cassU.ValueType = WNumericBoxValueTypes.Decimal;
+			this.cassU.ValueType = WNumericBoxValueTypes.@decimal;
 			this.casS.AllowEmptyState = false;
 			this.casS.BackgroundStyle.BackColor = System.Drawing.Color.White;
 			this.casS.BackgroundStyle.Class = "DateTimeInputBackground";
@@ -678,7 +678,7 @@ namespace Contabilitate
 			this.casS.ShowUpDown = true;
 			this.casS.Size = new System.Drawing.Size(100, 22);
 			this.casS.TabIndex = 4;
-			this.casS.ValueType = WNumericBoxValueTypes.Decimal;
+			this.casS.ValueType = WNumericBoxValueTypes.@decimal;
 			this.casU.AllowEmptyState = false;
 			this.casU.BackgroundStyle.BackColor = System.Drawing.Color.White;
 			this.casU.BackgroundStyle.Class = "DateTimeInputBackground";
@@ -705,7 +705,7 @@ namespace Contabilitate
 			this.casU.ShowUpDown = true;
 			this.casU.Size = new System.Drawing.Size(100, 22);
 			this.casU.TabIndex = 3;
-			this.casU.ValueType = WNumericBoxValueTypes.Decimal;
+			this.casU.ValueType = WNumericBoxValueTypes.@decimal;
 			this.groupPanel1.CanvasColor = System.Drawing.SystemColors.Control;
 			this.groupPanel1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
 			this.groupPanel1.Controls.Add(this.nrDocTaxe);
@@ -788,7 +788,7 @@ namespace Contabilitate
 			this.nrDocTaxe.ShowUpDown = true;
 			this.nrDocTaxe.Size = new System.Drawing.Size(81, 22);
 			this.nrDocTaxe.TabIndex = 1;
-			this.nrDocTaxe.ValueType = WNumericBoxValueTypes.Int64;
+			this.nrDocTaxe.ValueType = WNumericBoxValueTypes.int64;
 			this.groupPanel2.CanvasColor = System.Drawing.SystemColors.Control;
 			this.groupPanel2.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
 			this.groupPanel2.Controls.Add(this.nrDocSP);
@@ -871,7 +871,7 @@ namespace Contabilitate
 			this.nrDocSP.ShowUpDown = true;
 			this.nrDocSP.Size = new System.Drawing.Size(81, 22);
 			this.nrDocSP.TabIndex = 1;
-			this.nrDocSP.ValueType = WNumericBoxValueTypes.Int64;
+			this.nrDocSP.ValueType = WNumericBoxValueTypes.int64;
 			this.button1.Location = new System.Drawing.Point(8, 130);
 			this.button1.Name = "button1";
 			this.button1.Size = new System.Drawing.Size(311, 23);

@@ -746,7 +746,7 @@ namespace Contabilitate
             this.nrDocTaxe.ShowUpDown = true;
             this.nrDocTaxe.Size = new System.Drawing.Size(89, 22);
             this.nrDocTaxe.TabIndex = 1;
-            this.nrDocTaxe.ValueType = WControl.WNumericBoxValueTypes.Int64;
+            this.nrDocTaxe.ValueType = WControl.WNumericBoxValueTypes.int64;
             // 
             // tipDocTaxe
             // 
@@ -928,7 +928,7 @@ namespace Contabilitate
             this.nrDocSP.ShowUpDown = true;
             this.nrDocSP.Size = new System.Drawing.Size(89, 22);
             this.nrDocSP.TabIndex = 1;
-            this.nrDocSP.ValueType = WControl.WNumericBoxValueTypes.Int64;
+            this.nrDocSP.ValueType = WControl.WNumericBoxValueTypes.int64;
             // 
             // tipDocSP
             // 
@@ -1120,7 +1120,7 @@ namespace Contabilitate
             this.nrDocCBS.ShowUpDown = true;
             this.nrDocCBS.Size = new System.Drawing.Size(89, 22);
             this.nrDocCBS.TabIndex = 1;
-            this.nrDocCBS.ValueType = WControl.WNumericBoxValueTypes.Int64;
+            this.nrDocCBS.ValueType = WControl.WNumericBoxValueTypes.int64;
             // 
             // tipDocCBS
             // 
@@ -1185,7 +1185,7 @@ namespace Contabilitate
             this.nrBpTaxe.ShowUpDown = true;
             this.nrBpTaxe.Size = new System.Drawing.Size(89, 22);
             this.nrBpTaxe.TabIndex = 3;
-            this.nrBpTaxe.ValueType = WControl.WNumericBoxValueTypes.Int64;
+            this.nrBpTaxe.ValueType = WControl.WNumericBoxValueTypes.int64;
             // 
             // nrBpSP
             // 
@@ -1219,7 +1219,7 @@ namespace Contabilitate
             this.nrBpSP.ShowUpDown = true;
             this.nrBpSP.Size = new System.Drawing.Size(89, 22);
             this.nrBpSP.TabIndex = 3;
-            this.nrBpSP.ValueType = WControl.WNumericBoxValueTypes.Int64;
+            this.nrBpSP.ValueType = WControl.WNumericBoxValueTypes.int64;
             // 
             // FormStatPlata2018
             // 

@@ -246,7 +246,7 @@ namespace WControl
             
             }
             // With no position, no distance or empty text, the label stays detached.
-            if (LabelPosition == ControlLabelPosition.none && LabelLeftDistance == 0) return;
+            if (LabelPosition == ControlLabelPosition.None && LabelLeftDistance == 0) return;
             if (LabelText != "")
             {
                 cLabel.BorderStyle = LabelBorderStyle;

@@ -104,7 +104,7 @@ namespace Gestiune
 			this.wListView1.globalFb = null;
 			this.wListView1.HasRowNumberColumn = false;
 			this.wListView1.Location = new Point(0, 78);
-			this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.OnlyListViewColumns;
+			this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
 			this.wListView1.MultiSelect = false;
 			this.wListView1.Name = "wListView1";
 			this.wListView1.OperationDeleteFailMessage = null;

@@ -78,7 +78,7 @@ namespace Gestiune
 		{
 			if (this.wListView1.FocusedItem != null)
 			{
-				if (WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti acest document?\r\nStergerea este ireversibila.", 2) == "da")
+				if (WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti acest document?\r\nStergerea este ireversibila.", WMessageBoxButtons.YesNo) == "da")
 				{
 					try
 					{

@@ -288,7 +288,7 @@ namespace Gestiune
                         int tmpContracts = Convert.ToInt32(globalFb.executeScalarCommand("select count(*) from contracte where cod_partener = ?", partener.id));
                         if (tmpContracts != 0)
                         {
-                            if (WMessageBox.ShowBox("Doriti sa atasati aceasta factura la un contract?", "Contracte", 2) == "da")
+                            if (WMessageBox.ShowBox("Doriti sa atasati aceasta factura la un contract?", "Contracte", WMessageBoxButtons.YesNo) == "da")
                             {
                                 FormContracteAttach formContracteAttach = new FormContracteAttach(globalFb.createTableFromSqlCommand("select nr, data, valoare, obiect from contracte where cod_partener = ? order by data descending", partener.id));
                                 formContracteAttach.ShowDialog();

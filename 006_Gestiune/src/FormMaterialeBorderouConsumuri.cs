@@ -90,7 +90,7 @@ namespace Gestiune
         {
             if (wListView1.FocusedItem != null)
             {
-                if (WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti acest document?\r\nStergerea este ireversibila.", WMessageBox.btOptions.btOptions_DaNu) == "da")
+                if (WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti acest document?\r\nStergerea este ireversibila.", WMessageBoxButtons.YesNo) == "da")
                 {
                     // Delete only marks the row, and the adapter writes just this one row. The
                     // list item is removed only after the database accepts the change, so on
@@ -221,7 +221,7 @@ namespace Gestiune
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.Location = new System.Drawing.Point(0, 78);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.ADOX;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.MultiSelect = false;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;

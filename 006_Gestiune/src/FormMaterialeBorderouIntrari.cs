@@ -81,7 +81,7 @@ namespace Gestiune
         {
             if (wListView1.FocusedItem != null)
             {
-                if (WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti acest document?\r\nStergerea este ireversibila.", WMessageBoxButtons.yesNo) == "da")
+                if (WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti acest document?\r\nStergerea este ireversibila.", WMessageBoxButtons.YesNo) == "da")
                 {
                     try
                     {

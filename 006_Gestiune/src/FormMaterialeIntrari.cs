@@ -278,7 +278,7 @@ namespace Gestiune
 						{
 							// Raspund afirmativ sa se atasaza la contract
 							string raspuns = WMessageBox.ShowBox("Doriti sa atasati aceasta factura la un contract?",
-								"Contracte", 2);
+								"Contracte", WMessageBoxButtons.YesNo);
 							// The text compared here is the answer returned by WMessageBox for the
 							// two-button dialog.
 							if ( raspuns == "da" )

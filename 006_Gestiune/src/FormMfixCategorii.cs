@@ -463,7 +463,7 @@ namespace Gestiune
             this.COD.ShowUpDown = true;
             this.COD.Size = new System.Drawing.Size(100, 22);
             this.COD.TabIndex = 0;
-            this.COD.ValueType = WControl.WNumericBoxValueTypes.Int;
+            this.COD.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // DENUMIRE
             // 

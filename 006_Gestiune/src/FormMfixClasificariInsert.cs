@@ -141,7 +141,7 @@ namespace Gestiune
       this.COD.ShowUpDown = true;
       this.COD.Size = new System.Drawing.Size(100, 22);
       this.COD.TabIndex = 3;
-      this.COD.ValueType = WControl.WNumericBoxValueTypes.SmallInt;
+      this.COD.ValueType = WControl.WNumericBoxValueTypes.int16;
       // 
       // DENUMIRE
       // 

@@ -262,7 +262,7 @@ namespace Gestiune
             this.VALOARE_VANZARE_CASARE.ShowUpDown = true;
             this.VALOARE_VANZARE_CASARE.Size = new System.Drawing.Size(100, 22);
             this.VALOARE_VANZARE_CASARE.TabIndex = 1;
-            this.VALOARE_VANZARE_CASARE.ValueType = WControl.WNumericBoxValueTypes._Decimal;
+            this.VALOARE_VANZARE_CASARE.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // wCheckBoxAnulare
             // 

@@ -138,7 +138,7 @@ namespace Gestiune
                 this.dataRow["VALOARE_VANZARE_CASARE"] = 0;
                 this.dataRow["JUSTIFICARE_IESIRE"] = "";
             }
-            else if (this.FormType == WdbFormType.Modify)
+            else if (this.FormType == WdbFormType.Update)
             {
                 this.dataRow["DEN_REGISTRU"] = this.REGISTRU.Text;
                 this.dataRow["INDICATIV"] = "";
@@ -389,7 +389,7 @@ namespace Gestiune
             this.NR_INVENTAR.ShowUpDown = true;
             this.NR_INVENTAR.Size = new System.Drawing.Size(100, 22);
             this.NR_INVENTAR.TabIndex = 6;
-            this.NR_INVENTAR.ValueType = WControl.WNumericBoxValueTypes.Int64;
+            this.NR_INVENTAR.ValueType = WControl.WNumericBoxValueTypes.int64;
             // 
             // DENUMIRE
             // 
@@ -455,7 +455,7 @@ namespace Gestiune
             this.VAL_ACHIZITIE.ShowUpDown = true;
             this.VAL_ACHIZITIE.Size = new System.Drawing.Size(100, 22);
             this.VAL_ACHIZITIE.TabIndex = 15;
-            this.VAL_ACHIZITIE.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.VAL_ACHIZITIE.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             this.VAL_ACHIZITIE.Validated += new System.EventHandler(this.VAL_ACHIZITIE_ValueChanged);
             // 
             // DATA_PUNERE_IN_FUNCTIUNE
@@ -825,7 +825,7 @@ namespace Gestiune
             this.CANTITATE.ShowUpDown = true;
             this.CANTITATE.Size = new System.Drawing.Size(100, 22);
             this.CANTITATE.TabIndex = 13;
-            this.CANTITATE.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.CANTITATE.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             this.CANTITATE.Validated += new System.EventHandler(this.CANTITATE_ValueChanged);
             // 
             // PRET
@@ -864,7 +864,7 @@ namespace Gestiune
             this.PRET.ShowUpDown = true;
             this.PRET.Size = new System.Drawing.Size(100, 22);
             this.PRET.TabIndex = 14;
-            this.PRET.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.PRET.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             this.PRET.Validated += new System.EventHandler(this.CANTITATE_ValueChanged);
             // 
             // wNumericBox2
@@ -905,7 +905,7 @@ namespace Gestiune
             this.wNumericBox2.ShowUpDown = true;
             this.wNumericBox2.Size = new System.Drawing.Size(100, 20);
             this.wNumericBox2.TabIndex = 33;
-            this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // AN_INTRARE
             // 
@@ -945,7 +945,7 @@ namespace Gestiune
             this.AN_INTRARE.ShowUpDown = true;
             this.AN_INTRARE.Size = new System.Drawing.Size(100, 22);
             this.AN_INTRARE.TabIndex = 16;
-            this.AN_INTRARE.ValueType = WControl.WNumericBoxValueTypes.Short;
+            this.AN_INTRARE.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // MOD_INTRARE
             // 
@@ -1015,7 +1015,7 @@ namespace Gestiune
             this.AN_FABRICATIE.ShowUpDown = true;
             this.AN_FABRICATIE.Size = new System.Drawing.Size(100, 22);
             this.AN_FABRICATIE.TabIndex = 10;
-            this.AN_FABRICATIE.ValueType = WControl.WNumericBoxValueTypes.Short;
+            this.AN_FABRICATIE.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // STARE
             // 
@@ -1127,7 +1127,7 @@ namespace Gestiune
             this.nrDocRip.ShowUpDown = true;
             this.nrDocRip.Size = new System.Drawing.Size(100, 22);
             this.nrDocRip.TabIndex = 1;
-            this.nrDocRip.ValueType = WControl.WNumericBoxValueTypes.Int64;
+            this.nrDocRip.ValueType = WControl.WNumericBoxValueTypes.int64;
             // 
             // dataDocRip
             // 
@@ -1230,7 +1230,7 @@ namespace Gestiune
             this.valDocRip.ShowUpDown = true;
             this.valDocRip.Size = new System.Drawing.Size(100, 22);
             this.valDocRip.TabIndex = 3;
-            this.valDocRip.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.valDocRip.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // tipDocRip
             // 

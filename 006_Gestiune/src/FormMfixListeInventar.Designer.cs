@@ -98,7 +98,7 @@ namespace Gestiune
             this.wComboBox1.ItemHeight = 14;
             this.wComboBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wComboBox1.LabelLeftDistance = 0;
-            this.wComboBox1.LabelPosition = WControl.ControlLabelPosition.onLeft;
+            this.wComboBox1.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wComboBox1.LabelText = "Registru:";
             this.wComboBox1.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.wComboBox1.Location = new System.Drawing.Point(7, 15);
@@ -161,7 +161,7 @@ namespace Gestiune
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = true;
             this.wListView1.Location = new System.Drawing.Point(0, 36);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.notFromSqlQuery;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;

@@ -138,7 +138,7 @@ namespace Gestiune
             this.COD.ShowUpDown = true;
             this.COD.Size = new System.Drawing.Size(100, 22);
             this.COD.TabIndex = 3;
-            this.COD.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.COD.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // DENUMIRE
             // 

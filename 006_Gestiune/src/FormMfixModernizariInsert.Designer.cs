@@ -81,7 +81,7 @@ namespace Gestiune
             this.DATA.IsPopupCalendarOpen = false;
             this.DATA.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DATA.LabelLeftDistance = 150;
-            this.DATA.LabelPosition = WControl.ControlLabelPosition.West;
+            this.DATA.LabelPosition = WControl.ControlLabelPosition.Left;
             this.DATA.LabelText = "Data:";
             this.DATA.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.DATA.Location = new System.Drawing.Point(72, 6);
@@ -127,7 +127,7 @@ namespace Gestiune
             this.VALOARE.isPkField = false;
             this.VALOARE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.VALOARE.LabelLeftDistance = 150;
-            this.VALOARE.LabelPosition = WControl.ControlLabelPosition.West;
+            this.VALOARE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.VALOARE.LabelText = "Valoare:";
             this.VALOARE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.VALOARE.Location = new System.Drawing.Point(72, 34);
@@ -138,7 +138,7 @@ namespace Gestiune
             this.VALOARE.ShowUpDown = true;
             this.VALOARE.Size = new System.Drawing.Size(100, 22);
             this.VALOARE.TabIndex = 1;
-            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // DESCRIERE
             this.DESCRIERE.BackColor = System.Drawing.Color.White;
             this.DESCRIERE.Border.Class = "TextBoxBorder";
@@ -148,7 +148,7 @@ namespace Gestiune
             this.DESCRIERE.isPkField = false;
             this.DESCRIERE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DESCRIERE.LabelLeftDistance = 150;
-            this.DESCRIERE.LabelPosition = WControl.ControlLabelPosition.West;
+            this.DESCRIERE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.DESCRIERE.LabelText = "Descriere:";
             this.DESCRIERE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.DESCRIERE.Location = new System.Drawing.Point(72, 62);

@@ -166,7 +166,7 @@ namespace Gestiune
             this.NR_INVENTAR.ShowUpDown = true;
             this.NR_INVENTAR.Size = new System.Drawing.Size(100, 22);
             this.NR_INVENTAR.TabIndex = 0;
-            this.NR_INVENTAR.ValueType = WControl.WNumericBoxValueTypes.Int64;
+            this.NR_INVENTAR.ValueType = WControl.WNumericBoxValueTypes.int64;
             // 
             // DENUMIRE
             // 
@@ -388,7 +388,7 @@ namespace Gestiune
             this.NR_PAGINI.ShowUpDown = true;
             this.NR_PAGINI.Size = new System.Drawing.Size(100, 22);
             this.NR_PAGINI.TabIndex = 7;
-            this.NR_PAGINI.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.NR_PAGINI.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // FormMfixRCartiInsert
             // 

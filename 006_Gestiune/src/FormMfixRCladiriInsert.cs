@@ -149,7 +149,7 @@ namespace Gestiune
             this.NR_INVENTAR.ShowUpDown = true;
             this.NR_INVENTAR.Size = new System.Drawing.Size(100, 22);
             this.NR_INVENTAR.TabIndex = 0;
-            this.NR_INVENTAR.ValueType = WControl.WNumericBoxValueTypes.Number;
+            this.NR_INVENTAR.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // 
             // 
@@ -279,7 +279,7 @@ namespace Gestiune
             this.NIVELE.ShowUpDown = true;
             this.NIVELE.Size = new System.Drawing.Size(100, 22);
             this.NIVELE.TabIndex = 4;
-            this.NIVELE.ValueType = WControl.WNumericBoxValueTypes.Integer;
+            this.NIVELE.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // SUPRAFATA_UTILA
             // 
@@ -316,7 +316,7 @@ namespace Gestiune
             this.SUPRAFATA_UTILA.ShowUpDown = true;
             this.SUPRAFATA_UTILA.Size = new System.Drawing.Size(100, 22);
             this.SUPRAFATA_UTILA.TabIndex = 5;
-            this.SUPRAFATA_UTILA.ValueType = WControl.WNumericBoxValueTypes.Integer;
+            this.SUPRAFATA_UTILA.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // SUPRAFATA_DESFASURATA
             // 
@@ -353,7 +353,7 @@ namespace Gestiune
             this.SUPRAFATA_DESFASURATA.ShowUpDown = true;
             this.SUPRAFATA_DESFASURATA.Size = new System.Drawing.Size(100, 22);
             this.SUPRAFATA_DESFASURATA.TabIndex = 6;
-            this.SUPRAFATA_DESFASURATA.ValueType = WControl.WNumericBoxValueTypes.Integer;
+            this.SUPRAFATA_DESFASURATA.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // FormMfixRCladiriInsert
             // 

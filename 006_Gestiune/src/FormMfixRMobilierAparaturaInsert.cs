@@ -151,7 +151,7 @@ namespace Gestiune
             this.NR_INVENTAR.ShowUpDown = true;
             this.NR_INVENTAR.Size = new System.Drawing.Size(100, 22);
             this.NR_INVENTAR.TabIndex = 0;
-            this.NR_INVENTAR.ValueType = WControl.WNumericBoxValueTypes.decimalValue;
+            this.NR_INVENTAR.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // DENUMIRE
             // 

@@ -133,7 +133,7 @@ namespace Gestiune
 			this.NR_INVENTAR.ShowUpDown = true;
 			this.NR_INVENTAR.Size = new System.Drawing.Size(100, 22);
 			this.NR_INVENTAR.TabIndex = 0;
-			this.NR_INVENTAR.ValueType = WControl.WNumericBoxValueTypes.Int32;
+			this.NR_INVENTAR.ValueType = WControl.WNumericBoxValueTypes.int32;
 			// 
 			// DENUMIRE
 			// 

@@ -139,7 +139,7 @@ namespace Gestiune
             this.NR_INVENTAR.ShowUpDown = true;
             this.NR_INVENTAR.Size = new System.Drawing.Size(100, 22);
             this.NR_INVENTAR.TabIndex = 0;
-            this.NR_INVENTAR.ValueType = WControl.WNumericBoxValueTypes.Int;
+            this.NR_INVENTAR.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // DENUMIRE
             // 
@@ -365,7 +365,7 @@ namespace Gestiune
             this.SUPRAFATA.ShowUpDown = true;
             this.SUPRAFATA.Size = new System.Drawing.Size(100, 22);
             this.SUPRAFATA.TabIndex = 12;
-            this.SUPRAFATA.ValueType = WControl.WNumericBoxValueTypes.Double;
+            this.SUPRAFATA.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // FormMfixRTerenuriInsert
             // 

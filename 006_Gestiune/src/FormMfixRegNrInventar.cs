@@ -428,7 +428,7 @@ namespace Gestiune
             this.TIP.ItemHeight = 14;
             this.TIP.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.TIP.LabelLeftDistance = 100;
-            this.TIP.LabelPosition = WControl.ControlLabelPosition.Stanga;
+            this.TIP.LabelPosition = WControl.ControlLabelPosition.Left;
             this.TIP.LabelText = "Tip:";
             this.TIP.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.TIP.Location = new System.Drawing.Point(1, 21);
@@ -459,7 +459,7 @@ namespace Gestiune
             this.CATEGORIE.ItemHeight = 14;
             this.CATEGORIE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.CATEGORIE.LabelLeftDistance = 100;
-            this.CATEGORIE.LabelPosition = WControl.ControlLabelPosition.Stanga;
+            this.CATEGORIE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.CATEGORIE.LabelText = "Categorie:";
             this.CATEGORIE.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.CATEGORIE.Location = new System.Drawing.Point(252, 21);
@@ -490,7 +490,7 @@ namespace Gestiune
             this.CLASIFICARE.ItemHeight = 14;
             this.CLASIFICARE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.CLASIFICARE.LabelLeftDistance = 100;
-            this.CLASIFICARE.LabelPosition = WControl.ControlLabelPosition.Stanga;
+            this.CLASIFICARE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.CLASIFICARE.LabelText = "Clasificare:";
             this.CLASIFICARE.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.CLASIFICARE.Location = new System.Drawing.Point(503, 21);
@@ -558,7 +558,7 @@ namespace Gestiune
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.Location = new System.Drawing.Point(0, 78);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.ToateColoanele;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;

@@ -99,7 +99,7 @@ namespace Gestiune
 		{
 			if(wListView1.FocusedItem != null)
 			{
-				if(WControl.WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti acest document?\r\nStergerea este ireversibila.", 2) == "da")
+				if(WControl.WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti acest document?\r\nStergerea este ireversibila.", WMessageBoxButtons.YesNo) == "da")
 				{
 					// The row is marked deleted, Update sends it to the database, and the list
 					// item is removed only if Update returns. If it throws, the item stays in the
@@ -237,7 +237,7 @@ namespace Gestiune
 			this.wListView1.globalFb = null;
 			this.wListView1.HasRowNumberColumn = false;
 			this.wListView1.Location = new System.Drawing.Point(0, 78);
-			this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.NoneZeroSelected;
+			this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
 			this.wListView1.MultiSelect = false;
 			this.wListView1.Name = "wListView1";
 			this.wListView1.OperationDeleteFailMessage = null;

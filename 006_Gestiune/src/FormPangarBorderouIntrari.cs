@@ -89,7 +89,7 @@ namespace Gestiune
 		{
 			if (wListView1.FocusedItem != null)
 			{
-				if (WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti acest document?\r\nStergerea este ireversibila.", 2) == "da")
+				if (WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti acest document?\r\nStergerea este ireversibila.", WMessageBoxButtons.YesNo) == "da")
 				{
 					try
 					{
@@ -238,7 +238,7 @@ namespace Gestiune
 			this.wListView1.globalFb = null;
 			this.wListView1.HasRowNumberColumn = false;
 			this.wListView1.Location = new System.Drawing.Point(0, 78);
-			this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.Insert;
+			this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
 			this.wListView1.MultiSelect = false;
 			this.wListView1.Name = "wListView1";
 			this.wListView1.OperationDeleteFailMessage = null;

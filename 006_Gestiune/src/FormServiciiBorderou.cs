@@ -101,7 +101,7 @@ namespace Gestiune
 			{
 				// Only the answer "da" deletes. The row is marked deleted, Update sends it to the
 				// database, and the list item is removed after Update returns.
-				if(WControl.WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti acest document?\r\nStergerea este ireversibila.", 2) == "da")
+				if(WControl.WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti acest document?\r\nStergerea este ireversibila.", WMessageBoxButtons.YesNo) == "da")
 				{
 					((DataRow)wListView1.FocusedItem.Tag).Delete();
 					globalFb.fbDataAdapters["borderouServicii"].Update(new DataRow[]{(DataRow)wListView1.FocusedItem.Tag});
@@ -232,7 +232,7 @@ namespace Gestiune
 			this.wListView1.globalFb = null;
 			this.wListView1.HasRowNumberColumn = false;
 			this.wListView1.Location = new System.Drawing.Point(0, 78);
-			this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.NoneZeroSelected;
+			this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
 			this.wListView1.MultiSelect = false;
 			this.wListView1.Name = "wListView1";
 			this.wListView1.OperationDeleteFailMessage = null;

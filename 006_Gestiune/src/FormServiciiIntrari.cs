@@ -281,7 +281,7 @@ namespace Gestiune
 		  				int countContr = Convert.ToInt32(globalFb.executeScalarCommand("select count(*) from contracte where cod_partener = ?", new object[] {partener.id}));
 		  				if (countContr != 0)
 		  				{
-							if (WControl.WMessageBox.ShowBox("Doriti sa atasati aceasta factura la un contract?", "Contracte", 2) == "da")
+							if (WControl.WMessageBox.ShowBox("Doriti sa atasati aceasta factura la un contract?", "Contracte", WMessageBoxButtons.YesNo) == "da")
 							{
 								DataTable contracte = globalFb.createTableFromSqlCommand("select nr, data, valoare, obiect from contracte where cod_partener = ? order by data descending", new object[] {partener.id});
 								FormContracteAttach formAtasare = new FormContracteAttach(contracte);

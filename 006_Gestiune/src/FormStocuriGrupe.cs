@@ -284,7 +284,7 @@ namespace Gestiune
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.HideSelection = false;
             this.wListView1.Location = new System.Drawing.Point(0, 78);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.DefaultFile;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;
@@ -448,7 +448,7 @@ namespace Gestiune
             this.wComboBoxCont.ItemHeight = 14;
             this.wComboBoxCont.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wComboBoxCont.LabelLeftDistance = 0;
-            this.wComboBoxCont.LabelPosition = WControl.ControlLabelPosition.Stanga;
+            this.wComboBoxCont.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wComboBoxCont.LabelText = "Cont de cheltuieli";
             this.wComboBoxCont.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.wComboBoxCont.Location = new System.Drawing.Point(216, 17);
@@ -497,7 +497,7 @@ namespace Gestiune
             this.wListViewSearchBox1.isPkField = false;
             this.wListViewSearchBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wListViewSearchBox1.LabelLeftDistance = 0;
-            this.wListViewSearchBox1.LabelPosition = WControl.ControlLabelPosition.Sus;
+            this.wListViewSearchBox1.LabelPosition = WControl.ControlLabelPosition.Top;
             this.wListViewSearchBox1.LabelText = "";
             this.wListViewSearchBox1.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wListViewSearchBox1.Location = new System.Drawing.Point(0, 442);

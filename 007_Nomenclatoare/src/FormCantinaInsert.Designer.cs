@@ -135,7 +135,7 @@ namespace Nomenclatoare
             this.wNumericBox1.ShowUpDown = true;
             this.wNumericBox1.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox1.TabIndex = 0;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // wTextBox1
             // 
@@ -228,7 +228,7 @@ namespace Nomenclatoare
             this.wNumericBox2.ShowUpDown = true;
             this.wNumericBox2.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox2.TabIndex = 3;
-            this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // wNumericBox4
             // 
@@ -268,7 +268,7 @@ namespace Nomenclatoare
             this.wNumericBox4.ShowUpDown = true;
             this.wNumericBox4.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox4.TabIndex = 5;
-            this.wNumericBox4.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.wNumericBox4.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // wMultiColumnComboBox1
             // 

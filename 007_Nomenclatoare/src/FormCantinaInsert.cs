@@ -32,7 +32,7 @@ namespace Nomenclatoare
         private void FormCantinaInsert_AfterShown(object sender, EventArgs e)
         {
             // Only new records start with a zero VAT rate; edits keep the stored value.
-            if (FormType == WdbFormType.Create)
+            if (FormType == WdbFormType.Insert)
                 wNumericBox4.decimalValue = 0;
         }
     }

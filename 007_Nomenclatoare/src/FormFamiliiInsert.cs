@@ -132,7 +132,7 @@ namespace Nomenclatoare
             this.wNumericBox1.ShowUpDown = true;
             this.wNumericBox1.Size = new System.Drawing.Size(150, 29);
             this.wNumericBox1.TabIndex = 0;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32Type;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32;
             // wTextBox1
             this.wTextBox1.BackColor = System.Drawing.Color.White;
             this.wTextBox1.Border.Class = "TextBoxBorder";

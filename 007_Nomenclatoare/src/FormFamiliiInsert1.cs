@@ -212,7 +212,7 @@ namespace Nomenclatoare
             this.wNumericBox1.ShowUpDown = true;
             this.wNumericBox1.Size = new System.Drawing.Size(77, 22);
             this.wNumericBox1.TabIndex = 0;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.Int16;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // wTextBox1
             // 

@@ -126,7 +126,7 @@ namespace Nomenclatoare
             this.wNumericBox1.isPkField = false;
             this.wNumericBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wNumericBox1.LabelLeftDistance = 110;
-            this.wNumericBox1.LabelPosition = WControl.ControlLabelPosition.left;
+            this.wNumericBox1.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wNumericBox1.LabelText = "Cod:";
             this.wNumericBox1.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wNumericBox1.Location = new System.Drawing.Point(118, 8);
@@ -158,7 +158,7 @@ namespace Nomenclatoare
             this.wTextBox1.isPkField = false;
             this.wTextBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wTextBox1.LabelLeftDistance = 110;
-            this.wTextBox1.LabelPosition = WControl.ControlLabelPosition.left;
+            this.wTextBox1.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wTextBox1.LabelText = "Denumire:";
             this.wTextBox1.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wTextBox1.Location = new System.Drawing.Point(118, 36);
@@ -193,7 +193,7 @@ namespace Nomenclatoare
             this.wComboBoxUM.ItemHeight = 16;
             this.wComboBoxUM.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wComboBoxUM.LabelLeftDistance = 110;
-            this.wComboBoxUM.LabelPosition = WControl.ControlLabelPosition.left;
+            this.wComboBoxUM.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wComboBoxUM.LabelText = "Unitate de masura:";
             this.wComboBoxUM.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wComboBoxUM.Location = new System.Drawing.Point(118, 64);
@@ -237,7 +237,7 @@ namespace Nomenclatoare
             this.wNumericBox2.isPkField = false;
             this.wNumericBox2.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wNumericBox2.LabelLeftDistance = 110;
-            this.wNumericBox2.LabelPosition = WControl.ControlLabelPosition.left;
+            this.wNumericBox2.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wNumericBox2.LabelText = "Pret achizitie:";
             this.wNumericBox2.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wNumericBox2.Location = new System.Drawing.Point(118, 92);
@@ -254,7 +254,7 @@ namespace Nomenclatoare
             this.wNumericBox2.ShowUpDown = true;
             this.wNumericBox2.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox2.TabIndex = 3;
-            this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.decimaltype;
+            this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // wNumericBox3
             // 
@@ -286,7 +286,7 @@ namespace Nomenclatoare
             this.wNumericBox3.isPkField = false;
             this.wNumericBox3.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wNumericBox3.LabelLeftDistance = 110;
-            this.wNumericBox3.LabelPosition = WControl.ControlLabelPosition.left;
+            this.wNumericBox3.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wNumericBox3.LabelText = "Pret vanzare:";
             this.wNumericBox3.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wNumericBox3.Location = new System.Drawing.Point(118, 120);
@@ -303,7 +303,7 @@ namespace Nomenclatoare
             this.wNumericBox3.ShowUpDown = true;
             this.wNumericBox3.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox3.TabIndex = 4;
-            this.wNumericBox3.ValueType = WControl.WNumericBoxValueTypes.decimaltype;
+            this.wNumericBox3.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // wNumericBox4
             // 
@@ -335,7 +335,7 @@ namespace Nomenclatoare
             this.wNumericBox4.isPkField = false;
             this.wNumericBox4.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wNumericBox4.LabelLeftDistance = 110;
-            this.wNumericBox4.LabelPosition = WControl.ControlLabelPosition.left;
+            this.wNumericBox4.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wNumericBox4.LabelText = "Cota TVA:";
             this.wNumericBox4.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wNumericBox4.Location = new System.Drawing.Point(118, 204);
@@ -352,7 +352,7 @@ namespace Nomenclatoare
             this.wNumericBox4.ShowUpDown = true;
             this.wNumericBox4.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox4.TabIndex = 7;
-            this.wNumericBox4.ValueType = WControl.WNumericBoxValueTypes.decimaltype;
+            this.wNumericBox4.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // wMultiColumnComboBox2
             // 
@@ -371,7 +371,7 @@ namespace Nomenclatoare
             this.wMultiColumnComboBox2.isPkField = false;
             this.wMultiColumnComboBox2.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wMultiColumnComboBox2.LabelLeftDistance = 100;
-            this.wMultiColumnComboBox2.LabelPosition = WControl.ControlLabelPosition.left;
+            this.wMultiColumnComboBox2.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wMultiColumnComboBox2.LabelText = "Cont venituri:";
             this.wMultiColumnComboBox2.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wMultiColumnComboBox2.Location = new System.Drawing.Point(118, 176);
@@ -405,7 +405,7 @@ namespace Nomenclatoare
             this.wMultiColumnComboBox1.isPkField = false;
             this.wMultiColumnComboBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wMultiColumnComboBox1.LabelLeftDistance = 100;
-            this.wMultiColumnComboBox1.LabelPosition = WControl.ControlLabelPosition.left;
+            this.wMultiColumnComboBox1.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wMultiColumnComboBox1.LabelText = "Cont cheltuiei:";
             this.wMultiColumnComboBox1.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wMultiColumnComboBox1.Location = new System.Drawing.Point(118, 148);

@@ -109,7 +109,7 @@ namespace Nomenclatoare
             this.wNumericBox1.ShowUpDown = true;
             this.wNumericBox1.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox1.TabIndex = 0;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32Type;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32;
             // wTextBox1
             this.wTextBox1.BackColor = System.Drawing.Color.White;
             this.wTextBox1.Border.Class = "TextBoxBorder";
@@ -186,7 +186,7 @@ namespace Nomenclatoare
             this.wNumericBox2.ShowUpDown = true;
             this.wNumericBox2.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox2.TabIndex = 3;
-            this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.DecimalrType;
+            this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // wNumericBox3
             this.wNumericBox3.AllowEmptyState = false;
             this.wNumericBox3.BackgroundStyle.BackColor = System.Drawing.Color.White;
@@ -218,7 +218,7 @@ namespace Nomenclatoare
             this.wNumericBox3.ShowUpDown = true;
             this.wNumericBox3.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox3.TabIndex = 4;
-            this.wNumericBox3.ValueType = WControl.WNumericBoxValueTypes.DecimalrType;
+            this.wNumericBox3.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // wNumericBox4
             this.wNumericBox4.AllowEmptyState = false;
             this.wNumericBox4.BackgroundStyle.BackColor = System.Drawing.Color.White;
@@ -250,7 +250,7 @@ namespace Nomenclatoare
             this.wNumericBox4.ShowUpDown = true;
             this.wNumericBox4.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox4.TabIndex = 7;
-            this.wNumericBox4.ValueType = WControl.WNumericBoxValueTypes.DecimalrType;
+            this.wNumericBox4.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // wMultiColumnComboBox1
             this.wMultiColumnComboBox1.AllowNullValue = false;
             this.wMultiColumnComboBox1.BackColor = System.Drawing.SystemColors.Control;
@@ -262,7 +262,7 @@ namespace Nomenclatoare
             this.wMultiColumnComboBox1.DbForm = null;
             this.wMultiColumnComboBox1.DisplayColumnNo = 1;
             this.wMultiColumnComboBox1.DropDownHeight = 200;
-            this.wMultiColumnComboBox1.GridLines = WControl.GridLines.OnlyVertical;
+            this.wMultiColumnComboBox1.GridLines = WControl.GridLines.Vertical;
             this.wMultiColumnComboBox1.InsertButtonVisible = false;
             this.wMultiColumnComboBox1.isPkField = false;
             this.wMultiColumnComboBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -294,7 +294,7 @@ namespace Nomenclatoare
             this.wMultiColumnComboBox2.DbForm = null;
             this.wMultiColumnComboBox2.DisplayColumnNo = 1;
             this.wMultiColumnComboBox2.DropDownHeight = 200;
-            this.wMultiColumnComboBox2.GridLines = WControl.GridLines.OnlyVertical;
+            this.wMultiColumnComboBox2.GridLines = WControl.GridLines.Vertical;
             this.wMultiColumnComboBox2.InsertButtonVisible = false;
             this.wMultiColumnComboBox2.isPkField = false;
             this.wMultiColumnComboBox2.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;

@@ -36,7 +36,7 @@ namespace Nomenclatoare
         private void FormMaterialeInsert_AfterShown(object sender, EventArgs e)
         {
             // Only new records start at VAT rate 0; other form types keep the loaded rate.
-            if (this.FormType == WdbFormType.InsertForm) wNumericBox4.decimalValue = 0;
+            if (this.FormType == WdbFormType.Insert) wNumericBox4.decimalValue = 0;
         }
   }
 }

@@ -167,7 +167,7 @@ namespace Nomenclatoare
             this.wMultiColumnComboBox2.DbForm = null;
             this.wMultiColumnComboBox2.DisplayColumnNo = 1;
             this.wMultiColumnComboBox2.DropDownHeight = 200;
-            this.wMultiColumnComboBox2.GridLines = WControl.GridLines.NONE;
+            this.wMultiColumnComboBox2.GridLines = WControl.GridLines.None;
             this.wMultiColumnComboBox2.InsertButtonVisible = false;
             this.wMultiColumnComboBox2.isPkField = false;
             this.wMultiColumnComboBox2.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -201,7 +201,7 @@ namespace Nomenclatoare
             this.wMultiColumnComboBox1.DbForm = null;
             this.wMultiColumnComboBox1.DisplayColumnNo = 1;
             this.wMultiColumnComboBox1.DropDownHeight = 200;
-            this.wMultiColumnComboBox1.GridLines = WControl.GridLines.NONE;
+            this.wMultiColumnComboBox1.GridLines = WControl.GridLines.None;
             this.wMultiColumnComboBox1.InsertButtonVisible = false;
             this.wMultiColumnComboBox1.isPkField = false;
             this.wMultiColumnComboBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -580,7 +580,7 @@ namespace Nomenclatoare
             this.wNumericBox1.ShowUpDown = true;
             this.wNumericBox1.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox1.TabIndex = 0;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // FormParteneriInsert
             // 

@@ -122,7 +122,7 @@ namespace Nomenclatoare
             this.COD.isPkField = true;
             this.COD.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.COD.LabelLeftDistance = 150;
-            this.COD.LabelPosition = WControl.ControlLabelPosition.West;
+            this.COD.LabelPosition = WControl.ControlLabelPosition.Left;
             this.COD.LabelText = "Cod:";
             this.COD.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.COD.Location = new System.Drawing.Point(82, 8);
@@ -133,7 +133,7 @@ namespace Nomenclatoare
             this.COD.ShowUpDown = true;
             this.COD.Size = new System.Drawing.Size(100, 22);
             this.COD.TabIndex = 0;
-            this.COD.ValueType = WControl.WNumericBoxValueTypes.allSigned;
+            this.COD.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // DENUMIRE
             // 
@@ -148,7 +148,7 @@ namespace Nomenclatoare
             this.DENUMIRE.isPkField = true;
             this.DENUMIRE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DENUMIRE.LabelLeftDistance = 150;
-            this.DENUMIRE.LabelPosition = WControl.ControlLabelPosition.West;
+            this.DENUMIRE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.DENUMIRE.LabelText = "Denumire:";
             this.DENUMIRE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.DENUMIRE.Location = new System.Drawing.Point(82, 38);
@@ -171,7 +171,7 @@ namespace Nomenclatoare
             this.SIMBOL.isPkField = false;
             this.SIMBOL.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.SIMBOL.LabelLeftDistance = 150;
-            this.SIMBOL.LabelPosition = WControl.ControlLabelPosition.West;
+            this.SIMBOL.LabelPosition = WControl.ControlLabelPosition.Left;
             this.SIMBOL.LabelText = "Simbol cont";
             this.SIMBOL.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.SIMBOL.Location = new System.Drawing.Point(82, 68);

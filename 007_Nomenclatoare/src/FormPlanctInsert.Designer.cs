@@ -169,7 +169,7 @@ namespace Nomenclatoare
             this.wNumericBox1.ShowUpDown = true;
             this.wNumericBox1.Size = new System.Drawing.Size(72, 22);
             this.wNumericBox1.TabIndex = 3;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.Int16;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // wNumericBox2
             // 
@@ -203,7 +203,7 @@ namespace Nomenclatoare
             this.wNumericBox2.ShowUpDown = true;
             this.wNumericBox2.Size = new System.Drawing.Size(72, 22);
             this.wNumericBox2.TabIndex = 4;
-            this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // FormPlanctInsert
             // 

@@ -31,7 +31,7 @@ namespace Nomenclatoare
 		private void FormSeriiBonuriDePlataInsert_InsertButtonClick(object sender, System.EventArgs e) {
 			// Only on insert, the current number NRC is set one below the first number, e.g. NRI
 			// 1001 gives NRC 1000; other form types leave NRC as it is.
-			if( FormType==WControl.WdbFormType.wdfInserare ) dataRow["NRC"] = wNumericBox1.int32Value - 1;
+			if( FormType==WControl.WdbFormType.Insert ) dataRow["NRC"] = wNumericBox1.int32Value - 1;
 		}
 
 		/// <summary> 
@@ -154,7 +154,7 @@ namespace Nomenclatoare
 			this.wNumericBox1.ShowUpDown = true;
 			this.wNumericBox1.Size = new System.Drawing.Size(100, 22);
 			this.wNumericBox1.TabIndex = 1;
-			this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.Int32;
+			this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32;
 			// 
 			// wNumericBox2
 			// 
@@ -188,7 +188,7 @@ namespace Nomenclatoare
 			this.wNumericBox2.ShowUpDown = true;
 			this.wNumericBox2.Size = new System.Drawing.Size(100, 22);
 			this.wNumericBox2.TabIndex = 2;
-			this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.Int32;
+			this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.int32;
 			// 
 			// FormSeriiBonuriDePlataInsert
 			// 

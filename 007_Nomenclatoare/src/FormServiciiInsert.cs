@@ -58,7 +58,7 @@ namespace Nomenclatoare
         private void FormServiciiInsert_AfterShown(object sender, EventArgs e)
         {
             // Only new records start with a zero VAT rate; edits keep the stored rate.
-            if (this.FormType == WdbFormType.InsertForm)
+            if (this.FormType == WdbFormType.Insert)
                 this.wNumericBox4.decimalValue = 0;
         }
 
@@ -160,7 +160,7 @@ namespace Nomenclatoare
             this.wNumericBox1.ShowUpDown = true;
             this.wNumericBox1.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox1.TabIndex = 0;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // wTextBox1
             // 
@@ -250,7 +250,7 @@ namespace Nomenclatoare
             this.wNumericBox2.ShowUpDown = true;
             this.wNumericBox2.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox2.TabIndex = 3;
-            this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.wNumericBox2.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // wNumericBox4
             // 
@@ -287,7 +287,7 @@ namespace Nomenclatoare
             this.wNumericBox4.ShowUpDown = true;
             this.wNumericBox4.Size = new System.Drawing.Size(100, 22);
             this.wNumericBox4.TabIndex = 5;
-            this.wNumericBox4.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.wNumericBox4.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // wMultiColumnComboBox1
             // 

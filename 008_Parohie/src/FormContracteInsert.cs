@@ -148,7 +148,7 @@ namespace Parohie
             this.NR.isPkField = true;
             this.NR.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.NR.LabelLeftDistance = 150;
-            this.NR.LabelPosition = WControl.ControlLabelPosition.left;
+            this.NR.LabelPosition = WControl.ControlLabelPosition.Left;
             this.NR.LabelText = "Numar:";
             this.NR.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.NR.Location = new System.Drawing.Point(127, 8);
@@ -159,7 +159,7 @@ namespace Parohie
             this.NR.ShowUpDown = true;
             this.NR.Size = new System.Drawing.Size(100, 22);
             this.NR.TabIndex = 0;
-            this.NR.ValueType = WControl.WNumericBoxValueTypes.Integer;
+            this.NR.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // DATA
             // 
@@ -184,7 +184,7 @@ namespace Parohie
             this.DATA.IsPopupCalendarOpen = false;
             this.DATA.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DATA.LabelLeftDistance = 150;
-            this.DATA.LabelPosition = WControl.ControlLabelPosition.left;
+            this.DATA.LabelPosition = WControl.ControlLabelPosition.Left;
             this.DATA.LabelText = "Data:";
             this.DATA.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.DATA.Location = new System.Drawing.Point(127, 38);
@@ -257,7 +257,7 @@ namespace Parohie
             this.NR_PARTENER.isPkField = false;
             this.NR_PARTENER.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.NR_PARTENER.LabelLeftDistance = 150;
-            this.NR_PARTENER.LabelPosition = WControl.ControlLabelPosition.left;
+            this.NR_PARTENER.LabelPosition = WControl.ControlLabelPosition.Left;
             this.NR_PARTENER.LabelText = "Numar partener:";
             this.NR_PARTENER.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.NR_PARTENER.Location = new System.Drawing.Point(127, 68);
@@ -268,7 +268,7 @@ namespace Parohie
             this.NR_PARTENER.ShowUpDown = true;
             this.NR_PARTENER.Size = new System.Drawing.Size(100, 22);
             this.NR_PARTENER.TabIndex = 2;
-            this.NR_PARTENER.ValueType = WControl.WNumericBoxValueTypes.Integer;
+            this.NR_PARTENER.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // DATA_PARTENER
             // 
@@ -293,7 +293,7 @@ namespace Parohie
             this.DATA_PARTENER.IsPopupCalendarOpen = false;
             this.DATA_PARTENER.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DATA_PARTENER.LabelLeftDistance = 150;
-            this.DATA_PARTENER.LabelPosition = WControl.ControlLabelPosition.left;
+            this.DATA_PARTENER.LabelPosition = WControl.ControlLabelPosition.Left;
             this.DATA_PARTENER.LabelText = "Data partener:";
             this.DATA_PARTENER.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.DATA_PARTENER.Location = new System.Drawing.Point(127, 98);
@@ -366,7 +366,7 @@ namespace Parohie
             this.VALOARE.isPkField = false;
             this.VALOARE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.VALOARE.LabelLeftDistance = 150;
-            this.VALOARE.LabelPosition = WControl.ControlLabelPosition.left;
+            this.VALOARE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.VALOARE.LabelText = "Valoare:";
             this.VALOARE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.VALOARE.Location = new System.Drawing.Point(127, 158);
@@ -377,7 +377,7 @@ namespace Parohie
             this.VALOARE.ShowUpDown = true;
             this.VALOARE.Size = new System.Drawing.Size(100, 22);
             this.VALOARE.TabIndex = 5;
-            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // OBIECT
             // 
@@ -392,7 +392,7 @@ namespace Parohie
             this.OBIECT.isPkField = false;
             this.OBIECT.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.OBIECT.LabelLeftDistance = 150;
-            this.OBIECT.LabelPosition = WControl.ControlLabelPosition.left;
+            this.OBIECT.LabelPosition = WControl.ControlLabelPosition.Left;
             this.OBIECT.LabelText = "Obiectul contractului:";
             this.OBIECT.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.OBIECT.Location = new System.Drawing.Point(127, 188);
@@ -419,7 +419,7 @@ namespace Parohie
             this.COD_PARTENER.isPkField = false;
             this.COD_PARTENER.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.COD_PARTENER.LabelLeftDistance = 100;
-            this.COD_PARTENER.LabelPosition = WControl.ControlLabelPosition.left;
+            this.COD_PARTENER.LabelPosition = WControl.ControlLabelPosition.Left;
             this.COD_PARTENER.LabelText = "Partener:";
             this.COD_PARTENER.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.COD_PARTENER.Location = new System.Drawing.Point(127, 128);

@@ -92,7 +92,7 @@ namespace Parohie
             this.COD.ShowUpDown = true;
             this.COD.Size = new Size(100, 0x16);
             this.COD.TabIndex = 0;
-            this.COD.ValueType = WControl.WNumericBoxValueTypes.Int;
+            this.COD.ValueType = WControl.WNumericBoxValueTypes.int32;
             this.DENUMIRE.BackColor = Color.White;
             this.DENUMIRE.Border.Class = "TextBoxBorder";
             this.DENUMIRE.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;

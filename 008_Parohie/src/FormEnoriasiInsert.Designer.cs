@@ -129,7 +129,7 @@ namespace Parohie
             this.COD.ShowUpDown = true;
             this.COD.Size = new System.Drawing.Size(100, 22);
             this.COD.TabIndex = 0;
-            this.COD.ValueType = WControl.WNumericBoxValueTypes.Integer;
+            this.COD.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // NUME
             // 

@@ -283,7 +283,7 @@ namespace Parohie
             this.NR_CN.ShowUpDown = true;
             this.NR_CN.Size = new System.Drawing.Size(100, 22);
             this.NR_CN.TabIndex = 0;
-            this.NR_CN.ValueType = WControl.WNumericBoxValueTypes.Int;
+            this.NR_CN.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // DATA_CN
             // 
@@ -446,7 +446,7 @@ namespace Parohie
             this.NR_CB.ShowUpDown = true;
             this.NR_CB.Size = new System.Drawing.Size(100, 22);
             this.NR_CB.TabIndex = 0;
-            this.NR_CB.ValueType = WControl.WNumericBoxValueTypes.Int;
+            this.NR_CB.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // groupPanel3
             // 
@@ -818,7 +818,7 @@ namespace Parohie
             this.VALOARE.ShowUpDown = true;
             this.VALOARE.Size = new System.Drawing.Size(100, 22);
             this.VALOARE.TabIndex = 5;
-            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // DATA_DOC
             // 

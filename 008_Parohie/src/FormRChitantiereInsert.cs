@@ -135,7 +135,7 @@ namespace Parohie
             this.NR_CRT.isPkField = true;
             this.NR_CRT.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.NR_CRT.LabelLeftDistance = 150;
-            this.NR_CRT.LabelPosition = WControl.ControlLabelPosition.West;
+            this.NR_CRT.LabelPosition = WControl.ControlLabelPosition.Left;
             this.NR_CRT.LabelText = "Nr. Crt.:";
             this.NR_CRT.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.NR_CRT.Location = new System.Drawing.Point(125, 8);
@@ -146,7 +146,7 @@ namespace Parohie
             this.NR_CRT.ShowUpDown = true;
             this.NR_CRT.Size = new System.Drawing.Size(100, 22);
             this.NR_CRT.TabIndex = 0;
-            this.NR_CRT.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.NR_CRT.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // 
             // 
@@ -165,7 +165,7 @@ namespace Parohie
             this.DATA_INTRARII.IsPopupCalendarOpen = false;
             this.DATA_INTRARII.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DATA_INTRARII.LabelLeftDistance = 150;
-            this.DATA_INTRARII.LabelPosition = WControl.ControlLabelPosition.West;
+            this.DATA_INTRARII.LabelPosition = WControl.ControlLabelPosition.Left;
             this.DATA_INTRARII.LabelText = "Data intrarii:";
             this.DATA_INTRARII.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.DATA_INTRARII.Location = new System.Drawing.Point(125, 36);
@@ -221,7 +221,7 @@ namespace Parohie
             this.SERIE.isPkField = false;
             this.SERIE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.SERIE.LabelLeftDistance = 150;
-            this.SERIE.LabelPosition = WControl.ControlLabelPosition.West;
+            this.SERIE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.SERIE.LabelText = "Serie:";
             this.SERIE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.SERIE.Location = new System.Drawing.Point(125, 64);
@@ -255,7 +255,7 @@ namespace Parohie
             this.NRI.isPkField = false;
             this.NRI.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.NRI.LabelLeftDistance = 150;
-            this.NRI.LabelPosition = WControl.ControlLabelPosition.West;
+            this.NRI.LabelPosition = WControl.ControlLabelPosition.Left;
             this.NRI.LabelText = "Nr. inceput:";
             this.NRI.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.NRI.Location = new System.Drawing.Point(125, 92);
@@ -266,7 +266,7 @@ namespace Parohie
             this.NRI.ShowUpDown = true;
             this.NRI.Size = new System.Drawing.Size(100, 22);
             this.NRI.TabIndex = 3;
-            this.NRI.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.NRI.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // 
             // 
@@ -289,7 +289,7 @@ namespace Parohie
             this.NRF.isPkField = false;
             this.NRF.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.NRF.LabelLeftDistance = 150;
-            this.NRF.LabelPosition = WControl.ControlLabelPosition.West;
+            this.NRF.LabelPosition = WControl.ControlLabelPosition.Left;
             this.NRF.LabelText = "Nr. sfarsit:";
             this.NRF.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.NRF.Location = new System.Drawing.Point(125, 120);
@@ -300,7 +300,7 @@ namespace Parohie
             this.NRF.ShowUpDown = true;
             this.NRF.Size = new System.Drawing.Size(100, 22);
             this.NRF.TabIndex = 4;
-            this.NRF.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.NRF.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // 
             // 
@@ -319,7 +319,7 @@ namespace Parohie
             this.DATAF.IsPopupCalendarOpen = false;
             this.DATAF.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DATAF.LabelLeftDistance = 150;
-            this.DATAF.LabelPosition = WControl.ControlLabelPosition.West;
+            this.DATAF.LabelPosition = WControl.ControlLabelPosition.Left;
             this.DATAF.LabelText = "Data ultimei chitante:";
             this.DATAF.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.DATAF.Location = new System.Drawing.Point(125, 176);
@@ -379,7 +379,7 @@ namespace Parohie
             this.DATAI.IsPopupCalendarOpen = false;
             this.DATAI.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DATAI.LabelLeftDistance = 150;
-            this.DATAI.LabelPosition = WControl.ControlLabelPosition.West;
+            this.DATAI.LabelPosition = WControl.ControlLabelPosition.Left;
             this.DATAI.LabelText = "Data primei chitante:";
             this.DATAI.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.DATAI.Location = new System.Drawing.Point(125, 148);

@@ -188,7 +188,7 @@ namespace Parohie
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.Location = new System.Drawing.Point(0, 36);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.WordHtmlToTable;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;
@@ -339,7 +339,7 @@ namespace Parohie
             this.wNumericBox1.ShowUpDown = true;
             this.wNumericBox1.Size = new System.Drawing.Size(74, 23);
             this.wNumericBox1.TabIndex = 2;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32;
             this.wNumericBox1.ValueChanged += new System.EventHandler(this.wNumericBox1_ValueChanged);
             // FormRCununii
             this.ClientSize = new System.Drawing.Size(934, 462);

@@ -140,7 +140,7 @@ namespace Parohie {
             this.DATA_DOC.IsPopupCalendarOpen = false;
             this.DATA_DOC.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DATA_DOC.LabelLeftDistance = 150;
-            this.DATA_DOC.LabelPosition = WControl.ControlLabelPosition.left;
+            this.DATA_DOC.LabelPosition = WControl.ControlLabelPosition.Left;
             this.DATA_DOC.LabelText = "Data platii:";
             this.DATA_DOC.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.DATA_DOC.Location = new System.Drawing.Point(105, 335);
@@ -258,7 +258,7 @@ namespace Parohie {
             this.NR_CCUNUNIE.isPkField = true;
             this.NR_CCUNUNIE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.NR_CCUNUNIE.LabelLeftDistance = 150;
-            this.NR_CCUNUNIE.LabelPosition = WControl.ControlLabelPosition.left;
+            this.NR_CCUNUNIE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.NR_CCUNUNIE.LabelText = "Numar:";
             this.NR_CCUNUNIE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.NR_CCUNUNIE.Location = new System.Drawing.Point(103, 7);
@@ -272,7 +272,7 @@ namespace Parohie {
             this.NR_CCUNUNIE.ShowUpDown = true;
             this.NR_CCUNUNIE.Size = new System.Drawing.Size(100, 22);
             this.NR_CCUNUNIE.TabIndex = 0;
-            this.NR_CCUNUNIE.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.NR_CCUNUNIE.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // DATA_CCUNUNIE
             // 
@@ -297,7 +297,7 @@ namespace Parohie {
             this.DATA_CCUNUNIE.IsPopupCalendarOpen = false;
             this.DATA_CCUNUNIE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DATA_CCUNUNIE.LabelLeftDistance = 150;
-            this.DATA_CCUNUNIE.LabelPosition = WControl.ControlLabelPosition.left;
+            this.DATA_CCUNUNIE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.DATA_CCUNUNIE.LabelText = "Data:";
             this.DATA_CCUNUNIE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.DATA_CCUNUNIE.Location = new System.Drawing.Point(103, 35);
@@ -402,7 +402,7 @@ namespace Parohie {
             this.ELIBERAT_DE_CCASATORIE.isPkField = false;
             this.ELIBERAT_DE_CCASATORIE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.ELIBERAT_DE_CCASATORIE.LabelLeftDistance = 150;
-            this.ELIBERAT_DE_CCASATORIE.LabelPosition = WControl.ControlLabelPosition.left;
+            this.ELIBERAT_DE_CCASATORIE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.ELIBERAT_DE_CCASATORIE.LabelText = "Eliberat de:";
             this.ELIBERAT_DE_CCASATORIE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ELIBERAT_DE_CCASATORIE.Location = new System.Drawing.Point(68, 35);
@@ -438,7 +438,7 @@ namespace Parohie {
             this.DATA_CCASATORIE.IsPopupCalendarOpen = false;
             this.DATA_CCASATORIE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DATA_CCASATORIE.LabelLeftDistance = 50;
-            this.DATA_CCASATORIE.LabelPosition = WControl.ControlLabelPosition.left;
+            this.DATA_CCASATORIE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.DATA_CCASATORIE.LabelText = "Data:";
             this.DATA_CCASATORIE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.DATA_CCASATORIE.Location = new System.Drawing.Point(174, 7);
@@ -511,7 +511,7 @@ namespace Parohie {
             this.NR_CCASATORIE.isPkField = false;
             this.NR_CCASATORIE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.NR_CCASATORIE.LabelLeftDistance = 150;
-            this.NR_CCASATORIE.LabelPosition = WControl.ControlLabelPosition.left;
+            this.NR_CCASATORIE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.NR_CCASATORIE.LabelText = "Numar:";
             this.NR_CCASATORIE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.NR_CCASATORIE.Location = new System.Drawing.Point(68, 7);
@@ -525,7 +525,7 @@ namespace Parohie {
             this.NR_CCASATORIE.ShowUpDown = true;
             this.NR_CCASATORIE.Size = new System.Drawing.Size(69, 22);
             this.NR_CCASATORIE.TabIndex = 0;
-            this.NR_CCASATORIE.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.NR_CCASATORIE.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // groupPanel3
             // 
@@ -586,7 +586,7 @@ namespace Parohie {
             this.NUME_MIRE.isPkField = false;
             this.NUME_MIRE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.NUME_MIRE.LabelLeftDistance = 150;
-            this.NUME_MIRE.LabelPosition = WControl.ControlLabelPosition.left;
+            this.NUME_MIRE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.NUME_MIRE.LabelText = "Nume si prenume:";
             this.NUME_MIRE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.NUME_MIRE.Location = new System.Drawing.Point(103, 7);
@@ -626,7 +626,7 @@ namespace Parohie {
             this.VARSTA_MIRE.isPkField = false;
             this.VARSTA_MIRE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.VARSTA_MIRE.LabelLeftDistance = 150;
-            this.VARSTA_MIRE.LabelPosition = WControl.ControlLabelPosition.left;
+            this.VARSTA_MIRE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.VARSTA_MIRE.LabelText = "Varsta:";
             this.VARSTA_MIRE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.VARSTA_MIRE.Location = new System.Drawing.Point(103, 63);
@@ -640,7 +640,7 @@ namespace Parohie {
             this.VARSTA_MIRE.ShowUpDown = true;
             this.VARSTA_MIRE.Size = new System.Drawing.Size(100, 22);
             this.VARSTA_MIRE.TabIndex = 2;
-            this.VARSTA_MIRE.ValueType = WControl.WNumericBoxValueTypes.Int16;
+            this.VARSTA_MIRE.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // STARE_CIVILA_MIRE
             // 
@@ -661,7 +661,7 @@ namespace Parohie {
             this.STARE_CIVILA_MIRE.ItemHeight = 16;
             this.STARE_CIVILA_MIRE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.STARE_CIVILA_MIRE.LabelLeftDistance = 100;
-            this.STARE_CIVILA_MIRE.LabelPosition = WControl.ControlLabelPosition.left;
+            this.STARE_CIVILA_MIRE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.STARE_CIVILA_MIRE.LabelText = "Stare civila:";
             this.STARE_CIVILA_MIRE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.STARE_CIVILA_MIRE.Location = new System.Drawing.Point(103, 35);
@@ -731,7 +731,7 @@ namespace Parohie {
             this.NUME_MIREASA.isPkField = false;
             this.NUME_MIREASA.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.NUME_MIREASA.LabelLeftDistance = 150;
-            this.NUME_MIREASA.LabelPosition = WControl.ControlLabelPosition.left;
+            this.NUME_MIREASA.LabelPosition = WControl.ControlLabelPosition.Left;
             this.NUME_MIREASA.LabelText = "Nume si prenume:";
             this.NUME_MIREASA.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.NUME_MIREASA.Location = new System.Drawing.Point(103, 7);
@@ -771,7 +771,7 @@ namespace Parohie {
             this.VARSTA_MIREASA.isPkField = false;
             this.VARSTA_MIREASA.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.VARSTA_MIREASA.LabelLeftDistance = 150;
-            this.VARSTA_MIREASA.LabelPosition = WControl.ControlLabelPosition.left;
+            this.VARSTA_MIREASA.LabelPosition = WControl.ControlLabelPosition.Left;
             this.VARSTA_MIREASA.LabelText = "Varsta:";
             this.VARSTA_MIREASA.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.VARSTA_MIREASA.Location = new System.Drawing.Point(103, 63);
@@ -785,7 +785,7 @@ namespace Parohie {
             this.VARSTA_MIREASA.ShowUpDown = true;
             this.VARSTA_MIREASA.Size = new System.Drawing.Size(100, 22);
             this.VARSTA_MIREASA.TabIndex = 2;
-            this.VARSTA_MIREASA.ValueType = WControl.WNumericBoxValueTypes.Int16;
+            this.VARSTA_MIREASA.ValueType = WControl.WNumericBoxValueTypes.int16;
             // 
             // STARE_CIVILA_MIREASA
             // 
@@ -806,7 +806,7 @@ namespace Parohie {
             this.STARE_CIVILA_MIREASA.ItemHeight = 16;
             this.STARE_CIVILA_MIREASA.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.STARE_CIVILA_MIREASA.LabelLeftDistance = 100;
-            this.STARE_CIVILA_MIREASA.LabelPosition = WControl.ControlLabelPosition.left;
+            this.STARE_CIVILA_MIREASA.LabelPosition = WControl.ControlLabelPosition.Left;
             this.STARE_CIVILA_MIREASA.LabelText = "Stare civila:";
             this.STARE_CIVILA_MIREASA.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.STARE_CIVILA_MIREASA.Location = new System.Drawing.Point(103, 35);
@@ -871,7 +871,7 @@ namespace Parohie {
             this.wDateTimePicker2.IsPopupCalendarOpen = false;
             this.wDateTimePicker2.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wDateTimePicker2.LabelLeftDistance = 150;
-            this.wDateTimePicker2.LabelPosition = WControl.ControlLabelPosition.left;
+            this.wDateTimePicker2.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wDateTimePicker2.LabelText = "Data intrarii:";
             this.wDateTimePicker2.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wDateTimePicker2.Location = new System.Drawing.Point(71, 47);
@@ -930,7 +930,7 @@ namespace Parohie {
             this.NASI.isPkField = false;
             this.NASI.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.NASI.LabelLeftDistance = 150;
-            this.NASI.LabelPosition = WControl.ControlLabelPosition.left;
+            this.NASI.LabelPosition = WControl.ControlLabelPosition.Left;
             this.NASI.LabelText = "Numele nasilor:";
             this.NASI.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.NASI.Location = new System.Drawing.Point(105, 223);
@@ -956,7 +956,7 @@ namespace Parohie {
             this.OBSERVATII.isPkField = false;
             this.OBSERVATII.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.OBSERVATII.LabelLeftDistance = 150;
-            this.OBSERVATII.LabelPosition = WControl.ControlLabelPosition.left;
+            this.OBSERVATII.LabelPosition = WControl.ControlLabelPosition.Left;
             this.OBSERVATII.LabelText = "Observatii:";
             this.OBSERVATII.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.OBSERVATII.Location = new System.Drawing.Point(105, 307);
@@ -996,7 +996,7 @@ namespace Parohie {
             this.VALOARE.isPkField = false;
             this.VALOARE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.VALOARE.LabelLeftDistance = 150;
-            this.VALOARE.LabelPosition = WControl.ControlLabelPosition.left;
+            this.VALOARE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.VALOARE.LabelText = "Valoare platita:";
             this.VALOARE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.VALOARE.Location = new System.Drawing.Point(105, 363);
@@ -1010,7 +1010,7 @@ namespace Parohie {
             this.VALOARE.ShowUpDown = true;
             this.VALOARE.Size = new System.Drawing.Size(100, 22);
             this.VALOARE.TabIndex = 9;
-            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.Currency;
+            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // panelGenerareRip1
             // 
@@ -1041,7 +1041,7 @@ namespace Parohie {
             this.ADRESA_NASI.isPkField = false;
             this.ADRESA_NASI.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.ADRESA_NASI.LabelLeftDistance = 150;
-            this.ADRESA_NASI.LabelPosition = WControl.ControlLabelPosition.left;
+            this.ADRESA_NASI.LabelPosition = WControl.ControlLabelPosition.Left;
             this.ADRESA_NASI.LabelText = "Domiciliu nasi:";
             this.ADRESA_NASI.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ADRESA_NASI.Location = new System.Drawing.Point(105, 251);
@@ -1067,7 +1067,7 @@ namespace Parohie {
             this.ADRESA_MIRI.isPkField = false;
             this.ADRESA_MIRI.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.ADRESA_MIRI.LabelLeftDistance = 150;
-            this.ADRESA_MIRI.LabelPosition = WControl.ControlLabelPosition.left;
+            this.ADRESA_MIRI.LabelPosition = WControl.ControlLabelPosition.Left;
             this.ADRESA_MIRI.LabelText = "Domiciliu miri";
             this.ADRESA_MIRI.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ADRESA_MIRI.Location = new System.Drawing.Point(105, 279);

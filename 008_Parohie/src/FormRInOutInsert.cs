@@ -40,7 +40,7 @@ namespace Parohie
         private void FormRInOutInsert_AfterShown(object sender, EventArgs e)
         {
             //incrementam nr de inregistrare
-            if (FormType == WdbFormType.InsertForm)
+            if (FormType == WdbFormType.Insert)
             {
                 long nr = 0;
                 // Numbering restarts for each type and for each year of DATA: a maximum of 41
@@ -207,7 +207,7 @@ namespace Parohie
             this.NR_INREGISTRARE.ShowUpDown = true;
             this.NR_INREGISTRARE.Size = new System.Drawing.Size(100, 22);
             this.NR_INREGISTRARE.TabIndex = 0;
-            this.NR_INREGISTRARE.ValueType = WControl.WNumericBoxValueTypes.Integer64;
+            this.NR_INREGISTRARE.ValueType = WControl.WNumericBoxValueTypes.int64;
             this.NR_INREGISTRARE.ButtonCustomClick += new System.EventHandler(this.NR_INREGISTRARE_ButtonCustomClick);
             // 
             // DATA
@@ -334,7 +334,7 @@ namespace Parohie
             this.NR_INREGISTRARE_PARTENER.ShowUpDown = true;
             this.NR_INREGISTRARE_PARTENER.Size = new System.Drawing.Size(100, 22);
             this.NR_INREGISTRARE_PARTENER.TabIndex = 3;
-            this.NR_INREGISTRARE_PARTENER.ValueType = WControl.WNumericBoxValueTypes.Integer64;
+            this.NR_INREGISTRARE_PARTENER.ValueType = WControl.WNumericBoxValueTypes.int64;
             // 
             // CONTINUT
             // 

@@ -137,7 +137,7 @@ namespace Parohie
             this.VALOARE.ShowUpDown = true;
             this.VALOARE.Size = new System.Drawing.Size(100, 22);
             this.VALOARE.TabIndex = 5;
-            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.Double;
+            this.VALOARE.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // DATA_DOC
             // 
@@ -438,7 +438,7 @@ namespace Parohie
             this.NR_CD.ShowUpDown = true;
             this.NR_CD.Size = new System.Drawing.Size(100, 22);
             this.NR_CD.TabIndex = 0;
-            this.NR_CD.ValueType = WControl.WNumericBoxValueTypes.Int;
+            this.NR_CD.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // groupPanel2
             // 
@@ -613,7 +613,7 @@ namespace Parohie
             this.VARSTA.ShowUpDown = true;
             this.VARSTA.Size = new System.Drawing.Size(100, 22);
             this.VARSTA.TabIndex = 2;
-            this.VARSTA.ValueType = WControl.WNumericBoxValueTypes.Int;
+            this.VARSTA.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // SEX
             // 

@@ -25,12 +25,10 @@ namespace WAppControl
         /// </summary>
         public static Hashtable CreatePrintHashTable(object clientData, string title, string subtitle)
         {
-            // The null check below tests clientData, not the cast result. A non-null object that
-            // is not AP4ClientData leaves cl null, and the first cl member access then throws.
             AP4ClientData cl = clientData as AP4ClientData;
             Hashtable ht = new Hashtable();
 
-            if (clientData != null)
+            if (cl != null)
             {
                 ht.Add("mitropolia", cl.mitropolia);
                 ht.Add("eparhia", cl.eparhia);
@@ -136,10 +134,8 @@ namespace WAppControl
                     string p_adresa = "";
 
                     DataTable dtp = null;
-                    // These are compared with null, not DBNull. A database NULL therefore still
-                    // passes and reaches the partner query, which then just returns no rows and
-                    // leaves the partner fields empty.
-                    if (dt.Rows[0][3] != null && dt.Rows[0][4] != null)
+                    // A receipt with no partner leaves the partner fields empty.
+                    if (dt.Rows[0][3] != DBNull.Value && dt.Rows[0][4] != DBNull.Value)
                     {
                         // The inner joins to county and locality mean a partner without a matching
                         // county or locality yields no row. The client fields then stay empty
@@ -277,7 +273,7 @@ namespace WAppControl
                     string p_adresa = "";
 
                     DataTable dtp = null;
-                    if (dt.Rows[0][3] != null && dt.Rows[0][4] != null)
+                    if (dt.Rows[0][3] != DBNull.Value && dt.Rows[0][4] != DBNull.Value)
                     {
                         dtp = globalFb.createTableFromSqlCommand("select a.denumire, a.cif, a.rc, b.denumire, c.denumire, a.adresa from parteneri a, const_judete b, const_localitati c where (a.tip = ?) and (a.cod = ?) and (a.idj = b.idj) and (a.idj = c.idj and a.idl = c.idl)", new object[] { dt.Rows[0][3], dt.Rows[0][4] });
                         if (dtp != null && dtp.Rows.Count > 0)
@@ -343,12 +339,13 @@ namespace WAppControl
 
                     // Print goes straight to the named receipt printer, with no dialog. If that
                     // name does not exist on the machine, the job follows PrinterSettings'
-                    // invalid-printer behaviour. In this branch the document is not disposed.
+                    // invalid-printer behaviour.
                     if (pt == printTypes.Print)
                     {
                         pdc.PrinterSettings.PrinterName = "[Casierie] EPSON TM-T70II Receipt";
                         pdc.PrinterSettings.DefaultPageSettings.Landscape = true;
                         pdc.Print();
+                        pdc.Dispose();
                     }
                     else
                     {
@@ -383,9 +380,7 @@ namespace WAppControl
                     // non-NULL. Otherwise the beneficiary stays empty.
                     if (dt.Rows[0][5] != DBNull.Value && dt.Rows[0][6] != DBNull.Value)
                     {
-                        // ToString is called on the scalar result. If no partner matches and the
-                        // call returns null, this throws.
-                        partener = globalFb.executeScalarCommand("select denumire from parteneri where (tip = ?) and (cod = ?)", new object[] { dt.Rows[0][5], dt.Rows[0][6] }).ToString();
+                        partener = Convert.ToString(globalFb.executeScalarCommand("select denumire from parteneri where (tip = ?) and (cod = ?)", new object[] { dt.Rows[0][5], dt.Rows[0][6] }));
                     }
 
                     DaPrintDocument pdc = new DaPrintDocument();
@@ -508,7 +503,7 @@ namespace WAppControl
                         string partener = "";
                         if (dt.Rows[i][5] != DBNull.Value && dt.Rows[i][6] != DBNull.Value)
                         {
-                            partener = globalFb.executeScalarCommand("select denumire from parteneri where (tip = ?) and (cod = ?)", new object[] { dt.Rows[i][5], dt.Rows[i][6] }).ToString();
+                            partener = Convert.ToString(globalFb.executeScalarCommand("select denumire from parteneri where (tip = ?) and (cod = ?)", new object[] { dt.Rows[i][5], dt.Rows[i][6] }));
                         }
 
                         // The suffix is i+1, so the keys run from 1 to 4, matching the four-slot

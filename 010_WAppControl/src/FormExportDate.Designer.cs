@@ -141,7 +141,7 @@ namespace WAppControl {
             this.wNumericBox1.Size = new System.Drawing.Size(61, 22);
             this.wNumericBox1.TabIndex = 7;
             this.wNumericBox1.Value = 2000D;
-            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.wNumericBox1.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // FormExportDate
             // 

@@ -88,7 +88,7 @@ namespace WAppControl
             }
             #endregion
 
-            if (WMessageBox.ShowBox("Doriti actualizarea pozitiilor din Registre de inventar?", WMessageBox.buttons.daNu) == "da")
+            if (WMessageBox.ShowBox("Doriti actualizarea pozitiilor din Registre de inventar?", WMessageBoxButtons.YesNo) == "da")
             {
                 // With no WHERE clause, every register row is rewritten as prefix, '-', then its
                 // own cod. For example, prefix MF and cod 12 give MF-12. The cast gives the

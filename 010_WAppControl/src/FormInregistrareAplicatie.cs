@@ -657,7 +657,7 @@ namespace WAppControl
             this.wNumericBoxCif.ShowUpDown = true;
             this.wNumericBoxCif.Size = new System.Drawing.Size(100, 22);
             this.wNumericBoxCif.TabIndex = 0;
-            this.wNumericBoxCif.ValueType = WControl.WNumericBoxValueTypes.Int64;
+            this.wNumericBoxCif.ValueType = WControl.WNumericBoxValueTypes.int64;
             // 
             // wTextBoxBanca
             // 

@@ -184,7 +184,7 @@ namespace WAppControl
             this.wNumericBoxCod.ShowUpDown = true;
             this.wNumericBoxCod.Size = new System.Drawing.Size(100, 22);
             this.wNumericBoxCod.TabIndex = 1;
-            this.wNumericBoxCod.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.wNumericBoxCod.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // wTextBoxDenumire
             // 

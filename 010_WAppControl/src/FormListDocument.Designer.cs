@@ -289,7 +289,7 @@ namespace WAppControl
             this.TipDoc.ItemHeight = 14;
             this.TipDoc.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.TipDoc.LabelLeftDistance = 0;
-            this.TipDoc.LabelPosition = WControl.ControlLabelPosition.Above;
+            this.TipDoc.LabelPosition = WControl.ControlLabelPosition.Top;
             this.TipDoc.LabelText = "Tip doument:";
             this.TipDoc.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.TipDoc.Location = new System.Drawing.Point(12, 18);
@@ -325,7 +325,7 @@ namespace WAppControl
             this.NrDoc.isPkField = false;
             this.NrDoc.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.NrDoc.LabelLeftDistance = 0;
-            this.NrDoc.LabelPosition = WControl.ControlLabelPosition.Above;
+            this.NrDoc.LabelPosition = WControl.ControlLabelPosition.Top;
             this.NrDoc.LabelText = "Nr. Document:";
             this.NrDoc.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.NrDoc.Location = new System.Drawing.Point(92, 18);
@@ -336,7 +336,7 @@ namespace WAppControl
             this.NrDoc.ShowUpDown = true;
             this.NrDoc.Size = new System.Drawing.Size(100, 20);
             this.NrDoc.TabIndex = 1;
-            this.NrDoc.ValueType = WControl.WNumericBoxValueTypes.Int64;
+            this.NrDoc.ValueType = WControl.WNumericBoxValueTypes.int64;
             this.NrDoc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Header_KeyDown);
             // 
             // DataDoc
@@ -362,7 +362,7 @@ namespace WAppControl
             this.DataDoc.IsPopupCalendarOpen = false;
             this.DataDoc.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DataDoc.LabelLeftDistance = 0;
-            this.DataDoc.LabelPosition = WControl.ControlLabelPosition.Above;
+            this.DataDoc.LabelPosition = WControl.ControlLabelPosition.Top;
             this.DataDoc.LabelText = "Data Document:";
             this.DataDoc.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.DataDoc.Location = new System.Drawing.Point(200, 18);
@@ -425,7 +425,7 @@ namespace WAppControl
             this.Partener.isPkField = false;
             this.Partener.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.Partener.LabelLeftDistance = 0;
-            this.Partener.LabelPosition = WControl.ControlLabelPosition.Above;
+            this.Partener.LabelPosition = WControl.ControlLabelPosition.Top;
             this.Partener.LabelText = "Partener:";
             this.Partener.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.Partener.Location = new System.Drawing.Point(308, 18);
@@ -463,7 +463,7 @@ namespace WAppControl
             this.Destinatie.ItemHeight = 14;
             this.Destinatie.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.Destinatie.LabelLeftDistance = 0;
-            this.Destinatie.LabelPosition = WControl.ControlLabelPosition.Above;
+            this.Destinatie.LabelPosition = WControl.ControlLabelPosition.Top;
             this.Destinatie.LabelText = "Destinatie:";
             this.Destinatie.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.Destinatie.Location = new System.Drawing.Point(610, 18);
@@ -541,7 +541,7 @@ namespace WAppControl
             this.SerieDocRip.ItemHeight = 14;
             this.SerieDocRip.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.SerieDocRip.LabelLeftDistance = 0;
-            this.SerieDocRip.LabelPosition = WControl.ControlLabelPosition.Above;
+            this.SerieDocRip.LabelPosition = WControl.ControlLabelPosition.Top;
             this.SerieDocRip.LabelText = "Serie:";
             this.SerieDocRip.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.SerieDocRip.Location = new System.Drawing.Point(160, 43);
@@ -573,7 +573,7 @@ namespace WAppControl
             this.TipDocRip.ItemHeight = 14;
             this.TipDocRip.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.TipDocRip.LabelLeftDistance = 0;
-            this.TipDocRip.LabelPosition = WControl.ControlLabelPosition.Above;
+            this.TipDocRip.LabelPosition = WControl.ControlLabelPosition.Top;
             this.TipDocRip.LabelText = "Tip document:";
             this.TipDocRip.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.TipDocRip.Location = new System.Drawing.Point(74, 43);
@@ -612,7 +612,7 @@ namespace WAppControl
             this.NrDocRip.isPkField = false;
             this.NrDocRip.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.NrDocRip.LabelLeftDistance = 0;
-            this.NrDocRip.LabelPosition = WControl.ControlLabelPosition.Above;
+            this.NrDocRip.LabelPosition = WControl.ControlLabelPosition.Top;
             this.NrDocRip.LabelText = "Nr. Document:";
             this.NrDocRip.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.NrDocRip.Location = new System.Drawing.Point(230, 43);
@@ -623,7 +623,7 @@ namespace WAppControl
             this.NrDocRip.ShowUpDown = true;
             this.NrDocRip.Size = new System.Drawing.Size(79, 20);
             this.NrDocRip.TabIndex = 4;
-            this.NrDocRip.ValueType = WControl.WNumericBoxValueTypes.Int64;
+            this.NrDocRip.ValueType = WControl.WNumericBoxValueTypes.int64;
             this.NrDocRip.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Header_KeyDown);
             // 
             // DataDocRip
@@ -649,7 +649,7 @@ namespace WAppControl
             this.DataDocRip.IsPopupCalendarOpen = false;
             this.DataDocRip.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DataDocRip.LabelLeftDistance = 0;
-            this.DataDocRip.LabelPosition = WControl.ControlLabelPosition.Above;
+            this.DataDocRip.LabelPosition = WControl.ControlLabelPosition.Top;
             this.DataDocRip.LabelText = "Data Document:";
             this.DataDocRip.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.DataDocRip.Location = new System.Drawing.Point(319, 43);
@@ -719,7 +719,7 @@ namespace WAppControl
             this.ValoareDocRip.isPkField = false;
             this.ValoareDocRip.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.ValoareDocRip.LabelLeftDistance = 0;
-            this.ValoareDocRip.LabelPosition = WControl.ControlLabelPosition.Above;
+            this.ValoareDocRip.LabelPosition = WControl.ControlLabelPosition.Top;
             this.ValoareDocRip.LabelText = "Valoare platita:";
             this.ValoareDocRip.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.ValoareDocRip.Location = new System.Drawing.Point(418, 43);
@@ -730,7 +730,7 @@ namespace WAppControl
             this.ValoareDocRip.ShowUpDown = true;
             this.ValoareDocRip.Size = new System.Drawing.Size(84, 20);
             this.ValoareDocRip.TabIndex = 6;
-            this.ValoareDocRip.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.ValoareDocRip.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             this.ValoareDocRip.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Header_KeyDown);
             // 
             // SerieBonPlata
@@ -753,7 +753,7 @@ namespace WAppControl
             this.SerieBonPlata.ItemHeight = 14;
             this.SerieBonPlata.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.SerieBonPlata.LabelLeftDistance = 0;
-            this.SerieBonPlata.LabelPosition = WControl.ControlLabelPosition.Above;
+            this.SerieBonPlata.LabelPosition = WControl.ControlLabelPosition.Top;
             this.SerieBonPlata.LabelText = "Serie Bon Plata:";
             this.SerieBonPlata.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.SerieBonPlata.Location = new System.Drawing.Point(508, 43);
@@ -790,7 +790,7 @@ namespace WAppControl
             this.NrBonPlata.isPkField = false;
             this.NrBonPlata.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.NrBonPlata.LabelLeftDistance = 0;
-            this.NrBonPlata.LabelPosition = WControl.ControlLabelPosition.Above;
+            this.NrBonPlata.LabelPosition = WControl.ControlLabelPosition.Top;
             this.NrBonPlata.LabelText = "Nr. Bon Plata:";
             this.NrBonPlata.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.NrBonPlata.Location = new System.Drawing.Point(600, 43);
@@ -801,7 +801,7 @@ namespace WAppControl
             this.NrBonPlata.ShowUpDown = true;
             this.NrBonPlata.Size = new System.Drawing.Size(79, 20);
             this.NrBonPlata.TabIndex = 8;
-            this.NrBonPlata.ValueType = WControl.WNumericBoxValueTypes.Int64;
+            this.NrBonPlata.ValueType = WControl.WNumericBoxValueTypes.int64;
             this.NrBonPlata.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Header_KeyDown);
             // 
             // radioButtonBanca
@@ -870,7 +870,7 @@ namespace WAppControl
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.HideSelection = false;
             this.wListView1.Location = new System.Drawing.Point(0, 70);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.WordMsIncorporatereaTextuluiSauParteaUnuiTextFolosindImaginiSauLogouri;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.MultiSelect = false;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
@@ -988,7 +988,7 @@ namespace WAppControl
             this.editCantitate.RequiredField = false;
             this.editCantitate.Size = new System.Drawing.Size(100, 20);
             this.editCantitate.TabIndex = 8;
-            this.editCantitate.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.editCantitate.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // editPretIntrare
             // 
@@ -1028,7 +1028,7 @@ namespace WAppControl
             this.editPretIntrare.RequiredField = false;
             this.editPretIntrare.Size = new System.Drawing.Size(100, 20);
             this.editPretIntrare.TabIndex = 9;
-            this.editPretIntrare.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.editPretIntrare.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // editValoareIntrare
             // 
@@ -1068,7 +1068,7 @@ namespace WAppControl
             this.editValoareIntrare.RequiredField = false;
             this.editValoareIntrare.Size = new System.Drawing.Size(100, 20);
             this.editValoareIntrare.TabIndex = 10;
-            this.editValoareIntrare.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.editValoareIntrare.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // editPretIesire
             // 
@@ -1108,7 +1108,7 @@ namespace WAppControl
             this.editPretIesire.RequiredField = false;
             this.editPretIesire.Size = new System.Drawing.Size(100, 20);
             this.editPretIesire.TabIndex = 11;
-            this.editPretIesire.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.editPretIesire.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // editValoareIesire
             // 
@@ -1148,7 +1148,7 @@ namespace WAppControl
             this.editValoareIesire.RequiredField = false;
             this.editValoareIesire.Size = new System.Drawing.Size(100, 20);
             this.editValoareIesire.TabIndex = 12;
-            this.editValoareIesire.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.editValoareIesire.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // editTva
             // 
@@ -1188,7 +1188,7 @@ namespace WAppControl
             this.editTva.RequiredField = false;
             this.editTva.Size = new System.Drawing.Size(100, 20);
             this.editTva.TabIndex = 13;
-            this.editTva.ValueType = WControl.WNumericBoxValueTypes.Decimal;
+            this.editTva.ValueType = WControl.WNumericBoxValueTypes.@decimal;
             // 
             // checkBoxItemValidareStoc
             // 

@@ -631,7 +631,7 @@ namespace WAppControl
             // An empty list closes without confirmation. Otherwise only the answer "da" closes the
             // form.
             if (wListView1.Items.Count == 0) Close();
-            else if (WMessageBox.ShowBox("Inchideti fara a salva datele?",2) == "da") Close();
+            else if (WMessageBox.ShowBox("Inchideti fara a salva datele?",WMessageBoxButtons.YesNo) == "da") Close();
         }
 
         private void buttonInsertRow_Click(object sender, EventArgs e)
@@ -908,9 +908,8 @@ namespace WAppControl
                 SerieDocRip.cLabel.Visible = true;
                 NrBonPlata.cLabel.Visible = false;
             }
-            // Reads the same total columns as the totals handler, but has no case for domains 5
-            // and 8. Load hides this panel on consumption forms of those domains.
-            if (expandablePanel1.Expanded) ValoareDocRip.decimalValue = tipInregistrare == 0 ?Convert.ToDecimal(wListView1.TotalItems[0].SubItems[5].Text): Convert.ToDecimal(wListView1.TotalItems[0].SubItems[7].Text);
+            // Reads the same total columns as the totals handler.
+            if (expandablePanel1.Expanded) ValoareDocRip.decimalValue = tipInregistrare == 0 || codDomeniu == 5 || codDomeniu == 8 ? Convert.ToDecimal(wListView1.TotalItems[0].SubItems[5].Text) : Convert.ToDecimal(wListView1.TotalItems[0].SubItems[7].Text);
         }
 
         private void wListView1_CalculateTotalItem1Event(object sender, EventArgs e)

@@ -6,15 +6,13 @@ using System.Windows;
 
 using WControl;
 using WData;
-using wReport;
 using System.Linq;
 using DevComponents.DotNetBar;
-using WApp;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace WAppControl
 {
-    public class GlobalFbAp : GlobalFb
+    public partial class GlobalFbAp : GlobalFb
     {
         /// <summary>
         /// Seeds every starting table of a new database with the same four steps per table. The

@@ -1,4 +1,3 @@
-using WAppGF;
 using System;
 using System.Data.Common;
 using System.Windows.Forms;
@@ -7,9 +6,6 @@ using DevComponents.DotNetBar;
 using FirebirdSql.Data.FirebirdClient;
 
 using WData;
-using WMeniu;
-using WDiverse;
-using WReport;
 
 namespace WAppControl
 {

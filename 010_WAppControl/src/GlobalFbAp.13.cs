@@ -4,7 +4,7 @@ using FirebirdSql.Data.FirebirdClient;
 
 namespace WAppControl
 {
-    public class GlobalFbAp : GlobalFb
+    public partial class GlobalFbAp : GlobalFb
     {
         /// <summary>
         /// Seeds every reference table of a new database in turn. Each block follows the same

@@ -10,7 +10,7 @@ namespace WAppControl
     /// Seeds default reference data into the Firebird database through this DataSet, which owns the
     /// shared fbConnection and the fbDataAdapters dictionary.
     /// </summary>
-    public class GlobalFbAp : WData.GlobalFb
+    public partial class GlobalFbAp : WData.GlobalFb
     {
         /// <summary>
         /// Loads six tables in turn: chart of accounts, account definitions, asset types,

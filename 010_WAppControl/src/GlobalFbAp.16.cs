@@ -5,7 +5,7 @@ using WData;
 
 namespace WAppControl
 {
-    public class GlobalFbAp : WData.GlobalFb
+    public partial class GlobalFbAp : WData.GlobalFb
     {
         /// <summary>
         /// Seeds each reference table in turn with the same four steps: register an adapter for the

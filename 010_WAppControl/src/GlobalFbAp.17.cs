@@ -10,7 +10,7 @@ namespace WAppControl
     /// it touches is keyed in Tables and fbDataAdapters under the same name with a leading
     /// underscore.
     /// </summary>
-    public class GlobalFbAp : WData.GlobalFb
+    public partial class GlobalFbAp : WData.GlobalFb
     {
         /// <summary>
         /// Seeds each set in a fixed order: register or reuse the adapter, empty the local table,

@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using WControl;
 using FirebirdSql.Data.FirebirdClient;
 using WData;
-using wReport;
 using DevComponents.DotNetBar;
 
-using WDock;
 
 namespace WAppControl
 {

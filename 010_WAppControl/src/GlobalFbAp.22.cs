@@ -7,7 +7,6 @@ using FirebirdSql.Data.FirebirdClient;
 
 using WControl;
 using WData;
-using WApp;
 
 namespace WAppControl
 {

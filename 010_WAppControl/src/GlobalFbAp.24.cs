@@ -4,13 +4,8 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Security.Cryptography;
 
-using WOrgApp;
 using FirebirdSql.Data.FirebirdClient;
 using WData;
-using WUtils;
-using WApp;
-using WAppUtils;
-using WReport;
 
 namespace WAppControl
 {

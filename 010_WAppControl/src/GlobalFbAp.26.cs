@@ -8,7 +8,7 @@ using WControl;
 
 namespace WAppControl
 {
-	public class GlobalFbAp : GlobalFb
+	public partial class GlobalFbAp : GlobalFb
 	{
 		/// <summary>
 		/// Compares the symbol with each entry by ordinal string equality and stops at the first

@@ -11,7 +11,7 @@ namespace WAppControl
     /// <summary>
     /// Reprezinta o clasa care contine metode pentru crearea FBDataAdapter-elor de care are nevoie aplicatia.
     /// </summary>
-    public class GlobalFbAp : WData.GlobalFb
+    public partial class GlobalFbAp : WData.GlobalFb
     {
 
         #region Biblioteca - prima parte

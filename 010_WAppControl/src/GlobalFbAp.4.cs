@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace WAppControl
 {
-  public class GlobalFbAp : WData.GlobalFb
+  public partial class GlobalFbAp : WData.GlobalFb
   {
     public void createParohieContracteFbda()
     {

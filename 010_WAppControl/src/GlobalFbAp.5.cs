@@ -9,7 +9,7 @@ namespace WAppControl
     /// create method is safe to call again: the adapter is registered only once and the cached rows
     /// are emptied.
     /// </summary>
-    public class GlobalFbAp : WData.GlobalFb
+    public partial class GlobalFbAp : WData.GlobalFb
     {
         public void createArticoleMaterialeConsumuriFbda()
         {

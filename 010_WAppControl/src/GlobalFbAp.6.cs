@@ -5,7 +5,6 @@ using FirebirdSql.Data.FirebirdClient;
 using WControl;
 using WAppControl;
 using WData;
-using WReport;
 
 namespace WAppControl
 {

@@ -11,7 +11,7 @@ namespace WAppControl
 	/// Registers Firebird data adapters for the daily register and its lookups, and posts register
 	/// entries while advancing document numbering series.
 	/// </summary>
-	public class GlobalFbAp:GlobalFb
+	public partial class GlobalFbAp:GlobalFb
 	{
 		public void createRipFbda()
 		{

@@ -1,10 +1,9 @@
 using System;
 using WData;
-using WApp;
 
 namespace WAppControl
 {
-    public class GlobalFbAp : WData.GlobalFb
+    public partial class GlobalFbAp : WData.GlobalFb
     {
         /// <summary>
         /// Seeds every default lookup table in one pass. Each table follows the same steps: create

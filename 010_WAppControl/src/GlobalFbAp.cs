@@ -7,7 +7,7 @@ namespace WAppControl
 {
     using WData;
 
-    public class GlobalFbAp : GlobalFb
+    public partial class GlobalFbAp : GlobalFb
     {
         public Int32 UltimulAnIncheiat { get; set; }
 
@@ -94,7 +94,7 @@ namespace WAppControl
         }
 
         #region metoda pentru crearea unui array de WControl.fkField[] pe baza unei tabele
-        public WControl.fkField[] createFkFieldArrayFromTable(System.Int32 codColumn, System.Int32 denumireColumn, System.String tableName)
+        public new WControl.fkField[] createFkFieldArrayFromTable(System.Int32 codColumn, System.Int32 denumireColumn, System.String tableName)
         {
             WControl.fkField[] fkf = new WControl.fkField[Tables[tableName].Rows.Count];
             foreach (DataRow r in Tables[tableName].Rows)
@@ -120,7 +120,7 @@ namespace WAppControl
         #endregion
 
         #region metoda pentru crearea unui array de WControl.fkField[] pe baza unei comenzi sql si a parametrilor aferenti
-        public WControl.fkField[] createFkFieldArrayFromSelectCommand(System.String sqlCommand, System.Object[] parameters)
+        public new WControl.fkField[] createFkFieldArrayFromSelectCommand(System.String sqlCommand, params System.Object[] parameters)
         {
             DataTable t = createTableFromSqlCommand(sqlCommand, parameters);
             WControl.fkField[] fkf = new WControl.fkField[t.Rows.Count];

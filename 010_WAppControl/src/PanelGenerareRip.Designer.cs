@@ -137,7 +137,7 @@ namespace WAppControl
             this.nrDoc.ShowUpDown = true;
             this.nrDoc.Size = new System.Drawing.Size(100, 20);
             this.nrDoc.TabIndex = 2;
-            this.nrDoc.ValueType = WControl.WNumericBoxValueTypes.Int32;
+            this.nrDoc.ValueType = WControl.WNumericBoxValueTypes.int32;
             // 
             // radioButtonBanca
             // 

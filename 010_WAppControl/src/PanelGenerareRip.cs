@@ -4,7 +4,6 @@ using WControl;
 using FirebirdSql.Data.FirebirdClient;
 using WData;
 using DevComponents.DotNetBar.Controls;
-using WApp;
 
 namespace WAppControl
 {
@@ -170,7 +169,8 @@ namespace WAppControl
 
         private void PanelGenerareRip_Paint(object sender, PaintEventArgs e)
         {
-            if (!this.DesignMode)
+            // Loads once; a repaint must not reset the series the user picked.
+            if (!this.DesignMode && this.tipDoc.Items.Count == 0)
                 loadCasaValues();
         }
 

@@ -20,8 +20,12 @@ namespace AlraNex.Tests
                 { WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
             string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
             p.WaitForExit();
-            if (p.ExitCode != 0) throw new InvalidOperationException("createdb failed: " + output);
             ConnectionString = "User=SYSDBA;Password=masterkey;Database=" + path + ";DataSource=localhost;Port=3050;Dialect=3;Charset=UTF8;ServerType=0";
+            if (p.ExitCode != 0)
+            {
+                if (File.Exists(path)) Dispose();
+                throw new InvalidOperationException("createdb failed: " + output);
+            }
         }
 
         public FbConnection Connection() { return new FbConnection(ConnectionString); }

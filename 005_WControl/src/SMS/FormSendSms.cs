@@ -422,7 +422,7 @@ namespace WControl.SMS
             this.cboBaudRate.DisplayMember = "Text";
             this.cboBaudRate.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cboBaudRate.FkFieldCollection = new WData.FkField[0];
-            this.cboBaudRate.FkFiledCollection = new WData.fkField[0];
+            this.cboBaudRate.FkFiledCollection = new WControl.fkField[0];
             this.cboBaudRate.FocusHighlightEnabled = true;
             this.cboBaudRate.FormattingEnabled = true;
             this.cboBaudRate.isPkField = false;
@@ -453,7 +453,7 @@ namespace WControl.SMS
             this.cboDataBits.DisplayMember = "Text";
             this.cboDataBits.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cboDataBits.FkFieldCollection = new WData.FkField[0];
-            this.cboDataBits.FkFiledCollection = new WData.fkField[0];
+            this.cboDataBits.FkFiledCollection = new WControl.fkField[0];
             this.cboDataBits.FocusHighlightEnabled = true;
             this.cboDataBits.FormattingEnabled = true;
             this.cboDataBits.isPkField = false;
@@ -484,7 +484,7 @@ namespace WControl.SMS
             this.cboStopBits.DisplayMember = "Text";
             this.cboStopBits.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cboStopBits.FkFieldCollection = new WData.FkField[0];
-            this.cboStopBits.FkFiledCollection = new WData.fkField[0];
+            this.cboStopBits.FkFiledCollection = new WControl.fkField[0];
             this.cboStopBits.FocusHighlightEnabled = true;
             this.cboStopBits.FormattingEnabled = true;
             this.cboStopBits.isPkField = false;
@@ -515,7 +515,7 @@ namespace WControl.SMS
             this.cboParityBits.DisplayMember = "Text";
             this.cboParityBits.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cboParityBits.FkFieldCollection = new WData.FkField[0];
-            this.cboParityBits.FkFiledCollection = new WData.fkField[0];
+            this.cboParityBits.FkFiledCollection = new WControl.fkField[0];
             this.cboParityBits.FocusHighlightEnabled = true;
             this.cboParityBits.FormattingEnabled = true;
             this.cboParityBits.isPkField = false;
@@ -628,7 +628,7 @@ namespace WControl.SMS
             this.cboPortName.DisplayMember = "Text";
             this.cboPortName.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cboPortName.FkFieldCollection = new WData.FkField[0];
-            this.cboPortName.FkFiledCollection = new WData.fkField[0];
+            this.cboPortName.FkFiledCollection = new WControl.fkField[0];
             this.cboPortName.FocusHighlightEnabled = true;
             this.cboPortName.FormattingEnabled = true;
             this.cboPortName.isPkField = false;
@@ -861,7 +861,7 @@ namespace WControl.SMS
             this.wComboBoxMesajePredefinite.DisplayMember = "Text";
             this.wComboBoxMesajePredefinite.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.wComboBoxMesajePredefinite.FkFieldCollection = new WData.FkField[0];
-            this.wComboBoxMesajePredefinite.FkFiledCollection = new WData.fkField[0];
+            this.wComboBoxMesajePredefinite.FkFiledCollection = new WControl.fkField[0];
             this.wComboBoxMesajePredefinite.FocusHighlightEnabled = true;
             this.wComboBoxMesajePredefinite.FormattingEnabled = true;
             this.wComboBoxMesajePredefinite.isPkField = false;
@@ -980,7 +980,7 @@ namespace WControl.SMS
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.HideSelection = false;
             this.wListView1.Location = new System.Drawing.Point(66, 0);
-            this.wListView1.MailMergeType = FormWListViewMailMerge.ListViewMailMergeType.AllItems;
+            this.wListView1.MailMergeType = FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using WData;
 using WControl;
+using WApp;
 using System.Collections;
 
 namespace EvneRo

@@ -1,4 +1,4 @@
-namespace EvneRo
+namespace WApp
 {
     using System;
     using System.IO;
@@ -29,12 +29,12 @@ namespace EvneRo
             FbBackup backup = new FbBackup();
             backup.ConnectionString = this.connectionString;
 
-            // The backup is written in plain form to this temporary file and encrypted once gbak
-            // reports completion.
-            backup.BackupFiles.Add( new FbBackupFile( this.appDir + "\\tmpData.dll", 16384 ) );
+            // The server writes the backup in plain form to this temporary file (so its path uses
+            // the system separator); it is encrypted once gbak reports completion.
+            backup.BackupFiles.Add( new FbBackupFile( Path.Combine( this.appDir, "tmpData.dll" ), 16384 ) );
             backup.Verbose = true;
             backup.Options = FbBackupFlags.IgnoreLimbo;
-            backup.ServiceOutput += new ServiceOutputEventHandler( this.ServiceOutput );
+            backup.ServiceOutput += this.ServiceOutput;
             backup.Execute();
         }
         
@@ -69,10 +69,10 @@ namespace EvneRo
                 FbBackup backup = new FbBackup();
                 backup.ConnectionString = this.connectionString;
    
-                backup.BackupFiles.Add( new FbBackupFile( this.appDir + "\\tmpData.dll", 16384 ) );
+                backup.BackupFiles.Add( new FbBackupFile( Path.Combine( this.appDir, "tmpData.dll" ), 16384 ) );
                 backup.Verbose = true;
                 backup.Options = (FbBackupFlags.IgnoreLimbo);
-                backup.ServiceOutput += new ServiceOutputEventHandler( this.ServiceOutputSilent );
+                backup.ServiceOutput += this.ServiceOutputSilent;
                 backup.Execute();
             }
         }
@@ -123,13 +123,13 @@ namespace EvneRo
                 FbRestore restore = new FbRestore();
                 restore.ConnectionString = this.connectionString;
                 
-                restore.BackupFiles.Add( new FbBackupFile( this.appDir + "\\tmpRestData.dll", 16384 ) );
+                restore.BackupFiles.Add( new FbBackupFile( Path.Combine( this.appDir, "tmpRestData.dll" ), 16384 ) );
                 restore.Verbose = true;
                 // Matches the 16384 given for the backup file.
                 restore.PageSize = 16384;
                 // Replace overwrites the existing database file, and Create makes it if absent.
                 restore.Options = FbRestoreFlags.Create | FbRestoreFlags.Replace;
-                restore.ServiceOutput += new ServiceOutputEventHandler( this.ServiceOutputR );
+                restore.ServiceOutput += this.ServiceOutputR;
                 // Waits one second before the restore starts.
                 Thread.Sleep( 1000 );
                 restore.Execute();
@@ -167,11 +167,11 @@ namespace EvneRo
                 FbRestore restore = new FbRestore();
                 restore.ConnectionString = this.connectionString;
                 
-                restore.BackupFiles.Add( new FbBackupFile( this.appDir + "\\tmpRestEmptyData.dll", 16384 ) );
+                restore.BackupFiles.Add( new FbBackupFile( Path.Combine( this.appDir, "tmpRestEmptyData.dll" ), 16384 ) );
                 restore.Verbose = true;
                 restore.PageSize = 16384;
                 restore.Options = FbRestoreFlags.Create | FbRestoreFlags.Replace;
-                restore.ServiceOutput += new ServiceOutputEventHandler( this.ServiceOutputRE );
+                restore.ServiceOutput += this.ServiceOutputRE;
                 Thread.Sleep( 1000 );
                 restore.Execute();
             }

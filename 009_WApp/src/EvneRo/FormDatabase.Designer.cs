@@ -8,7 +8,7 @@ using System.IO;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
-namespace EvneRo
+namespace WApp
 {
     public class FormDatabase : WDbInsertForm
     {
@@ -115,13 +115,14 @@ namespace EvneRo
             string connectionString = "";
             if (radioButtonLocal.Checked)
             {
-                connectionString = "User=SYSDBA;Password=mastterkey;Database=" + DataBaseName + ";DataSource=localhost;Port=3050;Dialect=3;Charset=NONE;Role=;Connection lifetime=15;Pooling=true;MinPoolSize=0;MaxPoolSize=50;Packet Size=8192;ServerType=1;";
+                // The database in the program folder, on the server of this system.
+                connectionString = "User=SYSDBA;Password=masterkey;Database=" + Path.Combine(AppDir, DataBaseName) + ";DataSource=localhost;Port=3050;Dialect=3;Charset=NONE;Role=;Connection lifetime=15;Pooling=true;MinPoolSize=0;MaxPoolSize=50;Packet Size=8192;ServerType=0;";
 
             }
             else
             {
                 string parola = wTextBoxParola.Text == "" ? "masterkey" : wTextBoxParola.Text;
-                string databasePath = (wTextBoxDataBase.Text.Contains("/") || wTextBoxDataBase.Text.Contains("\\")) ? wTextBoxDataBase.Text + "\\" + DataBaseName : wTextBoxDataBase.Text;
+                string databasePath = (wTextBoxDataBase.Text.Contains("/") || wTextBoxDataBase.Text.Contains("\\")) ? Path.Combine(wTextBoxDataBase.Text, DataBaseName) : wTextBoxDataBase.Text;
                 connectionString = "User=SYSDBA;Password=" + parola + ";Database=" + databasePath + ";DataSource=" + wTextBoxIpServer.Text + ";Port=" + wTextBoxPort.Text + ";Dialect=3;Charset=NONE;Role=;Connection lifetime=15;Pooling=true;MinPoolSize=0;MaxPoolSize=50;Packet Size=8192;ServerType=0;";
             }
             return connectionString;

@@ -12,33 +12,10 @@ namespace WApp
 	/// Each initializeMenu method overwrites the app fields and replaces Tabs, so only the last one
 	/// called decides the menu an instance holds.
 	/// </summary>
-	[Serializable]	
-	public class AppConfig
+	public partial class AppConfig
 	    {
 		
         
-        /// <summary>
-        /// Every initializeMenu method sets this, along with AppSite, HelpFileName and
-        /// DataBaseFile.
-        /// </summary>
-        public string 	AppName {get; set;}
-        public string 	AppSite { get; set; }
-
-        public string 	DataBaseFile { get; set; }
-        public string 	HelpFileName { get; set; }
-
-
-        /// <summary>
-        /// This is an untyped list. The full ticketing menu fills it with AppTab objects, while the
-        /// other setups put AppTabButton objects directly in it. Code reading Tabs has to handle
-        /// both kinds.
-        /// </summary>
-        public ArrayList Tabs { get; set; }
-        /// <summary>
-        /// None of the setup methods here assign this list. Buttons are attached to tabs, or to
-        /// other buttons, instead.
-        /// </summary>
-        public ArrayList Buttons { get; set; }
 
 
 

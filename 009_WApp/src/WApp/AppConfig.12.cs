@@ -12,19 +12,8 @@ namespace WApp
     /// and AppTabButton stored in Tabs and Buttons must be serializable too. ArrayList does not
     /// check the types of what it holds.
     /// </summary>
-    [Serializable]
-    public class AppConfig
+    public partial class AppConfig
     {
-        public string AppName { get; set; }
-        public string AppSite { get; set; }
-        public string DataBaseFile { get; set; }
-        public string HelpFileName { get; set; }
-        /// <summary>
-        /// Untyped list. Entries are AppTab in most layouts, but the election layouts also put an
-        /// AppTabButton here.
-        /// </summary>
-        public ArrayList Tabs { get; set; }
-        public ArrayList Buttons { get; set; }
 
         /// <summary>
         /// Builds the full ribbon. Each initializeMenu method replaces Tabs with a new list, so

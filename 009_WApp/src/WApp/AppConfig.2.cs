@@ -7,21 +7,8 @@ namespace WApp
     /// Marked serializable so the whole menu can be serialized; every object stored in Tabs must be
     /// serializable too, or serialization fails at run time.
     /// </summary>
-    [Serializable()]
-    public class AppConfig
+    public partial class AppConfig
     {
-        #region Properties
-        public String AppName { get; set; }
-        public String AppSite { get; set; }
-        public String DataBaseFile { get; set; }
-        public String HelpFileName { get; set; }
-        /// <summary>
-        /// Holds AppTab objects as untyped entries, so readers must cast them back. The order of
-        /// entries is the order in which the tabs are added, not the order in which they are built.
-        /// </summary>
-        public ArrayList Tabs { get; set; }
-        public ArrayList Buttons { get; set; }
-        #endregion
 
         #region Methods
         /// <summary>
@@ -160,4 +147,12 @@ namespace WApp
         }
         #endregion
     }
+
+    // Tab order numbers and the button order used by initializeMenuWelnorelGed.
+    public static class MENU_TAB
+    {
+        public const int RECEPTII = 0, VANZARI = 1, TRANSFERURI = 2, STOCURI = 3, RAPOARTE = 4;
+    }
+
+    public enum MENU_BUTTON { CHECK }
 }

@@ -26,7 +26,7 @@ namespace WApp
             AppName = "Welnorel Parohii V4";
             AppSite = "http://church-books.example/";
             HelpFileName = "helpAP4.chm";
-            DataBaseFile = "Alranex.fdb";
+            DataBaseFile = "ALRANEX.FDB";
 
             #region Define tabs
             // The third argument runs 0 to 7 in the same order the tabs are added to Tabs at the

@@ -7,54 +7,8 @@ namespace WApp
 	/// Plain data holder for the ribbon menu. Marked serializable, so renaming or retyping a field
 	/// can change what a stored or transferred instance holds.
 	/// </summary>
-	[Serializable()]
-	public class AppConfig
+	public partial class AppConfig
 	{
-		private string appName;
-		private string appSite;
-		private string dataBaseFile;
-		/// <summary>
-		/// Untyped list. The full menu fills it with AppTab objects, while the reduced menus fill
-		/// it with AppTabButton objects, so a reader has to handle both types.
-		/// </summary>
-		private ArrayList tabs;
-		/// <summary>
-		/// None of the shown menu builders assign this, so it stays at its default unless set
-		/// elsewhere.
-		/// </summary>
-		private ArrayList buttons;
-		private string helpFileName;
-
-		public string AppName
-		{
-			get { return  appName; }
-			set { appName = value; }
-		}
-		public string AppSite
-		{
-			get { return  appSite; }
-			set { appSite = value; }
-		}
-		public string HelpFileName
-		{
-			get { return  helpFileName; }
-			set { helpFileName = value; }
-		}
-		public string DataBaseFile
-		{
-			get { return dataBaseFile; }
-			set { dataBaseFile = value; }
-		}
-		public ArrayList Tabs
-		{
-			get { return  tabs; }
-			set { tabs = value; }
-		}
-		public ArrayList Buttons
-		{
-			get { return  buttons; }
-			set { buttons = value; }
-		}
 
 		/// <summary>
 		/// Builds the full menu. It replaces Tabs with a fresh list, so calling this again, or

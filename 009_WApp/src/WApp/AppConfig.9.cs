@@ -7,33 +7,8 @@ namespace WApp
 	/// Marked serializable, so every public property here, including the nested tab and button
 	/// lists, is part of the serialized shape. Renaming or retyping a property changes that shape.
 	/// </summary>
-	[Serializable()]
-	public class AppConfig
+	public partial class AppConfig
 	{
-		/// <summary>
-		/// Set only by the initializers below, so it stays null until one of them is called.
-		/// </summary>
-		public string AppName { get; set; }
-		public string AppSite { get; set; }
-		/// <summary>
-		/// Only a file name is given, with no directory, so it is resolved relative to whatever
-		/// location the caller combines it with.
-		/// </summary>
-		public string DataBaseFile { get; set; }
-		/// <summary>
-		/// Bare file name, like the database file, with no path.
-		/// </summary>
-		public string HelpFileName { get; set; }
-		/// <summary>
-		/// Holds AppTab objects in the order they were added. It is null until one of the
-		/// initializers runs.
-		/// </summary>
-		public ArrayList Tabs { get; set; }
-		/// <summary>
-		/// Not assigned by either initializer shown here. The per-tab buttons live in each AppTab's
-		/// own Buttons list instead.
-		/// </summary>
-		public ArrayList Buttons { get; set; }
 
 		/// <summary>
 		/// Sets the name, site, help file and database file, then builds the procurement menu as

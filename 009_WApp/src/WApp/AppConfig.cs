@@ -7,7 +7,7 @@ namespace WApp
     /// ArrayLists, so AppTab and AppTabButton must be serializable as well.
     /// </summary>
     [System.Serializable]
-    public class AppConfig // datele din fisierul de configurare a aplicatiei
+    public partial class AppConfig // datele din fisierul de configurare a aplicatiei
     {
         /// <summary>
         /// Product name shown by the application; set only by initializeMenuWelnorel.

@@ -77,7 +77,7 @@ namespace WApp
             this.wTextBoxPassword.isPkField = false;
             this.wTextBoxPassword.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wTextBoxPassword.LabelLeftDistance = 90;
-            this.wTextBoxPassword.LabelPosition = WControl.ControlLabelPosition.LEFT;
+            this.wTextBoxPassword.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wTextBoxPassword.LabelText = "Parola actuala:";
             this.wTextBoxPassword.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wTextBoxPassword.Location = new System.Drawing.Point(97, 29);
@@ -101,7 +101,7 @@ namespace WApp
             this.wTextBoxUserName.isPkField = false;
             this.wTextBoxUserName.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wTextBoxUserName.LabelLeftDistance = 90;
-            this.wTextBoxUserName.LabelPosition = WControl.ControlLabelPosition.LEFT;
+            this.wTextBoxUserName.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wTextBoxUserName.LabelText = "Nume utilizator:";
             this.wTextBoxUserName.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wTextBoxUserName.Location = new System.Drawing.Point(97, 3);
@@ -123,7 +123,7 @@ namespace WApp
             this.wTextBoxNewPassword1.isPkField = false;
             this.wTextBoxNewPassword1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wTextBoxNewPassword1.LabelLeftDistance = 90;
-            this.wTextBoxNewPassword1.LabelPosition = WControl.ControlLabelPosition.LEFT;
+            this.wTextBoxNewPassword1.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wTextBoxNewPassword1.LabelText = "Parola noua:";
             this.wTextBoxNewPassword1.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wTextBoxNewPassword1.Location = new System.Drawing.Point(97, 76);
@@ -146,7 +146,7 @@ namespace WApp
             this.wTextBoxNewPassword2.isPkField = false;
             this.wTextBoxNewPassword2.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wTextBoxNewPassword2.LabelLeftDistance = 90;
-            this.wTextBoxNewPassword2.LabelPosition = WControl.ControlLabelPosition.LEFT;
+            this.wTextBoxNewPassword2.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wTextBoxNewPassword2.LabelText = "Parola noua:";
             this.wTextBoxNewPassword2.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wTextBoxNewPassword2.Location = new System.Drawing.Point(97, 104);

@@ -163,7 +163,7 @@ namespace WApp
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.Location = new System.Drawing.Point(0, 30);
-            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.anyTable;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;
@@ -302,7 +302,7 @@ namespace WApp
             this.wListView2.globalFb = null;
             this.wListView2.HasRowNumberColumn = false;
             this.wListView2.Location = new System.Drawing.Point(0, 30);
-            this.wListView2.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.anyTable;
+            this.wListView2.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView2.Name = "wListView2";
             this.wListView2.OperationDeleteFailMessage = null;
             this.wListView2.OperationDeleteSuccessMessage = null;
@@ -424,7 +424,7 @@ namespace WApp
             this.wListView4.globalFb = null;
             this.wListView4.HasRowNumberColumn = false;
             this.wListView4.Location = new System.Drawing.Point(0, 30);
-            this.wListView4.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.anyTable;
+            this.wListView4.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView4.Name = "wListView4";
             this.wListView4.OperationDeleteFailMessage = null;
             this.wListView4.OperationDeleteSuccessMessage = null;
@@ -517,7 +517,7 @@ namespace WApp
             this.wListViewSearchBox1.isPkField = false;
             this.wListViewSearchBox1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wListViewSearchBox1.LabelLeftDistance = 0;
-            this.wListViewSearchBox1.LabelPosition = WControl.ControlLabelPosition.left;
+            this.wListViewSearchBox1.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wListViewSearchBox1.LabelText = "";
             this.wListViewSearchBox1.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wListViewSearchBox1.Location = new System.Drawing.Point(0, 400);
@@ -554,7 +554,7 @@ namespace WApp
             this.wListViewSearchBox2.isPkField = false;
             this.wListViewSearchBox2.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wListViewSearchBox2.LabelLeftDistance = 0;
-            this.wListViewSearchBox2.LabelPosition = WControl.ControlLabelPosition.left;
+            this.wListViewSearchBox2.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wListViewSearchBox2.LabelText = "";
             this.wListViewSearchBox2.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wListViewSearchBox2.Location = new System.Drawing.Point(0, 400);
@@ -591,7 +591,7 @@ namespace WApp
             this.wListViewSearchBox3.isPkField = false;
             this.wListViewSearchBox3.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.wListViewSearchBox3.LabelLeftDistance = 0;
-            this.wListViewSearchBox3.LabelPosition = WControl.ControlLabelPosition.left;
+            this.wListViewSearchBox3.LabelPosition = WControl.ControlLabelPosition.Left;
             this.wListViewSearchBox3.LabelText = "";
             this.wListViewSearchBox3.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.wListViewSearchBox3.Location = new System.Drawing.Point(0, 400);

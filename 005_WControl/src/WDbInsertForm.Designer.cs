@@ -1,6 +1,6 @@
 namespace WControl
 {
-    partial class WDbInsertFormNew
+    partial class WDbInsertForm
     {
         /// <summary>
         /// Required designer variable.
@@ -36,11 +36,10 @@ namespace WControl
             this.superValidator1 = new DevComponents.DotNetBar.Validator.SuperValidator();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.panel2 = new System.Windows.Forms.Panel();
-            this.metroToolbar1 = new DevComponents.DotNetBar.Metro.MetroToolbar();
-            this.buttonCancel = new DevComponents.DotNetBar.ButtonItem();
-            this.buttonBack = new DevComponents.DotNetBar.ButtonItem();
-            this.buttonForward = new DevComponents.DotNetBar.ButtonItem();
-            this.buttonInsert = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonCancel = new DevComponents.DotNetBar.ButtonX();
+            this.buttonBack = new DevComponents.DotNetBar.ButtonX();
+            this.buttonForward = new DevComponents.DotNetBar.ButtonX();
+            this.buttonInsert = new DevComponents.DotNetBar.ButtonX();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
             this.panel2.SuspendLayout();
@@ -123,7 +122,10 @@ namespace WControl
             // panel2
             // 
             this.panel2.BackColor = System.Drawing.Color.Gray;
-            this.panel2.Controls.Add(this.metroToolbar1);
+            this.panel2.Controls.Add(this.buttonCancel);
+            this.panel2.Controls.Add(this.buttonBack);
+            this.panel2.Controls.Add(this.buttonForward);
+            this.panel2.Controls.Add(this.buttonInsert);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel2.ForeColor = System.Drawing.Color.Black;
             this.panel2.Location = new System.Drawing.Point(0, 304);
@@ -132,74 +134,55 @@ namespace WControl
             this.panel2.Size = new System.Drawing.Size(498, 43);
             this.panel2.TabIndex = 4;
             // 
-            // metroToolbar1
-            // 
-            this.metroToolbar1.BackColor = System.Drawing.Color.FromArgb(239, 239, 242);
-            this.metroToolbar1.BackgroundStyle.BackColor = System.Drawing.Color.Gray;
-            this.metroToolbar1.BackgroundStyle.BackColor2 = System.Drawing.Color.Gray;
-            this.metroToolbar1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.metroToolbar1.ContainerControlProcessDialogKey = true;
-            this.metroToolbar1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.metroToolbar1.DragDropSupport = true;
-            this.metroToolbar1.ExpandButtonVisible = false;
-            this.metroToolbar1.Font = new System.Drawing.Font("Segoe UI", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.metroToolbar1.ForeColor = System.Drawing.Color.Black;
-            this.metroToolbar1.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
-            this.buttonCancel,
-            this.buttonBack,
-            this.buttonForward,
-            this.buttonInsert});
-            this.metroToolbar1.ItemSpacing = 10;
-            this.metroToolbar1.Location = new System.Drawing.Point(8, 3);
-            this.metroToolbar1.Name = "metroToolbar1";
-            this.metroToolbar1.Size = new System.Drawing.Size(482, 32);
-            this.metroToolbar1.TabIndex = 8;
-            this.metroToolbar1.Text = "metroToolbar1";
-            // 
             // buttonCancel
             // 
-            this.buttonCancel.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
             this.buttonCancel.ColorTable = DevComponents.DotNetBar.eButtonColor.Orange;
             this.buttonCancel.Name = "buttonCancel";
-            this.buttonCancel.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(2);
+            this.buttonCancel.Location = new System.Drawing.Point(8, 0);
+            this.buttonCancel.Size = new System.Drawing.Size(90, 32);
+            this.buttonCancel.TabIndex = 0;
             this.buttonCancel.Symbol = "\uF00D";
-            this.buttonCancel.SymbolColor = System.Drawing.Color.White;
             this.buttonCancel.Text = "Anulez";
             this.buttonCancel.Click += new System.EventHandler(this.buttonCancel_Click);
             // 
             // buttonBack
             // 
-            this.buttonBack.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
             this.buttonBack.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
-            this.buttonBack.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Center;
             this.buttonBack.Name = "buttonBack";
+            this.buttonBack.Location = new System.Drawing.Point(150, 0);
+            this.buttonBack.Size = new System.Drawing.Size(90, 32);
+            this.buttonBack.TabIndex = 1;
+            this.buttonBack.Visible = false;
             this.buttonBack.Symbol = "\uF053";
             this.buttonBack.Text = "Inapoi";
             // 
             // buttonForward
             // 
-            this.buttonForward.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
             this.buttonForward.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
             this.buttonForward.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
-            this.buttonForward.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Center;
             this.buttonForward.Name = "buttonForward";
+            this.buttonForward.Location = new System.Drawing.Point(250, 0);
+            this.buttonForward.Size = new System.Drawing.Size(90, 32);
+            this.buttonForward.TabIndex = 2;
+            this.buttonForward.Visible = false;
             this.buttonForward.ShowSubItems = false;
             this.buttonForward.Symbol = "\uF054";
             this.buttonForward.Text = "Inainte";
             // 
             // buttonInsert
             // 
-            this.buttonInsert.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
             this.buttonInsert.ColorTable = DevComponents.DotNetBar.eButtonColor.Blue;
-            this.buttonInsert.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Far;
             this.buttonInsert.Name = "buttonInsert";
+            this.buttonInsert.Location = new System.Drawing.Point(400, 0);
+            this.buttonInsert.Size = new System.Drawing.Size(90, 32);
+            this.buttonInsert.TabIndex = 3;
+            this.buttonInsert.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.buttonInsert.ShowSubItems = false;
             this.buttonInsert.Symbol = "\uF00C";
-            this.buttonInsert.SymbolColor = System.Drawing.Color.White;
             this.buttonInsert.Text = "Adaug";
             this.buttonInsert.Click += new System.EventHandler(this.buttonInsert_Click);
             // 
-            // WDbInsertFormNew
+            // WDbInsertForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -214,7 +197,7 @@ namespace WControl
             this.HelpButton = true;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "WDbInsertFormNew";
+            this.Name = "WDbInsertForm";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -237,10 +220,9 @@ namespace WControl
         protected DevComponents.DotNetBar.Validator.SuperValidator superValidator1;
         protected System.Windows.Forms.ErrorProvider errorProvider1;
         public System.Windows.Forms.Panel panel2;
-        private DevComponents.DotNetBar.Metro.MetroToolbar metroToolbar1;
-        private DevComponents.DotNetBar.ButtonItem buttonCancel;
-        private DevComponents.DotNetBar.ButtonItem buttonBack;
-        private DevComponents.DotNetBar.ButtonItem buttonForward;
-        private DevComponents.DotNetBar.ButtonItem buttonInsert;
+        protected DevComponents.DotNetBar.ButtonX buttonCancel;
+        protected DevComponents.DotNetBar.ButtonX buttonBack;
+        protected DevComponents.DotNetBar.ButtonX buttonForward;
+        protected DevComponents.DotNetBar.ButtonX buttonInsert;
     }
 }

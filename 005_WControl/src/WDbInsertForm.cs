@@ -11,14 +11,13 @@ using System.Data.SqlClient;
 using WData;
 using FirebirdSql.Data.FirebirdClient;
 using System.Data.Common;
-using WData.WData21;
 using DevComponents.DotNetBar.SuperGrid;
 
 namespace WControl
 {
-    public partial class WDbInsertFormNew : Form
+    public partial class WDbInsertForm : Form
     {
-        public WDbInsertFormNew()
+        public WDbInsertForm()
         {
           
             InitializeComponent();
@@ -58,7 +57,7 @@ namespace WControl
             {
                 Title = "Vizualizare";
                 buttonInsert.Text = "Adaug";
-                buttonCancel.ItemAlignment = Dbs.eItemAlignment.Center;
+                buttonCancel.Left = (panel2.ClientSize.Width - buttonCancel.Width) / 2;
              
                 buttonInsert.Visible = false;
                 updateControlsFromDataRow();

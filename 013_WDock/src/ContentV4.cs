@@ -1,0 +1,199 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Metro;
+using WControl;
+
+namespace WDock
+{
+    /// <summary>
+    /// The base of the list screens. metroToolbar1 (top) holds the title, panelFiltersTitle and,
+    /// unless showGetButtonAfterTitle is false, the Get button; metroToolbar2 below it holds
+    /// panelFilters with the date filters and the action buttons. The derived form docks its
+    /// own content under the two bars.
+    /// </summary>
+    public class ContentV4 : Content
+    {
+        protected MetroToolbar metroToolbar1, metroToolbar2;
+        protected Panel panelFilters, panelFiltersTitle;
+        protected ButtonItem buttonInsert, buttonUpdate, buttonDelete, buttonPrint, buttonPreview, buttonXls,
+            buttonPdf, buttonGet, buttonSms, buttonEmail, buttonMailMerge, buttonCall;
+
+        public event EventHandler GetButtonClick, InsertButtonClick, UpdateButtonClick, DeleteButtonClick, CallButtonClick;
+
+        private ButtonItem[] actionButtons;
+        private Label labelTitle;
+        private Panel panelDeLaPanaLa, panelLaDataDe, panelLunaAnul;
+        private DateTimePicker dateI, dateF, date;
+        private bool itemsAdded, getAfterTitle = true, filtersPanel = true, filtersTitlePanel = true,
+            deLaPanaLa = true, laDataDe = true, lunaAnul = true;
+
+        public ContentV4()
+        {
+            metroToolbar1 = new MetroToolbar();
+            metroToolbar1.Dock = DockStyle.Top;
+            metroToolbar1.Size = new Size(934, 36);
+            metroToolbar1.BackgroundStyle.BackColor = Color.Gray;
+            labelTitle = new Label();
+            labelTitle.AutoSize = true;
+            labelTitle.BackColor = Color.Transparent;
+            labelTitle.ForeColor = Color.White;
+            labelTitle.Font = new Font(Font.FontFamily, 11.25F, FontStyle.Bold);
+            labelTitle.Location = new Point(8, 8);
+            panelFiltersTitle = new Panel();
+            panelFiltersTitle.Location = new Point(150, 1);
+            panelFiltersTitle.Size = new Size(200, 34);
+            metroToolbar1.Controls.Add(labelTitle);
+            metroToolbar1.Controls.Add(panelFiltersTitle);
+
+            metroToolbar2 = new MetroToolbar();
+            metroToolbar2.Dock = DockStyle.Top;
+            metroToolbar2.Location = new Point(0, 36);
+            metroToolbar2.Size = new Size(934, 42);
+            metroToolbar2.BackgroundStyle.BackColor = Color.Gray;
+            panelFilters = new Panel();
+            panelFilters.Location = new Point(0, 1);
+            panelFilters.Size = new Size(187, 40);
+            dateI = new DateTimePicker();
+            dateF = new DateTimePicker();
+            date = new DateTimePicker();
+            dateI.Value = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            dateF.Value = date.Value = DateTime.Today;
+            NumericUpDown luna = new NumericUpDown(), an = new NumericUpDown();
+            luna.Minimum = 1;
+            luna.Maximum = 12;
+            luna.Value = DateTime.Today.Month;
+            an.Maximum = 9999;
+            an.Value = DateTime.Today.Year;
+            // Docked Left: the one added last is the leftmost.
+            panelLunaAnul = filterPanel("Luna:", luna, "Anul:", an);
+            panelLaDataDe = filterPanel("La data de:", date);
+            panelDeLaPanaLa = filterPanel("De la:", dateI, "Pana la:", dateF);
+            metroToolbar2.Controls.Add(panelFilters);
+
+            buttonGet = button("buttonGet", "Afisare", false);
+            buttonInsert = button("buttonInsert", "Adaugare", true);
+            buttonUpdate = button("buttonUpdate", "Modificare", false);
+            buttonDelete = button("buttonDelete", "Stergere", false);
+            buttonPrint = button("buttonPrint", "Imprimare", true);
+            buttonPreview = button("buttonPreview", "Previzualizare", false);
+            buttonXls = button("buttonXls", "Excel", true);
+            buttonPdf = button("buttonPdf", "PDF", false);
+            buttonSms = button("buttonSms", "SMS", true);
+            buttonEmail = button("buttonEmail", "E-mail", false);
+            buttonMailMerge = button("buttonMailMerge", "Mail merge", false);
+            buttonCall = button("buttonCall", "Apel", true);
+            buttonCall.Visible = false;
+            actionButtons = new ButtonItem[] { buttonInsert, buttonUpdate, buttonDelete, buttonPrint, buttonPreview,
+                buttonXls, buttonPdf, buttonSms, buttonEmail, buttonMailMerge, buttonCall };
+            foreach (ButtonItem b in actionButtons)
+                b.ItemAlignment = eItemAlignment.Far;
+            buttonGet.Click += delegate (object sender, EventArgs e) { GetButtonClick?.Invoke(this, e); };
+            buttonInsert.Click += delegate (object sender, EventArgs e) { InsertButtonClick?.Invoke(this, e); };
+            buttonUpdate.Click += delegate (object sender, EventArgs e) { UpdateButtonClick?.Invoke(this, e); };
+            buttonDelete.Click += delegate (object sender, EventArgs e) { DeleteButtonClick?.Invoke(this, e); };
+            buttonCall.Click += delegate (object sender, EventArgs e) { CallButtonClick?.Invoke(this, e); };
+
+            Controls.Add(metroToolbar2);
+            Controls.Add(metroToolbar1);
+        }
+
+        private Panel filterPanel(params object[] captionsAndControls)
+        {
+            Panel p = new Panel();
+            p.Dock = DockStyle.Left;
+            p.Width = 50 * captionsAndControls.Length + 6;
+            for (int i = 0; i < captionsAndControls.Length; i += 2)
+            {
+                Label l = new Label();
+                l.Text = (string)captionsAndControls[i];
+                l.ForeColor = Color.White;
+                l.Location = new Point(50 * i + 3, 1);
+                l.Size = new Size(95, 15);
+                Control c = (Control)captionsAndControls[i + 1];
+                c.Location = new Point(50 * i + 3, 17);
+                c.Width = 95;
+                if (c is DateTimePicker)
+                    ((DateTimePicker)c).Format = DateTimePickerFormat.Short;
+                p.Controls.Add(l);
+                p.Controls.Add(c);
+            }
+            panelFilters.Controls.Add(p);
+            return p;
+        }
+
+        private ButtonItem button(string name, string text, bool beginGroup)
+        {
+            ButtonItem b = new ButtonItem();
+            b.Name = name;
+            b.Text = text;
+            b.BeginGroup = beginGroup;
+            b.ButtonStyle = eButtonStyle.ImageAndText;
+            return b;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            if (!itemsAdded)
+            {
+                itemsAdded = true;
+                if (!getAfterTitle)
+                {
+                    buttonGet.ItemAlignment = eItemAlignment.Far;
+                    metroToolbar2.Items.AddRange(new BaseItem[] { buttonGet });
+                }
+                metroToolbar2.Items.AddRange(actionButtons);
+                // The title bar's items start after the title and panelFiltersTitle.
+                int titleRight = labelTitle.Left + labelTitle.PreferredWidth + 6;
+                panelFiltersTitle.Left = Math.Max(panelFiltersTitle.Left, titleRight);
+                metroToolbar1.Padding = new Padding(filtersTitlePanel ? panelFiltersTitle.Right + 6 : titleRight, 0, 0, 0);
+                if (getAfterTitle)
+                    metroToolbar1.Items.AddRange(new BaseItem[] { buttonGet });
+            }
+            base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// The heading shown in the title bar; Text is the page caption.
+        /// </summary>
+        public string Title
+        {
+            get { return labelTitle.Text; }
+            set { labelTitle.Text = value; }
+        }
+
+        public DateTime DataI { get { return dateI.Value; } set { dateI.Value = value; } }
+        public DateTime DataF { get { return dateF.Value; } set { dateF.Value = value; } }
+        public DateTime Data { get { return date.Value; } set { date.Value = value; } }
+
+        /// <summary>
+        /// Gives a list of this screen the database and this screen as its parent.
+        /// </summary>
+        public void setListViewValues(WListView lv)
+        {
+            lv.globalFb = globalFb;
+            lv.parentControl = this;
+        }
+
+        public bool showInsertButton { get { return buttonInsert.Visible; } set { buttonInsert.Visible = value; } }
+        public bool showUpdateButton { get { return buttonUpdate.Visible; } set { buttonUpdate.Visible = value; } }
+        public bool showDeleteButton { get { return buttonDelete.Visible; } set { buttonDelete.Visible = value; } }
+        public bool showPrintButton { get { return buttonPrint.Visible; } set { buttonPrint.Visible = value; } }
+        public bool showPreviewButton { get { return buttonPreview.Visible; } set { buttonPreview.Visible = value; } }
+        public bool showXlsButton { get { return buttonXls.Visible; } set { buttonXls.Visible = value; } }
+        public bool showPdfButton { get { return buttonPdf.Visible; } set { buttonPdf.Visible = value; } }
+        public bool showSmsButton { get { return buttonSms.Visible; } set { buttonSms.Visible = value; } }
+        public bool showEmailButton { get { return buttonEmail.Visible; } set { buttonEmail.Visible = value; } }
+        public bool showMailMergeButton { get { return buttonMailMerge.Visible; } set { buttonMailMerge.Visible = value; } }
+        public bool showGetButton { get { return buttonGet.Visible; } set { buttonGet.Visible = value; } }
+        public bool showCallButton { get { return buttonCall.Visible; } set { buttonCall.Visible = value; } }
+
+        public bool showGetButtonAfterTitle { get { return getAfterTitle; } set { getAfterTitle = value; } }
+        public bool showFiltersPanel { get { return filtersPanel; } set { panelFilters.Visible = filtersPanel = value; } }
+        public bool showFiltersTitlePanel { get { return filtersTitlePanel; } set { panelFiltersTitle.Visible = filtersTitlePanel = value; } }
+        public bool showFilterPanelDeLaPanaLa { get { return deLaPanaLa; } set { panelDeLaPanaLa.Visible = deLaPanaLa = value; } }
+        public bool showFilterPanelLaDataDe { get { return laDataDe; } set { panelLaDataDe.Visible = laDataDe = value; } }
+        public bool showFilterPanelLunaAnul { get { return lunaAnul; } set { panelLunaAnul.Visible = lunaAnul = value; } }
+    }
+}

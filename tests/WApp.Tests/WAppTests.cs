@@ -1,0 +1,147 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using AlraNex.Tests;
+using FirebirdSql.Data.FirebirdClient;
+using FirebirdSql.Data.Services;
+using WAppControl;
+using WData;
+using WDock;
+using Xunit;
+
+namespace WApp.Tests
+{
+    public class WAppTests
+    {
+        private class MainWindow : WAppForm
+        {
+            public MainWindow()
+            {
+                appConfig = new AppConfig();
+                appConfig.initializeMenuAlraNexV4(false);
+            }
+
+            public DockManager DockArea { get { return dockManager1; } }
+        }
+
+        private class ListForm : ContentV4
+        {
+            public GlobalFb loadedWith;
+
+            public ListForm()
+            {
+                Text = "Lista";
+                Load += delegate { loadedWith = globalFb; };
+            }
+        }
+
+        // The toolbar or ribbon item with this name anywhere under the control.
+        private static ToolStripItem item(Control root, string name)
+        {
+            if (root is ToolStrip)
+                foreach (ToolStripItem i in ((ToolStrip)root).Items.Find(name, true))
+                    return i;
+            foreach (Control c in root.Controls)
+            {
+                ToolStripItem i = item(c, name);
+                if (i != null)
+                    return i;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void RibbonHasTheEightTabsAndRaisesTheClickedButtonsName()
+        {
+            using (MainWindow w = new MainWindow())
+            {
+                string name = null;
+                w.CommandAppMenuExecuted += (s, e) => name = ((AppTabButton)s).Name;
+                w.Show();
+
+                Assert.Equal(8, w.Controls.OfType<TabControl>().Single().TabCount);
+                Assert.Equal("Welnorel Parohii V4", w.Text);
+                // A leaf two menus deep: Gestiune > Mijloace fixe > Registre de inventar > Cladiri.
+                item(w, "gestiuneMfRCladiri").PerformClick();
+                Assert.Equal("gestiuneMfRCladiri", name);
+            }
+        }
+
+        [Fact]
+        public void ContentShownInTheDockAreaLoadsWithItsGlobalFbAndGetRaisesGetButtonClick()
+        {
+            using (MainWindow w = new MainWindow())
+            {
+                w.Show();
+                ListForm f = new ListForm();
+                f.globalFb = new GlobalFb();
+                bool get = false;
+                f.GetButtonClick += delegate { get = true; };
+
+                w.DockArea.ShowContent(f);
+                Assert.Same(f.globalFb, f.loadedWith);
+                Assert.Same(f, w.DockArea.ContentWindows[0].Contents.Single());
+                item(f, "buttonGet").PerformClick();
+                Assert.True(get);
+
+                f.Close();
+                Assert.Empty(w.DockArea.ContentWindows[0].Contents);
+            }
+        }
+
+        [Fact]
+        public void FormSmtpSavesItsSettingsToConstXmlData()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                GlobalFbAp globalFb = new GlobalFbAp();
+                globalFb.fbConnection = db.Connection();
+                globalFb.initConstTables();
+                FormSmtp f = new FormSmtp(globalFb);
+                f.Show();
+                f.Controls.Find("server", true)[0].Text = "mail.parohie.ro";
+                f.Controls.Find("port", true)[0].Text = "465";
+
+                item(f, "buttonInsert").PerformClick();
+
+                string xml = (string)globalFb.executeScalarCommand("select continut from const_xml_data where cheie = ?", "smtp");
+                Assert.Contains("<server>mail.parohie.ro</server>", xml);
+                Assert.Contains("<port>465</port>", xml);
+            }
+        }
+
+        [Fact]
+        public void FbSaveRestoreRestoresABackupIntoTheProgramFolderAndBacksItUp()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+                Process.Start("chmod", "777 " + dir).WaitForExit();
+                // What the first pass of restoreDatabase leaves for the second: a plain gbak backup.
+                FbBackup backup = new FbBackup(db.ConnectionString);
+                backup.BackupFiles.Add(new FbBackupFile(Path.Combine(dir, "tmpRestData.dll")));
+                backup.Execute();
+                FbConnectionStringBuilder cs = new FbConnectionStringBuilder(db.ConnectionString);
+                cs.Database = Path.Combine(dir, "ALRANEX.FDB");
+                FbSaveRestore fsr = new FbSaveRestore(cs.ToString(), dir);
+
+                fsr.restoreDatabase();
+                Assert.False(File.Exists(Path.Combine(dir, "tmpRestData.dll")));
+                GlobalFb restored = new GlobalFb();
+                restored.fbConnection = new FbConnection(cs.ToString());
+                Assert.Equal(1, Convert.ToInt32(restored.executeScalarCommand(
+                    "select count(*) from rdb$relations where rdb$relation_name = ?", "CONST_XML_DATA")));
+
+                fsr.saveDataBaseSilent();
+                Assert.Single(Directory.GetFiles(dir, "sbk*.spd"));
+                Assert.False(File.Exists(Path.Combine(dir, "tmpData.dll")));
+
+                FbConnection.ClearAllPools();
+                FbConnection.DropDatabase(cs.ToString());
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
