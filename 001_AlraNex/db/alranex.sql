@@ -1093,14 +1093,17 @@ begin
     if (data_valabilitatii is null or data_valabilitatii < :data) then suspend;
 end^
 
-/* Account ledger: the register lines of the period per account, with the account's running balance. */
+/* Account ledger: the register lines of the period per account, with the account's running balance;
+   NR numbers the lines in ledger order (a sort on CONT alone does not keep it). */
 create procedure get_fisa_partizi (datai date, dataf date)
 returns (data date, domeniu varchar(50), tip_doc varchar(10), serie_doc varchar(10), nr_doc bigint,
-  explicatii varchar(500), val_incasare numeric(15,2), val_plata numeric(15,2), sold numeric(15,2), cont varchar(15))
+  explicatii varchar(500), val_incasare numeric(15,2), val_plata numeric(15,2), sold numeric(15,2), cont varchar(15),
+  nr integer)
 as
 declare variable cont_ant varchar(15);
 begin
   cont_ant = null;
+  nr = 0;
   for select r.data, b.denumire, r.tip_doc, r.serie_doc, r.nr_doc, r.explicatii,
       coalesce(r.val_incasare, 0), coalesce(r.val_plata, 0), r.cont
     from rip r join const_domenii b on b.cod = r.cod_domeniu
@@ -1110,6 +1113,7 @@ begin
   begin
     if (cont_ant is distinct from cont) then sold = 0;
     sold = sold + val_incasare - val_plata;
+    nr = nr + 1;
     cont_ant = cont;
     suspend;
   end
@@ -1601,6 +1605,25 @@ begin
   end
 end^
 
+/* A concession marks its place Concesionat (1) and a sale Vandut (2); removing it frees the place. */
+create trigger cimitir_concesiuni_aid for cimitir_concesiuni active after insert or delete position 0
+as
+begin
+  if (inserting) then
+    update cimitir_locuri set stare = 1 where codp = new.codp and codr = new.codr and codl = new.codl;
+  else
+    update cimitir_locuri set stare = 0 where codp = old.codp and codr = old.codr and codl = old.codl;
+end^
+
+create trigger cimitir_vanzare_locuri_aid for cimitir_vanzare_locuri active after insert or delete position 0
+as
+begin
+  if (inserting) then
+    update cimitir_locuri set stare = 2 where codp = new.codp and codr = new.codr and codl = new.codl;
+  else
+    update cimitir_locuri set stare = 0 where codp = old.codp and codr = old.codr and codl = old.codl;
+end^
+
 /* ---------------------------------------------------------------- vehicles */
 
 /* History of one vehicle: inspections, insurances and repairs, by date. */
@@ -2024,6 +2047,28 @@ insert into parteneri (tip, cod, denumire, cif, rc, banca, iban, idj, idl, adres
   values (2, 0, 'Protopopiatul', '', '', '', '', 10, 1, '', '', '', '', '', '');
 
 insert into enoriasi_clasificare values (1, 'Enoriasi');
+
+/* Vehicle makes: FormMarciModele adds models to a listed make; no screen adds a make. */
+insert into auto_marci values (1, 'Dacia');
+insert into auto_marci values (2, 'Renault');
+insert into auto_marci values (3, 'Volkswagen');
+insert into auto_marci values (4, 'Skoda');
+insert into auto_marci values (5, 'Ford');
+insert into auto_marci values (6, 'Opel');
+insert into auto_marci values (7, 'Toyota');
+insert into auto_marci values (8, 'Mercedes-Benz');
+insert into auto_marci values (9, 'BMW');
+insert into auto_marci values (10, 'Audi');
+insert into auto_marci values (11, 'Peugeot');
+insert into auto_marci values (12, 'Citroen');
+insert into auto_marci values (13, 'Fiat');
+insert into auto_marci values (14, 'Hyundai');
+insert into auto_marci values (15, 'Kia');
+insert into auto_marci values (16, 'Nissan');
+insert into auto_marci values (17, 'Suzuki');
+insert into auto_marci values (18, 'Seat');
+insert into auto_marci values (19, 'Volvo');
+insert into auto_marci values (20, 'Iveco');
 
 /* NRC is the last number used, so the first receipt and payment slip get number 1. */
 insert into const_serii_ch values ('CH', 1, 100000, 0);

@@ -36,12 +36,16 @@ namespace Auto
         {
             // The designer leaves the panel's globalFb null; it gets the form's connection here.
             panelGenerareRip1.globalFb = base.globalFb;
+            // insertRip takes the special account from "planctDefinitii".
+            ((GlobalFbAp)base.globalFb).createPlanctDefinitiiFbda();
         }
 
         private void FormAutoAsigurariInsert_InsertButtonClick(object sender, EventArgs e)
         {
             base.dataRow["NR_INMATRICULARE"] = nrInmatriculare;
             base.dataRow["TIP"] = TIP_ASIGURARE.Text;
+            // The payment is registered when the policy is added; editing keeps the saved document.
+            if (FormType != WdbFormType.Insert) return;
 
             // This test must match the one in AfterInsert, so that the row names a payment
             // document only when that document is also entered in the register.
@@ -63,7 +67,7 @@ namespace Auto
         {
             // Runs after the row is saved. A failed register entry only shows a warning; the
             // insurance row stays.
-            if (panelGenerareRip1.Expanded && panelGenerareRip1.NrDoc != 0)
+            if (FormType == WdbFormType.Insert && panelGenerareRip1.Expanded && panelGenerareRip1.NrDoc != 0)
             {
                 // The cast throws InvalidCastException unless globalFb is a GlobalFbAp.
                 if (!((GlobalFbAp)base.globalFb).insertRip(panelGenerareRip1.CodDomeniu,

@@ -32,11 +32,15 @@ namespace Auto
             // The designer leaves the panel's globalFb null, so it is handed over here before the
             // panel is used.
             panelGenerareRip1.globalFb = globalFb;
+            // insertRip takes the special account from "planctDefinitii".
+            ((GlobalFbAp)globalFb).createPlanctDefinitiiFbda();
         }
 
         private void FormAutoItpInsert_InsertButtonClick(object sender, EventArgs e)
         {
             dataRow["NR_INMATRICULARE"] = nrInmatriculare;
+            // The payment is registered when the inspection is added; editing keeps the saved document.
+            if (FormType != WdbFormType.Insert) return;
             // Payment fields are filled only for an expanded panel with a nonzero number.
             // Otherwise they are stored as empty and zero.
             if (panelGenerareRip1.Expanded && panelGenerareRip1.NrDoc != 0)
@@ -55,7 +59,7 @@ namespace Auto
         {
             // This must match the test in the insert handler, so a register entry is made only for
             // rows that carry its document.
-            if (panelGenerareRip1.Expanded && panelGenerareRip1.NrDoc != 0)
+            if (FormType == WdbFormType.Insert && panelGenerareRip1.Expanded && panelGenerareRip1.NrDoc != 0)
             {
                 // This runs after the inspection row is saved. A failure only shows a message and
                 // does not undo that row.

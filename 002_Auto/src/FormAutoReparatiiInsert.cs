@@ -17,6 +17,8 @@ namespace Auto
         {
             // The designer leaves globalFb null, so the panel needs it here.
             this.panelGenerareRip1.globalFb = base.globalFb;
+            // insertRip takes the special account from "planctDefinitii".
+            (globalFb as WAppControl.GlobalFbAp).createPlanctDefinitiiFbda();
             this.TIP_REPARATIE.setMulticolumnValues(globalFb.Tables["autoTipReparatii"],
                 new string[] { "COD", "DENUMIRE" },
                 new string[] { "Cod", "Denumire" },
@@ -28,6 +30,8 @@ namespace Auto
         {
             this.dataRow["NR_INMATRICULARE"] = this.nrInmatriculare;
             this.dataRow["DENUMIRE"] = this.TIP_REPARATIE.Text;
+            // The payment is registered when the repair is added; editing keeps the saved document.
+            if (this.FormType != WdbFormType.Insert) return;
             // NrDoc 0 means no payment document was generated.
             if (this.panelGenerareRip1.Expanded && this.panelGenerareRip1.NrDoc != 0)
             {
@@ -46,7 +50,7 @@ namespace Auto
         {
             // Keep this test identical to the one in the insert handler, so the register entry is
             // made only when the saved row names the payment document.
-            if (this.panelGenerareRip1.Expanded && this.panelGenerareRip1.NrDoc != 0)
+            if (this.FormType == WdbFormType.Insert && this.panelGenerareRip1.Expanded && this.panelGenerareRip1.NrDoc != 0)
             {
                 // The amount is labour plus parts, e.g. 150.00 + 320.50 = 470.50, dated by the
                 // payment date rather than the repair date. The repair row is already saved, so

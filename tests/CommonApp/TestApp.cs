@@ -18,6 +18,7 @@ namespace AlraNex.Tests
             g.createSeriiChitantiereFbda();
             g.createSeriiBonuriDePlataFbda();
             g.createPlanctFbda();
+            g.createPlanctDefinitiiFbda();
             return g;
         }
 
