@@ -745,6 +745,21 @@ namespace WControl
         private void placeBand(Band band, int height, bool top)
         {
             if (Parent == null || height == 0 || band.Parent == Parent) return;
+            if (Parent is TableLayoutPanel)
+            {
+                // A table cell holds one control: the list and its bands move into a panel in its cell.
+                TableLayoutPanel table = (TableLayoutPanel)Parent;
+                TableLayoutPanelCellPosition cell = table.GetCellPosition(this);
+                Panel holder = new Panel { Dock = DockStyle.Fill, Margin = Margin };
+                int columnSpan = table.GetColumnSpan(this), rowSpan = table.GetRowSpan(this);
+                table.Controls.Remove(this);
+                table.Controls.Add(holder, cell.Column, cell.Row);
+                table.SetColumnSpan(holder, columnSpan);
+                table.SetRowSpan(holder, rowSpan);
+                Dock = DockStyle.Fill;
+                holder.Controls.Add(this);
+                return;
+            }
             Parent.Controls.Add(band);
             if (Dock != DockStyle.None)
             {
