@@ -52,6 +52,7 @@ namespace Cimitir
             (this.wListView3.DbForm as FormContracteConcesiuneInsert).codp = this.codp;
             (this.wListView3.DbForm as FormContracteConcesiuneInsert).codr = this.codr;
             (this.wListView3.DbForm as FormContracteConcesiuneInsert).codl = System.Convert.ToInt32(e.Item.SubItems[0].Text);
+            (this.wListView3.DbForm as FormContracteConcesiuneInsert).globalFb = this.globalFb;
             (this.wListView3.DbForm as FormContracteConcesiuneInsert).dataAdapter = this.globalFb.fbDataAdapters["cimitirConcesiuni"];
             (this.wListView3.DbForm as FormContracteConcesiuneInsert).dataRow = this.globalFb.Tables["cimitirConcesiuni"].NewRow();
             if (e.Item.SubItems[2].Text == "")

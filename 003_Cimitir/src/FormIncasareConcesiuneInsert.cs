@@ -27,6 +27,7 @@ namespace Cimitir
         {
             // The designer leaves globalFb null; the panel gets the form's here.
             panelGenerareRip1.globalFb = globalFb;
+            (globalFb as WAppControl.GlobalFbAp).createPlanctDefinitiiFbda();
         }
         
         private void FormIncasareConcesiuneInsert_InsertButtonClick(object sender, EventArgs e)

@@ -65,6 +65,7 @@ namespace Cimitir
             (wListView3.DbForm as FormVanzareLocuriInsert).codp = codp;
             (wListView3.DbForm as FormVanzareLocuriInsert).codr = codr;
             (wListView3.DbForm as FormVanzareLocuriInsert).codl = Convert.ToInt32(e.Item.SubItems[0].Text);
+            (wListView3.DbForm as FormVanzareLocuriInsert).globalFb = globalFb;
             (wListView3.DbForm as FormVanzareLocuriInsert).dataAdapter = globalFb.fbDataAdapters["cimitirVanzareLocuri"];
             (wListView3.DbForm as FormVanzareLocuriInsert).dataRow = globalFb.Tables["cimitirVanzareLocuri"].NewRow();
             // An empty buyer column (the third one) means the plot has no sale yet, so a fresh row

@@ -258,7 +258,7 @@ namespace Cimitir
             this.panelGenerareRip1.Size = new System.Drawing.Size(263, 109);
             this.panelGenerareRip1.TabIndex = 11;
             this.panelGenerareRip1.TipDoc = "CH";
-            this.panelGenerareRip1.TipInregsitrareRip = WAppControl.PanelGenerareRip.tipInregsitrareRip.Cerere;
+            this.panelGenerareRip1.TipInregsitrareRip = WAppControl.PanelGenerareRip.tipInregsitrareRip.Incasare;
             // 
             // COD_PARTENER
             // 

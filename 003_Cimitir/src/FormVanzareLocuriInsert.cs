@@ -21,6 +21,7 @@ namespace Cimitir
         private void FormVanzareLocuriInsert_Load(object sender, EventArgs e)
         {
             panelGenerareRip1.globalFb = globalFb;
+            (globalFb as GlobalFbAp).createPlanctDefinitiiFbda();
 
             COD_PARTENER.setMulticolumnValues(globalFb.Tables["familiiActiv"],
                 new string[] { "COD", "DENUMIRE", "ADRESA" },
@@ -29,7 +30,7 @@ namespace Cimitir
 
             COD_PARTENER.DbForm = new FormFamiliiInsert1();
             (COD_PARTENER.DbForm as FormFamiliiInsert1).globalFb = globalFb;
-            (COD_PARTENER.DbForm as FormFamiliiInsert1).dataAdapter = globalFb.fbDataAdapters["familii"];
+            (COD_PARTENER.DbForm as FormFamiliiInsert1).dataAdapter = globalFb.fbDataAdapters["familiiActiv"];
         }
 
         private void FormVanzareLocuriInsert_InsertButtonClick(object sender, EventArgs e)

@@ -247,7 +247,7 @@ namespace Nomenclatoare
             this.wListView1.HasRowNumberColumn = false;
             this.wListView1.HideSelection = false;
             this.wListView1.Location = new System.Drawing.Point(0, 36);
-            this.wListView1.MailMergeType = FormWListViewMailMerge.ListViewMailMergeType.None;
+            this.wListView1.MailMergeType = WControl.FormWListViewMailMerge.ListViewMailMergeType.None;
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using WControl;
-using WUtils;
 using WData;
-using WGlobal;
 using Microsoft.Win32;
 using FirebirdSql.Data.FirebirdClient;
 using DevComponents.DotNetBar;

@@ -84,6 +84,7 @@ namespace Nomenclatoare
                     }
                 }
                 while (count > 0);
+                response.Close();
 
                 result = stringbuilder.ToString();
             }

@@ -342,9 +342,7 @@ namespace WAppControl
             fbda.SelectCommand.Parameters.Add("@CODP", FbDbType.SmallInt, 0, "CODP");
             fbda.SelectCommand.Parameters.Add("@CODR", FbDbType.SmallInt, 0, "CODR");
             fbda.SelectCommand.Parameters.Add("@CODL", FbDbType.SmallInt, 0, "CODL");
-            // This binds COD_PARTENER as SmallInt, while the concession commands bind it as
-            // BigInt.
-            fbda.SelectCommand.Parameters.Add("@COD_PARTENER", FbDbType.SmallInt, 0, "COD_PARTENER");
+            fbda.SelectCommand.Parameters.Add("@COD_PARTENER", FbDbType.BigInt, 0, "COD_PARTENER");
 
             if (!fbDataAdapters.ContainsKey("cimitirIncasareConcesiuni")) fbDataAdapters.Add("cimitirIncasareConcesiuni", fbda);
             if (this.Tables.Contains("cimitirIncasareConcesiuni")) this.Tables["cimitirIncasareConcesiuni"].Rows.Clear();
