@@ -26,7 +26,7 @@ namespace WDock
         private Label labelTitle;
         private Panel panelDeLaPanaLa, panelLaDataDe, panelLunaAnul;
         private DateTimePicker dateI, dateF, date;
-        private bool itemsAdded, getAfterTitle = true, filtersPanel = true, filtersTitlePanel = true,
+        private bool getAfterTitle = true, filtersPanel = true, filtersTitlePanel = true,
             deLaPanaLa = true, laDataDe = true, lunaAnul = true;
 
         public ContentV4()
@@ -37,7 +37,6 @@ namespace WDock
             metroToolbar1.BackgroundStyle.BackColor = Color.Gray;
             labelTitle = new Label();
             labelTitle.AutoSize = true;
-            labelTitle.BackColor = Color.Transparent;
             labelTitle.ForeColor = Color.White;
             labelTitle.Font = new Font(Font.FontFamily, 11.25F, FontStyle.Bold);
             labelTitle.Location = new Point(8, 8);
@@ -49,7 +48,6 @@ namespace WDock
 
             metroToolbar2 = new MetroToolbar();
             metroToolbar2.Dock = DockStyle.Top;
-            metroToolbar2.Location = new Point(0, 36);
             metroToolbar2.Size = new Size(934, 42);
             metroToolbar2.BackgroundStyle.BackColor = Color.Gray;
             panelFilters = new Panel();
@@ -135,21 +133,25 @@ namespace WDock
 
         protected override void OnLoad(EventArgs e)
         {
-            if (!itemsAdded)
+            if (!getAfterTitle)
             {
-                itemsAdded = true;
-                if (!getAfterTitle)
-                {
-                    buttonGet.ItemAlignment = eItemAlignment.Far;
-                    metroToolbar2.Items.AddRange(new BaseItem[] { buttonGet });
-                }
-                metroToolbar2.Items.AddRange(actionButtons);
-                // The title bar's items start after the title and panelFiltersTitle.
-                int titleRight = labelTitle.Left + labelTitle.PreferredWidth + 6;
-                panelFiltersTitle.Left = Math.Max(panelFiltersTitle.Left, titleRight);
-                metroToolbar1.Padding = new Padding(filtersTitlePanel ? panelFiltersTitle.Right + 6 : titleRight, 0, 0, 0);
-                if (getAfterTitle)
-                    metroToolbar1.Items.AddRange(new BaseItem[] { buttonGet });
+                buttonGet.ItemAlignment = eItemAlignment.Far;
+                metroToolbar2.Items.AddRange(new BaseItem[] { buttonGet });
+            }
+            metroToolbar2.Items.AddRange(actionButtons);
+            // Children without a colour of their own take the bars' colour.
+            metroToolbar1.BackColor = metroToolbar1.BackgroundStyle.BackColor;
+            metroToolbar2.BackColor = metroToolbar2.BackgroundStyle.BackColor;
+            int titleRight = labelTitle.Left + labelTitle.PreferredWidth + 6;
+            panelFiltersTitle.Left = Math.Max(panelFiltersTitle.Left, titleRight);
+            if (getAfterTitle)
+            {
+                // A bar of its own puts the Get button after the title and panelFiltersTitle.
+                MetroToolbar getBar = new MetroToolbar();
+                getBar.BackgroundStyle.BackColor = metroToolbar1.BackColor;
+                getBar.Bounds = new Rectangle(filtersTitlePanel ? panelFiltersTitle.Right + 6 : titleRight, 0, 100, metroToolbar1.Height);
+                getBar.Items.AddRange(new BaseItem[] { buttonGet });
+                metroToolbar1.Controls.Add(getBar);
             }
             base.OnLoad(e);
         }

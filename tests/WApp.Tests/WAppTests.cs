@@ -37,19 +37,41 @@ namespace WApp.Tests
             }
         }
 
-        // The toolbar or ribbon item with this name anywhere under the control.
-        private static ToolStripItem item(Control root, string name)
+        // Clicks the button, toolbar item or ribbon item of this name anywhere under the control.
+        private static void click(Control root, string name)
         {
-            if (root is ToolStrip)
-                foreach (ToolStripItem i in ((ToolStrip)root).Items.Find(name, true))
-                    return i;
-            foreach (Control c in root.Controls)
+            if (!find(root, name))
+                throw new InvalidOperationException(name + " not found");
+        }
+
+        private static bool find(Control root, string name)
+        {
+            if (root is Button && root.Name == name)
             {
-                ToolStripItem i = item(c, name);
-                if (i != null)
-                    return i;
+                ((Button)root).PerformClick();
+                return true;
             }
-            return null;
+            if (root is ToolStrip && find(((ToolStrip)root).Items, name))
+                return true;
+            foreach (Control c in root.Controls)
+                if (find(c, name))
+                    return true;
+            return false;
+        }
+
+        private static bool find(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem i in items)
+            {
+                if (i.Name == name)
+                {
+                    i.PerformClick();
+                    return true;
+                }
+                if (i is ToolStripDropDownItem && find(((ToolStripDropDownItem)i).DropDownItems, name))
+                    return true;
+            }
+            return false;
         }
 
         [Fact]
@@ -64,7 +86,7 @@ namespace WApp.Tests
                 Assert.Equal(8, w.Controls.OfType<TabControl>().Single().TabCount);
                 Assert.Equal("Welnorel Parohii V4", w.Text);
                 // A leaf two menus deep: Gestiune > Mijloace fixe > Registre de inventar > Cladiri.
-                item(w, "gestiuneMfRCladiri").PerformClick();
+                click(w, "gestiuneMfRCladiri");
                 Assert.Equal("gestiuneMfRCladiri", name);
             }
         }
@@ -83,7 +105,7 @@ namespace WApp.Tests
                 w.DockArea.ShowContent(f);
                 Assert.Same(f.globalFb, f.loadedWith);
                 Assert.Same(f, w.DockArea.ContentWindows[0].Contents.Single());
-                item(f, "buttonGet").PerformClick();
+                click(f, "buttonGet");
                 Assert.True(get);
 
                 f.Close();
@@ -104,7 +126,7 @@ namespace WApp.Tests
                 f.Controls.Find("server", true)[0].Text = "mail.parohie.ro";
                 f.Controls.Find("port", true)[0].Text = "465";
 
-                item(f, "buttonInsert").PerformClick();
+                click(f, "buttonInsert");
 
                 string xml = (string)globalFb.executeScalarCommand("select continut from const_xml_data where cheie = ?", "smtp");
                 Assert.Contains("<server>mail.parohie.ro</server>", xml);
@@ -121,6 +143,7 @@ namespace WApp.Tests
                 Process.Start("chmod", "777 " + dir).WaitForExit();
                 // What the first pass of restoreDatabase leaves for the second: a plain gbak backup.
                 FbBackup backup = new FbBackup(db.ConnectionString);
+                backup.Verbose = true;
                 backup.BackupFiles.Add(new FbBackupFile(Path.Combine(dir, "tmpRestData.dll")));
                 backup.Execute();
                 FbConnectionStringBuilder cs = new FbConnectionStringBuilder(db.ConnectionString);

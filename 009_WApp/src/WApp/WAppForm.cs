@@ -83,6 +83,8 @@ namespace WApp
             page.Layout += delegate
             {
                 int w = page.ClientSize.Width;
+                foreach (ToolStrip s in new ToolStrip[] { near, center, far })
+                    s.Size = new Size(s.PreferredSize.Width, page.ClientSize.Height);
                 far.Location = new Point(w - far.Width, 0);
                 center.Location = new Point(Math.Max(near.Right, (w - center.Width) / 2), 0);
             };
@@ -93,9 +95,11 @@ namespace WApp
         {
             ToolStrip s = new ToolStrip();
             s.Dock = DockStyle.None;
+            s.AutoSize = false;
             s.GripStyle = ToolStripGripStyle.Hidden;
             s.RenderMode = ToolStripRenderMode.System;
             s.BackColor = page.BackColor;
+            s.Font = Font;
             s.ImageScalingSize = new Size(32, 32);
             page.Controls.Add(s);
             return s;
@@ -110,12 +114,14 @@ namespace WApp
             // DotNetBar markup: <br/> breaks the line, <b> is bold, the other tags are dropped.
             i.Text = Regex.Replace(Regex.Replace(b.Text, "<br/?>", "\n"), "<[^>]*>", "");
             if (b.Text.Contains("<b>"))
-                i.Font = new Font(i.Font, FontStyle.Bold);
+                i.Font = new Font(Font, FontStyle.Bold);
             i.Image = image(b.Image);
             if (top)
                 i.TextImageRelation = TextImageRelation.ImageAboveText;
             if (b.Buttons.Count == 0)
                 i.Click += delegate { CommandAppMenuExecuted?.Invoke(b, EventArgs.Empty); };
+            else
+                ((ToolStripDropDownItem)i).DropDown.Font = Font;
             foreach (AppTabButton c in b.Buttons)
             {
                 ToolStripItemCollection items = ((ToolStripDropDownItem)i).DropDownItems;
