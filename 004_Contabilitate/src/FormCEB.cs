@@ -1,4 +1,3 @@
-using Contabilitate.Entities;
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -10,7 +9,6 @@ using System.Drawing.Printing;
 using Nomenclatoare;
 using System.Xml.Serialization;
 using WControl;
-using Nomenclatoare.Entities;
 
 namespace Contabilitate
 {
@@ -121,7 +119,7 @@ namespace Contabilitate
                 {
                     foreach (ListViewItem c in wListView1.Items)
                     {
-                        c.Group = wListView1.Groups[c.SubItems[5].Text];
+                        c.Group = wListView1.Groups[c.SubItems[7].Text];
                         // Rows with an empty Nr. Crt. are layout rows: separators when the name is
                         // also empty, otherwise section headings or totals.
                         if (c.SubItems[0].Text == string.Empty)

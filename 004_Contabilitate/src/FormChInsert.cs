@@ -326,7 +326,7 @@ namespace Contabilitate
               Int64 exportId = globalFb.getInt64GeneratorValue("GEN_RIP_ID");
               row["ID"] = exportId + 1;
               row1["ID"] = exportId + 2;
-              row["COD_DOMENIU"] = 1;
+              row["COD_DOMENIU"] = row1["COD_DOMENIU"] = 1;
               row["DATA"] = row1["DATA"] = dataDoc.Value;
               row["SERIE_BON_PLATA"] = row1["SERIE_BON_PLATA"] = "";
               row["NR_BON_PLATA"] = row1["NR_BON_PLATA"] = 0;

@@ -569,7 +569,7 @@ namespace Contabilitate
             this.EXPLICATII1.Location = new System.Drawing.Point(102, 321);
             this.EXPLICATII1.Name = "EXPLICATII1";
             this.EXPLICATII1.PreventEnterBeep = true;
-            this.EXPLICATII1.RequiredField = true;
+            this.EXPLICATII1.RequiredField = false;
             this.EXPLICATII1.Size = new System.Drawing.Size(432, 22);
             this.EXPLICATII1.TabIndex = 32;
             // 
@@ -596,7 +596,7 @@ namespace Contabilitate
             this.CONT1.Location = new System.Drawing.Point(102, 291);
             this.CONT1.Margin = new System.Windows.Forms.Padding(0);
             this.CONT1.Name = "CONT1";
-            this.CONT1.RequiredField = true;
+            this.CONT1.RequiredField = false;
             this.CONT1.SelectedIndex = 0;
             this.CONT1.SelectedItem = null;
             this.CONT1.ShowHeader = false;
@@ -638,7 +638,7 @@ namespace Contabilitate
             this.VAL_INCASARE1.MaxValue = 7.9228162514264338E+28D;
             this.VAL_INCASARE1.MinValue = -7.9228162514264338E+28D;
             this.VAL_INCASARE1.Name = "VAL_INCASARE1";
-            this.VAL_INCASARE1.RequiredField = true;
+            this.VAL_INCASARE1.RequiredField = false;
             this.VAL_INCASARE1.ShowUpDown = true;
             this.VAL_INCASARE1.Size = new System.Drawing.Size(100, 22);
             this.VAL_INCASARE1.TabIndex = 30;
@@ -667,7 +667,7 @@ namespace Contabilitate
             this.CONT2.Location = new System.Drawing.Point(102, 390);
             this.CONT2.Margin = new System.Windows.Forms.Padding(0);
             this.CONT2.Name = "CONT2";
-            this.CONT2.RequiredField = true;
+            this.CONT2.RequiredField = false;
             this.CONT2.SelectedIndex = 0;
             this.CONT2.SelectedItem = null;
             this.CONT2.ShowHeader = false;
@@ -709,7 +709,7 @@ namespace Contabilitate
             this.VAL_INCASARE2.MaxValue = 7.9228162514264338E+28D;
             this.VAL_INCASARE2.MinValue = -7.9228162514264338E+28D;
             this.VAL_INCASARE2.Name = "VAL_INCASARE2";
-            this.VAL_INCASARE2.RequiredField = true;
+            this.VAL_INCASARE2.RequiredField = false;
             this.VAL_INCASARE2.ShowUpDown = true;
             this.VAL_INCASARE2.Size = new System.Drawing.Size(100, 22);
             this.VAL_INCASARE2.TabIndex = 36;
@@ -734,7 +734,7 @@ namespace Contabilitate
             this.EXPLICATII2.Location = new System.Drawing.Point(102, 420);
             this.EXPLICATII2.Name = "EXPLICATII2";
             this.EXPLICATII2.PreventEnterBeep = true;
-            this.EXPLICATII2.RequiredField = true;
+            this.EXPLICATII2.RequiredField = false;
             this.EXPLICATII2.Size = new System.Drawing.Size(432, 22);
             this.EXPLICATII2.TabIndex = 38;
             // 

@@ -16,6 +16,7 @@ namespace Contabilitate
         {
             InitializeComponent();
             this.globalFb = globalFb;
+            dataDoc.MinDate = new DateTime(((GlobalFbAp)globalFb).UltimulAnIncheiat + 1, 1, 1);
 
             ((GlobalFbAp)this.globalFb).createPlanctDefinitiiFbda();
             ((GlobalFbAp)this.globalFb).createFamiliiActivFbda();
@@ -369,6 +370,24 @@ namespace Contabilitate
             
             }
             
+            // Accounts 2 and 3, when chosen with an amount, are further lines of the same receipt.
+            WMultiColumnComboBox[] conturi = { CONT1, CONT2 };
+            WNumericBox[] valori = { VAL_INCASARE1, VAL_INCASARE2 };
+            WTextBox[] explicatii = { EXPLICATII1, EXPLICATII2 };
+            DataRow primul = tabel.Rows[tabel.Rows.Count - 1];
+            for (int i = 0; i < 2; i++)
+                if (conturi[i].SelectedItem != null && valori[i].decimalValue != 0)
+                {
+                    DataRow row = tabel.NewRow();
+                    row.ItemArray = primul.ItemArray;
+                    tabel.Rows.Add(row);
+                    row["CONT"] = conturi[i].SelectedItem.Value;
+                    row["VAL_INCASARE"] = valori[i].decimalValue;
+                    row["EXPLICATII"] = explicatii[i].Text != "" ? explicatii[i].Text : conturi[i].SelectedItem.Text;
+                    row["DATA_VALABILITATII"] = dataDoc.Value;
+                    ((FbDataAdapter)globalFb.fbDataAdapters["rip"]).Update(new DataRow[] { row });
+                }
+
             ((GlobalFbAp)globalFb).incrementSerieChNrc(SERIE_DOC.Text);
             // NR_DOC still holds the number just saved, so this prints the receipt that was
             // entered.

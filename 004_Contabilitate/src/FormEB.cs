@@ -8,7 +8,6 @@ using WData;
 using WAppControl;
 using WAppControl.Properties;
 using WControl;
-using WData.NomenclatorRegistre;
 
 namespace Contabilitate
 {

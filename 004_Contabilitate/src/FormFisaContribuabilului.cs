@@ -168,7 +168,7 @@ namespace Contabilitate
             this.wListView1.globalFb = null;
             this.wListView1.HasRowNumberColumn = true;
             this.wListView1.Location = new Point(0, 78);
-            this.wListView1.MailMergeType = default(FormWListViewMailMerge.ListViewMailMergeType);
+            this.wListView1.MailMergeType = default(WControl.FormWListViewMailMerge.ListViewMailMergeType);
             this.wListView1.Name = "wListView1";
             this.wListView1.OperationDeleteFailMessage = null;
             this.wListView1.OperationDeleteSuccessMessage = null;

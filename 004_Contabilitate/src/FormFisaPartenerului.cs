@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using WDock;
 using WData;
 using WControl;
-using WAppControl.WGlobal;
-using WAppControl.FiltersPanel;
-using WAppControl.Filters;
 using WAppControl;
 using FirebirdSql.Data.FirebirdClient;
 

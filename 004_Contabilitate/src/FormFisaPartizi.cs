@@ -69,6 +69,13 @@ namespace Contabilitate
 
         private void wListView1_AfterFbOperationGET(object sender, EventArgs e)
         {
+            // The outer "order by cont" mixes an account's lines; subitem 10 (the procedure's line
+            // number) restores the ledger order the running balance follows.
+            ListViewItem[] items = new ListViewItem[wListView1.Items.Count];
+            wListView1.Items.CopyTo(items, 0);
+            Array.Sort(items, (a, b) => Convert.ToInt32(a.SubItems[10].Text).CompareTo(Convert.ToInt32(b.SubItems[10].Text)));
+            wListView1.Items.Clear();
+            wListView1.Items.AddRange(items);
             foreach (ListViewItem item in this.wListView1.Items)
             {
                 // Subitem 9 must hold the account symbol used as the group key in Load. If no

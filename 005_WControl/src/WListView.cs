@@ -765,6 +765,8 @@ namespace WControl
             {
                 band.Dock = top ? DockStyle.Top : DockStyle.Bottom;
                 Parent.Controls.SetChildIndex(band, Parent.Controls.GetChildIndex(this) + 1);
+                Parent.Layout -= keepBandsBesideList;
+                Parent.Layout += keepBandsBesideList;
             }
             else
             {
@@ -781,6 +783,20 @@ namespace WControl
                 }
             }
             band.Height = height;
+        }
+
+        // The designer moves controls in the z-order after the list got its bands: the docked
+        // bands follow the list, so that they dock right beside it.
+        private void keepBandsBesideList(object sender, LayoutEventArgs e)
+        {
+            Control parent = (Control)sender;
+            if (parent != Parent) return;
+            int count = 0;
+            foreach (Band b in new Band[] { topBand, totalsBand })
+                if (b.Parent == parent) count++;
+            foreach (Band b in new Band[] { topBand, totalsBand })
+                if (b.Parent == parent && parent.Controls.GetChildIndex(b) > parent.Controls.GetChildIndex(this) + count)
+                    parent.Controls.SetChildIndex(b, parent.Controls.GetChildIndex(this) + 1);
         }
 
         protected override void OnParentChanged(EventArgs e)

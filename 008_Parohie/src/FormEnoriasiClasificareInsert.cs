@@ -39,7 +39,7 @@ namespace Parohie
             this.DENUMIRE = new WTextBox();
             this.groupPanelControls.SuspendLayout();
             this.panel1.SuspendLayout();
-            this.errorProvider1.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.errorProvider1).BeginInit();
             this.COD.BeginInit();
             base.SuspendLayout();
             this.groupPanelControls.Controls.Add(this.DENUMIRE);
@@ -120,7 +120,7 @@ namespace Parohie
             base.Controls.SetChildIndex(this.panel1, 0);
             this.groupPanelControls.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
-            this.errorProvider1.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.errorProvider1).EndInit();
             this.COD.EndInit();
             base.ResumeLayout(false);
         }

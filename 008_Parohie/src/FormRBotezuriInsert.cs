@@ -882,12 +882,12 @@ namespace Parohie
             this.panelGenerareRip1.Size = new System.Drawing.Size(261, 107);
             this.panelGenerareRip1.TabIndex = 6;
             this.panelGenerareRip1.TipDoc = "CH";
-            this.panelGenerareRip1.TipInregsitrareRip = WAppControl.PanelGenerareRip.tipInregsitrareRip.Inregistrari;
+            this.panelGenerareRip1.TipInregsitrareRip = WAppControl.PanelGenerareRip.tipInregsitrareRip.Incasare;
             // 
             // FormRBotezuriInsert
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoUpdateNextIdField = "NR_CRT";
+            this.AutoUpdateNextIdField = "NR_CB";
             this.ClientSize = new System.Drawing.Size(714, 486);
             this.Name = "FormRBotezuriInsert";
             this.Text = "Botez";

@@ -1026,7 +1026,7 @@ namespace Parohie {
             this.panelGenerareRip1.Size = new System.Drawing.Size(261, 107);
             this.panelGenerareRip1.TabIndex = 10;
             this.panelGenerareRip1.TipDoc = "CH";
-            this.panelGenerareRip1.TipInregsitrareRip = WAppControl.PanelGenerareRip.tipInregsitrareRip.Debit;
+            this.panelGenerareRip1.TipInregsitrareRip = WAppControl.PanelGenerareRip.tipInregsitrareRip.Incasare;
             // 
             // ADRESA_NASI
             // 
@@ -1083,7 +1083,7 @@ namespace Parohie {
             // FormRCununiiInsert
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoUpdateNextIdField = "NR_CRT";
+            this.AutoUpdateNextIdField = "NR_CCUNUNIE";
             this.ClientSize = new System.Drawing.Size(671, 480);
             this.Name = "FormRCununiiInsert";
             this.Text = "Registrul de cununii";

@@ -730,6 +730,7 @@ namespace Parohie
             // FormRInmormantariInsert
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoUpdateNextIdField = "NR_CD";
             this.ClientSize = new System.Drawing.Size(492, 511);
             this.Name = "FormRInmormantariInsert";
             this.Text = "Registrul de inmormantari";

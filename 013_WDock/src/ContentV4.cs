@@ -144,9 +144,13 @@ namespace WDock
             metroToolbar2.BackColor = metroToolbar2.BackgroundStyle.BackColor;
             int titleRight = labelTitle.Left + labelTitle.PreferredWidth + 6;
             panelFiltersTitle.Left = Math.Max(panelFiltersTitle.Left, titleRight);
+            // A form that put its filters in panelFiltersTitle keeps them visible.
+            panelFiltersTitle.Visible = filtersTitlePanel = filtersTitlePanel || panelFiltersTitle.Controls.Count > 0;
             if (getAfterTitle)
             {
-                // A bar of its own puts the Get button after the title and panelFiltersTitle.
+                // A bar of its own puts the Get button after the title and panelFiltersTitle;
+                // showGetButton hides only the Get button of the second bar.
+                buttonGet.Visible = true;
                 MetroToolbar getBar = new MetroToolbar();
                 getBar.BackgroundStyle.BackColor = metroToolbar1.BackColor;
                 getBar.Bounds = new Rectangle(filtersTitlePanel ? panelFiltersTitle.Right + 6 : titleRight, 0, 100, metroToolbar1.Height);
@@ -193,7 +197,7 @@ namespace WDock
 
         public bool showGetButtonAfterTitle { get { return getAfterTitle; } set { getAfterTitle = value; } }
         public bool showFiltersPanel { get { return filtersPanel; } set { panelFilters.Visible = filtersPanel = value; } }
-        public bool showFiltersTitlePanel { get { return filtersTitlePanel; } set { panelFiltersTitle.Visible = filtersTitlePanel = value; } }
+        public bool showFiltersTitlePanel { get { return filtersTitlePanel; } set { filtersTitlePanel = value; } }
         public bool showFilterPanelDeLaPanaLa { get { return deLaPanaLa; } set { panelDeLaPanaLa.Visible = deLaPanaLa = value; } }
         public bool showFilterPanelLaDataDe { get { return laDataDe; } set { panelLaDataDe.Visible = laDataDe = value; } }
         public bool showFilterPanelLunaAnul { get { return lunaAnul; } set { panelLunaAnul.Visible = lunaAnul = value; } }
