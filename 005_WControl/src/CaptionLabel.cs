@@ -10,6 +10,15 @@ namespace WControl
     /// </summary>
     internal static class CaptionLabel
     {
+        /// <summary>
+        /// A caption label keeps the place Draw gives it: the form's automatic scaling moves its
+        /// control, which draws the label again beside it, so the label itself is not scaled.
+        /// </summary>
+        internal class Unscaled : Label
+        {
+            protected override void ScaleControl(SizeF factor, BoundsSpecified specified) { }
+        }
+
         internal static void Draw(Control owner, Label cLabel, ControlLabelPosition position, int leftDistance, ContentAlignment align, BorderStyle border)
         {
             if (cLabel == null) return;

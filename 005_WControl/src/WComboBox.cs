@@ -42,7 +42,7 @@ namespace WControl
             this.fkFiledCollection = new fkField[0];
             this.selectedFkField = null;
             DataRowTextColumn = -1;
-            this.cLabel = new Label();
+            this.cLabel = new CaptionLabel.Unscaled();
             cLabel.AutoSize = false;
             this.insertButton = new DevComponents.DotNetBar.ButtonX();
             this.insertButton.Name = "insertButton";

@@ -17,7 +17,7 @@ namespace WControl
 
         public WDateTimePicker()
         {
-            cLabel = new Label();
+            cLabel = new CaptionLabel.Unscaled();
             cLabel.AutoSize = false;
             ChangeBgColorOnFocus = true;
         }

@@ -40,7 +40,7 @@ namespace WControl
 
         public WMultiColumnComboBox()
         {
-            cLabel = new Label();
+            cLabel = new CaptionLabel.Unscaled();
             cLabel.AutoSize = false;
             textBox = new TextBox();
             textBox.Dock = DockStyle.Fill;

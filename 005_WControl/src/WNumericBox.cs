@@ -18,7 +18,7 @@ namespace WControl
 
         public WNumericBox()
         {
-            cLabel = new Label();
+            cLabel = new CaptionLabel.Unscaled();
             cLabel.AutoSize = false;
             ChangeBgColorOnFocus = true;
             ValueType = WNumericBoxValueTypes.int32;

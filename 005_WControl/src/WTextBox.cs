@@ -20,7 +20,7 @@ namespace WControl {
             this.Width = 100;
             ChangeBgColorOnFocus = true;
             this.PreventEnterBeep = false;
-            cLabel = new Label();
+            cLabel = new CaptionLabel.Unscaled();
             cLabel.AutoSize = false;
         }
         public bool isPkField { get; set; }

@@ -213,9 +213,7 @@ namespace WAppControl
             // The partner type is fixed at 1 in the query text. Only cod_partener comes from a
             // parameter, and payments are listed newest first.
             FbDataAdapter fbDataAdapter = FbDataAdapters.createFbDataAdapter(fbConnection, "select DATA, DATA_VALABILITATE, VALOARE, TIP_DOC, NR_DOC, TIP_PARTENER, COD_PARTENER from BIBLIOTECA_INCASARE_ABONAMENTE where tip_partener = 1 and cod_partener = ? order by data descending");
-            // cod_partener is declared SmallInt here, while the other adapters type partner codes
-            // as BigInt.
-            fbDataAdapter.SelectCommand.Parameters.Add("@COD_PARTENER", FbDbType.SmallInt, 0, "COD_PARTENER");
+            fbDataAdapter.SelectCommand.Parameters.Add("@COD_PARTENER", FbDbType.BigInt, 0, "COD_PARTENER");
             if (!fbDataAdapters.ContainsKey("bibliotecaIncasareAbonamente"))
                 fbDataAdapters.Add("bibliotecaIncasareAbonamente", fbDataAdapter);
             if (Tables.Contains("bibliotecaIncasareAbonamente"))

@@ -112,6 +112,17 @@ namespace DevComponents.DotNetBar.Controls
         public string DropDownColumnsHeaders { get; set; }
         public AdvTree.ColumnTree MultiColumnDisplayControl { get; } = new AdvTree.ColumnTree();
 
+        /// <summary>As on .NET: a text that no item shows leaves no item selected (Mono keeps the old one).</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                if (SelectedIndex >= 0 && DropDownStyle != ComboBoxStyle.DropDownList && FindStringExact(value) < 0) SelectedIndex = -1;
+                base.Text = value;
+            }
+        }
+
         /// <summary>Comma-separated field names; each one becomes a column of the drop-down list.</summary>
         public string DropDownColumns
         {
