@@ -257,6 +257,8 @@ namespace WAppControl
 
                 globalFb.executeNonQueryCommand("update parteneri set denumire = ? where tip = 2 and cod = 0", new object[] { "Protopopiatul " + wComboBoxProtopopiatul.Text });
                 Application.Restart();
+                // Under Mono, Application.Exit inside a modal dialog ends only the dialog: the old instance ends here.
+                Environment.Exit(0);
             }
             else WMessageBox.ShowBox("Codurile introduse sunt invalide.");
         }

@@ -173,6 +173,8 @@ namespace WApp
             twConnection.WriteLine(encryptor.Encrypt(createConnectionString()));
             twConnection.Close();
             Application.Restart();
+            // Under Mono, Application.Exit inside a modal dialog ends only the dialog: the old instance ends here.
+            Environment.Exit(0);
         }
 
         protected override void Dispose(bool disposing)
