@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Text;
@@ -53,7 +54,7 @@ namespace WControl
         private static readonly CultureInfo invariant = CultureInfo.InvariantCulture;
         private readonly Band topBand = new Band();
         private readonly Band totalsBand = new Band();
-        private ButtonItem buttonInsert, buttonUpdate, buttonDelete, buttonPrint, buttonPreview, buttonXls, buttonSms, buttonEmail, buttonCall;
+        private ButtonItem buttonInsert, buttonUpdate, buttonDelete, buttonPrint, buttonPreview, buttonXls, buttonPdf, buttonSms, buttonEmail, buttonCall;
         private Control editor;
         private ListViewItem editItem;
         private int editSubItem;
@@ -157,7 +158,6 @@ namespace WControl
         public object ButtonPrintArguments { get; set; }
         public object ButtonXLSArguments { get; set; }
         public ButtonItem ButtonGet { get; set; }
-        public ButtonItem ButtonPDF { get; set; }
         public ButtonItem ButtonMailMerge { get; set; }
         public ListViewMailMergeType MailMergeType { get; set; }
         public FormPhone formPhone { get; set; }
@@ -192,6 +192,11 @@ namespace WControl
             get { return buttonXls; }
             set { rewire(ref buttonXls, value, buttonXls_Click); }
         }
+        public ButtonItem ButtonPDF
+        {
+            get { return buttonPdf; }
+            set { rewire(ref buttonPdf, value, buttonPdf_Click); }
+        }
         public ButtonItem ButtonSms
         {
             get { return buttonSms; }
@@ -222,6 +227,7 @@ namespace WControl
         private void buttonPrint_Click(object sender, EventArgs e) { print(printTypes.Print); }
         private void buttonPreview_Click(object sender, EventArgs e) { print(printTypes.Preview); }
         private void buttonXls_Click(object sender, EventArgs e) { exportXls(); }
+        private void buttonPdf_Click(object sender, EventArgs e) { exportPdf(); }
         private void buttonSms_Click(object sender, EventArgs e) { sendSms(); }
         private void buttonEmail_Click(object sender, EventArgs e) { sendEmail(); }
         private void buttonCall_Click(object sender, EventArgs e) { call(); }
@@ -876,7 +882,21 @@ namespace WControl
 
         private void print(printTypes type)
         {
-            if (!PrintSimpleReport || string.IsNullOrEmpty(PrintSimpleReportXmlResourse)) return;
+            string[] names, values, labels;
+            int[] columns;
+            ArrayList rows;
+            if (!reportParameters(out names, out values)) return;
+            printData(out columns, out labels, out rows);
+            CDate.printSimpleReport(names, values, rows, columns, labels, reportTableName, PrintSimpleReportXmlResourse, type);
+        }
+
+        private string reportTableName { get { return string.IsNullOrEmpty(PrintSimpleReportTableName) ? "dt" : PrintSimpleReportTableName; } }
+
+        /// <summary>The parameters of the report that Print, Preview and PDF show; false when there is no report.</summary>
+        private bool reportParameters(out string[] parameterNames, out string[] parameterValues)
+        {
+            parameterNames = parameterValues = null;
+            if (!PrintSimpleReport || string.IsNullOrEmpty(PrintSimpleReportXmlResourse)) return false;
             List<string> names = new List<string>(), values = new List<string>();
             if (PrintSimpleReportParameters != null)
                 foreach (DictionaryEntry p in PrintSimpleReportParameters)
@@ -891,12 +911,67 @@ namespace WControl
                         names.Add(PrintSimpleReportParameterNames[i]);
                         values.Add(PrintSimpleReportParameterValues[i]);
                     }
+            parameterNames = names.ToArray();
+            parameterValues = values.ToArray();
+            return true;
+        }
+
+        /// <summary>
+        /// Saves the report of Print and Preview as a PDF file: the pages are drawn through a
+        /// PreviewPrintController (nothing goes to the printer) and each becomes a page holding its picture.
+        /// </summary>
+        private void exportPdf()
+        {
+            string[] names, values, labels;
             int[] columns;
-            string[] labels;
             ArrayList rows;
+            if (!reportParameters(out names, out values)) return;
+            string fileName;
+            using (SaveFileDialog dlg = new SaveFileDialog())
+            {
+                dlg.Filter = "PDF (*.pdf)|*.pdf";
+                if (dlg.ShowDialog() != DialogResult.OK) return;
+                fileName = dlg.FileName;
+            }
             printData(out columns, out labels, out rows);
-            CDate.printSimpleReport(names.ToArray(), values.ToArray(), rows, columns, labels,
-                string.IsNullOrEmpty(PrintSimpleReportTableName) ? "dt" : PrintSimpleReportTableName, PrintSimpleReportXmlResourse, type);
+            DataTable dt = new DataTable(reportTableName);
+            foreach (string label in labels) dt.Columns.Add(label);
+            foreach (ListViewItem item in rows)
+            {
+                object[] cells = new object[columns.Length];
+                for (int j = 0; j < columns.Length; j++) cells[j] = columns[j] < item.SubItems.Count ? item.SubItems[columns[j]].Text : "";
+                dt.Rows.Add(cells);
+            }
+            Hashtable parameters = new Hashtable();
+            for (int i = 0; i < names.Length; i++) parameters.Add(names[i], values[i]);
+            System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
+            xml.LoadXml(PrintSimpleReportXmlResourse);
+            PreviewPrintController controller = new PreviewPrintController();
+            using (daReport.DaPrintDocument report = new daReport.DaPrintDocument())
+            using (PdfSharp.Pdf.PdfDocument pdf = new PdfSharp.Pdf.PdfDocument())
+            {
+                report.SetParameters(parameters);
+                report.AddData(dt);
+                report.setXML(xml, Environment.CurrentDirectory);
+                report.DefaultPageSettings.PaperSize = new PaperSize("A4", 827, 1169);
+                report.PrintController = controller;
+                report.Print();
+                foreach (PreviewPageInfo info in controller.GetPreviewPageInfo())
+                    using (Image image = info.Image)
+                    using (MemoryStream png = new MemoryStream())
+                    {
+                        // Mono draws a landscape page turned on an upright sheet: turn it back.
+                        if (report.Layout == daReport.DaPrintDocument.LayoutType.Landscape && image.Height > image.Width) image.RotateFlip(RotateFlipType.Rotate270FlipNone);
+                        image.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                        PdfSharp.Pdf.PdfPage page = pdf.AddPage();
+                        page.Width = PdfSharp.Drawing.XUnit.FromPoint(image.Width * 0.72);
+                        page.Height = PdfSharp.Drawing.XUnit.FromPoint(image.Height * 0.72);
+                        using (PdfSharp.Drawing.XGraphics g = PdfSharp.Drawing.XGraphics.FromPdfPage(page))
+                        using (PdfSharp.Drawing.XImage picture = PdfSharp.Drawing.XImage.FromStream(png))
+                            g.DrawImage(picture, 0, 0, page.Width.Point, page.Height.Point);
+                    }
+                pdf.Save(fileName);
+            }
         }
 
         /// <summary>Saves the printed columns and rows as an HTML table in an .xls file, which spreadsheets open.</summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -110,6 +111,57 @@ namespace WControl.Tests
                 Assert.Null(categorie(1));
                 Assert.Equal(2, lv.Items.Count);
             });
+        }
+
+        /// <summary>Clicks the PDF button of a list holding 50 rows and answers its save dialog with a new file.</summary>
+        private PdfSharp.Pdf.PdfDocument exportPdf(string layout)
+        {
+            for (int i = 3; i <= 50; i++) globalFb.executeNonQueryCommand("insert into auto_categorii (cod, denumire) values (?, ?)", i, "Categoria " + i);
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+            onUiThread(() =>
+            {
+                WListView lv = list(new CategoriiForm());
+                lv.PrintSimpleReport = true;
+                lv.PrintSimpleReportXmlResourse = "<report layout=\"" + layout + "\"><text x=\"0\" y=\"0\" width=\"700\" height=\"40\" size=\"16\">{titlu}</text><table y=\"50\" size=\"20\" /></report>";
+                lv.PrintSimpleReportParameters = new Hashtable { { "titlu", "Categorii" } };
+                lv.ButtonPDF = new ButtonItem();
+                // The save dialog: its file name box and its Save button (the accept button).
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f.Modal && f.Visible)
+                        {
+                            timer.Stop();
+                            foreach (Control c in f.Controls)
+                                if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = file;
+                            ((Button)f.AcceptButton).PerformClick();
+                            return;
+                        }
+                };
+                timer.Start();
+                click(lv.ButtonPDF);
+                timer.Dispose();
+            });
+            try
+            {
+                Assert.Equal("%PDF", File.ReadAllText(file).Substring(0, 4));
+                return PdfSharp.Pdf.IO.PdfReader.Open(file, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import);
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void PdfButtonSavesTheReportPages()
+        {
+            Assert.Equal(2, exportPdf("Portrait").PageCount);
+        }
+
+        [Fact]
+        public void PdfOfLandscapeReportHasLandscapePages()
+        {
+            PdfSharp.Pdf.PdfPage page = exportPdf("Landscape").Pages[0];
+            Assert.True(page.Width.Point > page.Height.Point);
         }
 
         [Fact]
