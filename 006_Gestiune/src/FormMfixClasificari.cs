@@ -11,7 +11,6 @@ using DevComponents.DotNetBar;
 using FirebirdSql.Data.FirebirdClient;
 using System.Runtime;
 using WControl;
-using NomenclatoareVar;
 using WDock;
 
 namespace Gestiune

@@ -116,13 +116,10 @@ namespace Gestiune
             int categorie = Convert.ToInt32(CATEGORIE.selectedFkField.id);
             int clasificare = Convert.ToInt32(CLASIFICARE.selectedFkField.id);
 
-            // Column order here fixes the list positions used elsewhere: totals on 9, 13, 14 and
-            // 18, and the exit-column pass over 15 to 18.
-            wListView1.selectCommand = "select e.indicativ || a.nr_inventar, a.nr_inventar, a.denumire, f.denumire, " +
-                                       "IIF(a.patrimoniu = 0, 'NU', 'DA'), a.cont_contabil, a.um, a.cantitate, a.pret, " +
-                                       "a.val_achizitie, a.an_intrare, a.mod_intrare, a.data_punere_in_functiune, a.val_modernizare, " +
-                                       "a.val_contabila, a.an_iesire, a.mod_iesire, a.valoare_vanzare_casare, e.cod " +
-                                       "from mfix a, mfix_registre e, mfix_locatii f where (a.registru = e.cod) and (a.locatie = f.cod)";
+            // The list takes the columns of createMfixIesiriFbda, which the headers, the totals on
+            // 9, 13, 14 and 18, the exit-column pass over 15 to 18 and the update made through
+            // FormMfixIesiriInsert (exit date, justification, registru) read.
+            wListView1.selectCommand = globalFb.fbDataAdapters["mfixIesiri"].SelectCommand.CommandText;
 
             string filters = "";
 
@@ -131,7 +128,7 @@ namespace Gestiune
             // condition, so an empty string lists every row.
             if (tip != 0)
             {
-                filters = "TIP = " + tip.ToString();
+                filters = "a.TIP = " + tip.ToString();
                 if (categorie != 0)
                 {
                     filters += " and CATEGORIE = " + categorie.ToString();

@@ -74,18 +74,11 @@ namespace Gestiune
             // Only on insert, so an edited item keeps its number.
             if (this.FormType == WdbFormType.Insert)
             {
-                long max = 0;
-                foreach (ListViewItem item in this.wListView.Items)
-                {
-                    // Proposes the next inventory number within the chosen register as the highest
-                    // number already listed for it plus one: listed 5 and 12 give 13, none gives
-                    // 1. Column 28 must hold the register id and column 2 the number.
-                    if (item.SubItems[28].Text == this.REGISTRU.selectedFkField.id.ToString())
-                    {
-                        if (Convert.ToInt64(item.SubItems[2].Text) > max) max = Convert.ToInt64(item.SubItems[2].Text);
-                    }
-                }
-                this.NR_INVENTAR.int64Value = max + 1;
+                // Proposes the next inventory number within the chosen register as the highest
+                // number it holds plus one, assets taken out included (the list shows only those
+                // in use): 5 and 12 give 13, none gives 1.
+                object max = this.globalFb.executeScalarCommand("select max(nr_inventar) from mfix where registru = ?", this.REGISTRU.selectedFkField.id);
+                this.NR_INVENTAR.int64Value = (max == null || max == DBNull.Value ? 0 : Convert.ToInt64(max)) + 1;
             }
         }
 

@@ -11,9 +11,6 @@ namespace Gestiune
         /// Filled with the next number on add, since AutoUpdateNextIdField names it.
         /// </summary>
         private WControl.WNumericBox NR_INVENTAR;
-        /// <summary>
-        /// Binds to column DENUMIRE1, not DENUMIRE.
-        /// </summary>
         private WControl.WTextBox DENUMIRE;
         private WControl.WTextBox MATERIAL;
         private WControl.WTextBox DIMENSIUNI;
@@ -137,7 +134,7 @@ namespace Gestiune
             this.DENUMIRE.Border.Class = "TextBoxBorder";
             this.DENUMIRE.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.DENUMIRE.ChangeBgColorOnFocus = true;
-            this.DENUMIRE.DataBindColumn = "DENUMIRE1";
+            this.DENUMIRE.DataBindColumn = "DENUMIRE";
             this.DENUMIRE.isPkField = true;
             this.DENUMIRE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.DENUMIRE.LabelLeftDistance = 250;
