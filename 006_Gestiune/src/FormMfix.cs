@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -136,7 +137,12 @@ namespace Gestiune
                 }
             }
             if (filters != "")
-                wListView1.getItemsFromTable(globalFb.filterDataTable("mfix", filters));
+            {
+                // The copied rows are made unchanged, so an edit or delete of one updates it.
+                DataTable filtered = globalFb.filterDataTable("mfix", filters);
+                filtered.AcceptChanges();
+                wListView1.getItemsFromTable(filtered);
+            }
 
             wListView1.PrintSimpleReportParameters["subtitle"] = CLASIFICARE.Text;
         }
@@ -198,7 +204,7 @@ namespace Gestiune
             this.panelFilters.Controls.Add(this.TIP);
             this.panelFilters.Controls.Add(this.CATEGORIE);
             this.panelFilters.Controls.Add(this.CLASIFICARE);
-            this.panelFilters.Size = new System.Drawing.Size(748, 40);
+            this.panelFilters.Size = new System.Drawing.Size(490, 40);
             this.panelFilters.Controls.SetChildIndex(this.CLASIFICARE, 0);
             this.panelFilters.Controls.SetChildIndex(this.CATEGORIE, 0);
             this.panelFilters.Controls.SetChildIndex(this.TIP, 0);
@@ -242,7 +248,7 @@ namespace Gestiune
             this.TIP.Name = "TIP";
             this.TIP.RequiredField = false;
             this.TIP.selectedFkField = null;
-            this.TIP.Size = new System.Drawing.Size(233, 20);
+            this.TIP.Size = new System.Drawing.Size(160, 20);
             this.TIP.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.TIP.TabIndex = 3;
             this.TIP.SelectedIndexChanged += new System.EventHandler(this.TIP_SelectedIndexChanged);
@@ -269,11 +275,11 @@ namespace Gestiune
             this.CATEGORIE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.CATEGORIE.LabelText = "Categorie:";
             this.CATEGORIE.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
-            this.CATEGORIE.Location = new System.Drawing.Point(252, 21);
+            this.CATEGORIE.Location = new System.Drawing.Point(164, 21);
             this.CATEGORIE.Name = "CATEGORIE";
             this.CATEGORIE.RequiredField = false;
             this.CATEGORIE.selectedFkField = null;
-            this.CATEGORIE.Size = new System.Drawing.Size(233, 20);
+            this.CATEGORIE.Size = new System.Drawing.Size(160, 20);
             this.CATEGORIE.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.CATEGORIE.TabIndex = 5;
             this.CATEGORIE.SelectedIndexChanged += new System.EventHandler(this.CATEGORIE_SelectedIndexChanged);
@@ -300,11 +306,11 @@ namespace Gestiune
             this.CLASIFICARE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.CLASIFICARE.LabelText = "Clasificare:";
             this.CLASIFICARE.LabelTextAlign = System.Drawing.ContentAlignment.TopLeft;
-            this.CLASIFICARE.Location = new System.Drawing.Point(503, 21);
+            this.CLASIFICARE.Location = new System.Drawing.Point(327, 21);
             this.CLASIFICARE.Name = "CLASIFICARE";
             this.CLASIFICARE.RequiredField = false;
             this.CLASIFICARE.selectedFkField = null;
-            this.CLASIFICARE.Size = new System.Drawing.Size(233, 20);
+            this.CLASIFICARE.Size = new System.Drawing.Size(160, 20);
             this.CLASIFICARE.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.CLASIFICARE.TabIndex = 7;
             // 
@@ -489,7 +495,6 @@ namespace Gestiune
             this.showFilterPanelDeLaPanaLa = false;
             this.showFilterPanelLaDataDe = false;
             this.showFilterPanelLunaAnul = false;
-            this.showGetButtonAfterTitle = false;
             this.showMailMergeButton = false;
             this.showSmsButton = false;
             this.Text = "Mijloace fixe si obiecte de inventar";
