@@ -88,7 +88,19 @@ namespace WControl
         public object[] selectParameters { get; set; }
         [Browsable(false)]
         public WDbInsertForm DbForm { get; set; }
-        public Control[] editControls { get; set; }
+        /// <summary>The in-place editor of each column (null: not editable); an editor shows only while it edits.</summary>
+        public Control[] editControls
+        {
+            get { return editors; }
+            set
+            {
+                editors = value;
+                if (value != null)
+                    foreach (Control c in value)
+                        if (c != null) c.Visible = false;
+            }
+        }
+        private Control[] editors;
         /// <summary>Number of sub-items of a row added by addNewItem.</summary>
         public int subItemsCount { get; set; }
         public bool addNewItemAfterLastIndexEdited { get; set; }
