@@ -30,6 +30,9 @@ namespace WAppControl
         public FormListDocument()
         {
             InitializeComponent();
+            // The in-cell editors show only while a cell is edited.
+            foreach (Control editor in new Control[] { editProdus, editCantitate, editPretIntrare, editValoareIntrare, editPretIesire, editValoareIesire, editTva })
+                editor.Visible = false;
 
             // Only the two date pickers are hooked here; the designer wires Header_KeyDown for the
             // other header and payment fields. Without these lines Enter in a date would not move

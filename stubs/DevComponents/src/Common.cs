@@ -22,7 +22,7 @@ namespace DevComponents.DotNetBar
     public enum eButtonColor { BlueWithBackground, Orange, BlueOrb, OrangeWithBackground, Blue }
     // Near is the default placement (left).
     public enum eItemAlignment { Near, Far, Center }
-    public enum eButtonStyle { ImageAndText }
+    public enum eButtonStyle { Default, ImageAndText }
     public enum eBorderType { SingleLine, RaisedInner, Raised, Etched }
     public enum eImagePosition { Right }
     public enum eWizardStyle { Office2007 }

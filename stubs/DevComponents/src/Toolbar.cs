@@ -103,7 +103,13 @@ namespace DevComponents.DotNetBar
             get { return eImagePosition.Right; }
             set { Item.TextImageRelation = TextImageRelation.TextBeforeImage; }
         }
-        public eButtonStyle ButtonStyle { get; set; }
+        /// <summary>Default shows the image alone when there is one; ImageAndText shows both.</summary>
+        public eButtonStyle ButtonStyle
+        {
+            get { return buttonStyle; }
+            set { buttonStyle = value; ShowText(); }
+        }
+        private eButtonStyle buttonStyle;
         public eButtonColor ColorTable { get; set; }
         public RoundRectangleShapeDescriptor Shape { get; set; }
         public bool ShowSubItems { get; set; }
@@ -118,6 +124,7 @@ namespace DevComponents.DotNetBar
         private void ShowText()
         {
             Item.Text = string.IsNullOrEmpty(text) && Item.Image == null ? Glyph.Text(symbol) : text;
+            Item.DisplayStyle = buttonStyle == eButtonStyle.Default && Item.Image != null ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.ImageAndText;
         }
     }
 
