@@ -195,9 +195,8 @@ namespace Contabilitate
         /// </summary>
         private void FormRIP_DeleteButtonClick(object sender, EventArgs e)
         {
-            if (wListView1.SelectedItems.Count == 0) return;
-            DataRow row = (DataRow)wListView1.SelectedItems[0].Tag;
-            if (dataInAnInchis(Convert.ToDateTime(row["DATA"]))) return;
+            DataRow row = selectedRow();
+            if (row == null || dataInAnInchis(Convert.ToDateTime(row["DATA"]))) return;
             if (WMessageBox.ShowBox("Anulati documentul " + row["TIP_DOC"] + " " + row["SERIE_DOC"] + " " + row["NR_DOC"] + " - " + row["EXPLICATII"] + "?",
                 WMessageBoxButtons.YesNo) != "da") return;
             row.Delete();
@@ -211,6 +210,20 @@ namespace Contabilitate
                 WMessageBox.ShowBox("Anularea a esuat.");
             }
             refresh();
+        }
+
+        /// <summary>
+        /// The selected line, or null. A receipt or pay slip saved from the menu reloads the
+        /// shared "rip" table and so detaches this list's lines: the list is then reloaded and
+        /// the user selects again.
+        /// </summary>
+        private DataRow selectedRow()
+        {
+            if (wListView1.SelectedItems.Count == 0) return null;
+            DataRow row = (DataRow)wListView1.SelectedItems[0].Tag;
+            if (row.RowState != DataRowState.Detached) return row;
+            refresh();
+            return null;
         }
 
         private void buttonChitanta_Click(object sender, EventArgs e)
@@ -230,8 +243,8 @@ namespace Contabilitate
         /// </summary>
         private void buttonPrintDoc_Click(object sender, EventArgs e)
         {
-            if (wListView1.SelectedItems.Count == 0) return;
-            DataRow row = (DataRow)wListView1.SelectedItems[0].Tag;
+            DataRow row = selectedRow();
+            if (row == null) return;
             if (row["TIP_DOC"].ToString() == "CH" && row["SERIE_DOC"].ToString() != "")
                 AppGlobalFunctions.PrintCh(printTypes.Preview, globalFb, row["SERIE_DOC"].ToString(), Convert.ToInt32(row["NR_DOC"]));
             else if ((row["NR_BON_PLATA"] as int?) > 0)

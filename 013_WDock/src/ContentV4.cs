@@ -157,7 +157,26 @@ namespace WDock
                 getBar.Items.AddRange(new BaseItem[] { buttonGet });
                 metroToolbar1.Controls.Add(getBar);
             }
+            filtersWidth = panelFilters.Width;
+            foreach (Control c in metroToolbar2.Controls)
+                if (c is ToolStrip)
+                    c.Layout += delegate { if (IsHandleCreated) BeginInvoke((MethodInvoker)fitFilters); };
             base.OnLoad(e);
+        }
+
+        private int filtersWidth;
+
+        /// <summary>panelFilters ends where the right-aligned buttons of metroToolbar2 begin, so that it covers none.</summary>
+        private void fitFilters()
+        {
+            foreach (Control c in metroToolbar2.Controls)
+                if (c is ToolStrip)
+                {
+                    int left = c.Width;
+                    foreach (ToolStripItem i in ((ToolStrip)c).Items)
+                        if (i.Available && i.Alignment == ToolStripItemAlignment.Right) left = Math.Min(left, i.Bounds.Left);
+                    panelFilters.Width = Math.Max(0, Math.Min(filtersWidth, left - panelFilters.Left));
+                }
         }
 
         /// <summary>

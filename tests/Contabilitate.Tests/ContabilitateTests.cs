@@ -183,6 +183,23 @@ namespace Contabilitate.Tests
         }
 
         [Fact]
+        public void RegistrulReloadsItsLinesWhenAReceiptSavedFromTheMenuReloadedTheRegister()
+        {
+            rip(1, azi, "DP", "", 1, "Plata paza", 0, 150, "628");
+            onUiThread(() =>
+            {
+                FormRIP form = TestApp.Show(new FormRIP(), g);
+                // What a receipt or pay slip saved from the menu does to the shared register table.
+                g.createRipFbda();
+                field<WListView>(form, "wListView1").Items[0].Selected = true;
+                Assert.Equal("", click(form, "buttonDelete"));
+                field<WListView>(form, "wListView1").Items[0].Selected = true;
+                Assert.Contains("Plata paza", click(form, "buttonDelete", m => ((Form)m).AcceptButton.PerformClick()));
+                Assert.Equal(0, Convert.ToInt32(scalar("select count(*) from rip")));
+            });
+        }
+
+        [Fact]
         public void ChitantaTakesTheNextNumberOfItsSeriesOnUpToThreeAccounts()
         {
             onUiThread(() =>

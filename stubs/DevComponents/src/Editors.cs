@@ -89,9 +89,13 @@ namespace DevComponents.Editors
         /// <summary>Keeps v within the limits, shows it formatted and raises ValueChanged on a change.</summary>
         private void ShowValue(double v)
         {
+            v = Math.Max(minValue, Math.Min(maxValue, v));
+            bool changed = v != value;
+            value = v;
             showing = true;
-            Text = SetValue(v).ToString(displayFormat, CultureInfo.CurrentCulture);
+            Text = v.ToString(displayFormat, CultureInfo.CurrentCulture);
             showing = false;
+            if (changed && ValueChanged != null) ValueChanged(this, EventArgs.Empty);
         }
 
         private double SetValue(double v)
