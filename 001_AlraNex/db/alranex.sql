@@ -2071,7 +2071,7 @@ insert into auto_marci values (19, 'Volvo');
 insert into auto_marci values (20, 'Iveco');
 
 /* NRC is the last number used, so the first receipt and payment slip get number 1. */
-insert into const_serii_ch values ('CH', 1, 100000, 0);
+insert into const_serii_ch values ('PAR', 1, 100000, 0);
 insert into const_serii_bp values ('BP', 1, 100000, 0);
 
 insert into const_xml_data values ('ultimulAnIncheiat',

@@ -433,6 +433,12 @@ namespace WControl
             else if (currentItem() != null)
                 row = currentItem().Tag as DataRow;
             if (row == null) return;
+            if (type != WdbFormType.Insert && row.RowState == DataRowState.Detached)
+            {
+                // Another form refilled the shared table: the list reloads and the user selects again.
+                getItems(true);
+                return;
+            }
             DbForm.globalFb = globalFb;
             if (!string.IsNullOrEmpty(tableName) && globalFb.fbDataAdapters.ContainsKey(tableName))
                 DbForm.dataAdapter = globalFb.fbDataAdapters[tableName];

@@ -65,6 +65,8 @@ namespace Parohie
             dataRow[9] = LEGITIM1.Text;
             // Any text other than "DA" stores 0.
             dataRow[19] = (LEGITIM1.Text == "DA" ? 1 : 0);
+            // The payment is registered when the baptism is added; editing keeps the saved document.
+            if (FormType != WdbFormType.Insert) return;
 
             // An NrDoc of 0 means no payment document. Keep this test identical to the one in
             // AfterInsert.
@@ -82,7 +84,7 @@ namespace Parohie
 
         private void FormRBotezuriInsert_AfterInsert(object sender, EventArgs e)
         {
-            if (panelGenerareRip1.Expanded && panelGenerareRip1.NrDoc != 0)
+            if (FormType == WdbFormType.Insert && panelGenerareRip1.Expanded && panelGenerareRip1.NrDoc != 0)
             {
                 // This runs after the record is saved, so a refusal skips only the register
                 // posting. For example, if the last closed year is 2014, a date of 31.12.2014 is

@@ -35,6 +35,8 @@ namespace Parohie
             // column order.
             dataRow[5] = STARE_CIVILA_MIRE.Text;
             dataRow[8] = STARE_CIVILA_MIREASA.Text;
+            // The payment is registered when the wedding is added; editing keeps the saved document.
+            if (FormType != WControl.WdbFormType.Insert) return;
             // Uses the same test as AfterInsert; keep the two alike.
             if (panelGenerareRip1.Expanded && panelGenerareRip1.NrDoc != 0)
             {
@@ -50,7 +52,7 @@ namespace Parohie
 
         private void FormRCununiiInsert_AfterInsert(object sender, EventArgs e)
         {
-            if (panelGenerareRip1.Expanded && panelGenerareRip1.NrDoc != 0)
+            if (FormType == WControl.WdbFormType.Insert && panelGenerareRip1.Expanded && panelGenerareRip1.NrDoc != 0)
             {
                 // Any payment date up to 31 December of the last closed year is refused; the time
                 // of day is ignored. With a closed year of 2014, 31.12.2014 is rejected and

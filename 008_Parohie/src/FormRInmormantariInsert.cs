@@ -22,6 +22,8 @@ namespace Parohie
         {
             // Written by column position, so it depends on the row's column order.
             dataRow[3] = SEX.Text;            
+            // The payment is registered when the burial is added; editing keeps the saved document.
+            if (FormType != WControl.WdbFormType.Insert) return;
 
             // Keep this test the same as in AfterInsert. NrDoc 0 means no payment and is stored as
             // an empty TIP_DOC with NR_DOC 0.
@@ -40,7 +42,7 @@ namespace Parohie
 
         private void FormRInmormantariInsert_AfterInsert(object sender, EventArgs e)
         {
-            if (panelGenerareRip1.Expanded && panelGenerareRip1.NrDoc != 0)
+            if (FormType == WControl.WdbFormType.Insert && panelGenerareRip1.Expanded && panelGenerareRip1.NrDoc != 0)
             {
                 // Dates up to 31 December of the last closed year are refused. With 2014 closed,
                 // 31.12.2014 is refused and 01.01.2015 passes. The burial row is already saved, so

@@ -174,6 +174,13 @@ namespace WAppControl
                 loadCasaValues();
         }
 
+        // A dialog shown again offers the next number of the chosen series.
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible && !DesignMode && tipDoc.Items.Count > 0) TIP_DOC_SelectedIndexChanged(this, EventArgs.Empty);
+        }
+
         private void radioButton_CheckedChanged(object sender, EventArgs e)
         {
             // Both radio buttons share this handler, so it runs for the one being unchecked too.

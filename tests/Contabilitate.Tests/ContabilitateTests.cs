@@ -207,7 +207,7 @@ namespace Contabilitate.Tests
                 using (FormChInsertM f = new FormChInsertM(g))
                 {
                     f.Show();
-                    Assert.Equal("CH", field<WComboBox>(f, "SERIE_DOC").Text);
+                    Assert.Equal("PAR", field<WComboBox>(f, "SERIE_DOC").Text);
                     Assert.Equal(1, field<WNumericBox>(f, "NR_DOC").int32Value);
                     field<WNumericBox>(f, "VAL_INCASARE").decimalValue = 150;
                     field<WMultiColumnComboBox>(f, "CONT").SelectedValue = "706";
@@ -216,9 +216,9 @@ namespace Contabilitate.Tests
                     Assert.Equal("", save(f));
                 }
                 Assert.Equal("706:150.00 704:20.00", string.Join(" ", g.createTableFromSqlCommand(
-                    "select cont, val_incasare from rip where tip_doc = 'CH' and serie_doc = 'CH' and nr_doc = 1 order by id").Rows.Cast<System.Data.DataRow>()
+                    "select cont, val_incasare from rip where tip_doc = 'CH' and serie_doc = 'PAR' and nr_doc = 1 order by id").Rows.Cast<System.Data.DataRow>()
                     .Select(r => r[0] + ":" + ((decimal)r[1]).ToString("0.00"))));
-                Assert.Equal(1, Convert.ToInt32(scalar("select nrc from const_serii_ch where serie = 'CH'")));
+                Assert.Equal(1, Convert.ToInt32(scalar("select nrc from const_serii_ch where serie = 'PAR'")));
 
                 // Two accounts of one group split the single-account receipt by the first one's percent.
                 exec("update planct set grup = 1, procent = 60 where simbol in ('704', '706')");
@@ -234,7 +234,7 @@ namespace Contabilitate.Tests
                 }
                 Assert.Equal("1 704 60.00|1 706 40.00", string.Join("|", g.createTableFromSqlCommand(
                     "select cod_domeniu || ' ' || cont || ' ' || val_incasare from rip where nr_doc = 2 order by id").Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
-                Assert.Equal(2, Convert.ToInt32(scalar("select nrc from const_serii_ch where serie = 'CH'")));
+                Assert.Equal(2, Convert.ToInt32(scalar("select nrc from const_serii_ch where serie = 'PAR'")));
             });
         }
 

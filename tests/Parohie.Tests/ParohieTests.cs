@@ -184,6 +184,50 @@ namespace Parohie.Tests
         }
 
         [Fact]
+        public void ASecondBotezOfTheSessionOffersTheSeriesNextReceiptNumber()
+        {
+            seedSerie();
+            int second = 0;
+            ui(() =>
+            {
+                FormRBotezuri form = TestApp.Show(new FormRBotezuri(), g);
+                for (int i = 0; i < 2; i++)
+                    withDialogs(() => click(form, "buttonInsert"), d =>
+                    {
+                        if (i == 1) { second = field<PanelGenerareRip>(d, "panelGenerareRip1").NrDoc; return; }
+                        foreach (string name in new[] { "NR_CN", "ELIBERAT_DE_CN", "NUME_BOTEZAT", "NASI", "PARINTI" })
+                            set(d, name, name == "NR_CN" ? (object)12 : name.ToLower());
+                        set(d, "LEGITIM1", 1);
+                        fee(d, 150m);
+                        Assert.True(save(d));
+                    });
+            });
+            Assert.Equal(43, second);
+        }
+
+        [Fact]
+        public void EditingABotezKeepsItsReceiptAndPostsNoOther()
+        {
+            sql("insert into rbotezuri (nr_cb, data_cb, data_botezului, nr_cn, eliberat_de_cn, nume_botezat, parinti, nasi, legitim, tip_doc, nr_doc, valoare) values (?, ?, ?, 3, 'P', 'Ana', 'Ion', 'Vasile', 1, 'CH', 7, 150)",
+                4, new DateTime(year, 1, 5), new DateTime(year, 1, 5));
+            seedSerie();
+            ui(() =>
+            {
+                FormRBotezuri form = TestApp.Show(new FormRBotezuri(), g);
+                field<WListView>(form, "wListView1").Items[0].Selected = true;
+                withDialogs(() => click(form, "buttonUpdate"), d =>
+                {
+                    set(d, "NASI", "Maria");
+                    fee(d, 150m);
+                    Assert.True(save(d));
+                });
+            });
+
+            Assert.Equal(new object[] { "Maria", "CH", 7 }, rows("select nasi, tip_doc, nr_doc from rbotezuri").Rows[0].ItemArray);
+            Assert.Equal(0, rows("select * from rip").Rows.Count);
+        }
+
+        [Fact]
         public void CununieNeedsItsRequiredFieldsAndNumbersPerYear()
         {
             sql("insert into rcununii (nr_ccununie, data_ccununie, nume_mire, nume_mireasa) values (?, ?, ?, ?)", 7, new DateTime(year - 1, 6, 1), "Ion", "Ana");
