@@ -235,7 +235,7 @@ namespace AlraNex
                     ContentWindow cw = dockManager1.ContentWindows[0];
                     foreach (Content frm in cw.Contents)
                     {
-                        if (frm.GetType() == f.GetType())
+                        if (frm.GetType() == f.GetType() && frm.Text == f.Text)
                         {
                             frm.Activate();
                             ok = true;

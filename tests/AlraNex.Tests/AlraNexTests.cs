@@ -246,6 +246,8 @@ namespace AlraNex.Tests
                         if (opened != entry.Value) wrong.Add(entry.Key + ": " + opened);
                     }
                     Assert.Empty(wrong);
+                    // The two book registers are one type with two captions: both open.
+                    Assert.Equal(2, pages(w).TabPages.Cast<TabPage>().Count(p => p.Text.StartsWith("Registru inventar CARTI")));
 
                     int count = pages(w).TabCount;
                     click(w, "rip");
