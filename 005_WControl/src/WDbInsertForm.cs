@@ -32,7 +32,8 @@ namespace WControl
 
         private void WDbInsertFormNew_Load(object sender, EventArgs e)
         {
-
+            // The action button stands at the right end of the button bar, whatever width the dialog has.
+            buttonInsert.Left = panel2.ClientSize.Width - panel2.Padding.Right - buttonInsert.Width;
         }
        
         private void WDbInsertFormNew_Shown(object sender, EventArgs e)
