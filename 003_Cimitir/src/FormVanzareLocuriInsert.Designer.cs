@@ -126,7 +126,7 @@ namespace Cimitir
             this.DATA_CONTRACT.ChangeBgColorOnFocus = true;
             this.DATA_CONTRACT.CustomFormat = "dd.MM.yyyy";
             this.DATA_CONTRACT.DataBindColumn = "DATA_CONTRACT";
-            this.DATA_CONTRACT.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.DATA_CONTRACT.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.DATA_CONTRACT.isPkField = false;
             this.DATA_CONTRACT.IsPopupCalendarOpen = false;
             this.DATA_CONTRACT.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -174,7 +174,7 @@ namespace Cimitir
             this.DATA_PLATA.ChangeBgColorOnFocus = true;
             this.DATA_PLATA.CustomFormat = "dd.MM.yyyy";
             this.DATA_PLATA.DataBindColumn = "DATA_PLATA";
-            this.DATA_PLATA.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.DATA_PLATA.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.DATA_PLATA.isPkField = false;
             this.DATA_PLATA.IsPopupCalendarOpen = false;
             this.DATA_PLATA.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;

@@ -519,7 +519,7 @@ namespace Contabilitate
             this.wDateTimePicker1.CustomFormat = "dd.MM.yyyy";
             this.wDateTimePicker1.DataBindColumn = null;
             this.wDateTimePicker1.ForeColor = System.Drawing.Color.Black;
-            this.wDateTimePicker1.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.wDateTimePicker1.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.wDateTimePicker1.isPkField = false;
             this.wDateTimePicker1.IsPopupCalendarOpen = false;
             this.wDateTimePicker1.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -583,7 +583,7 @@ namespace Contabilitate
             this.wDateTimePicker2.CustomFormat = "dd.MM.yyyy";
             this.wDateTimePicker2.DataBindColumn = null;
             this.wDateTimePicker2.ForeColor = System.Drawing.Color.Black;
-            this.wDateTimePicker2.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.wDateTimePicker2.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.wDateTimePicker2.isPkField = false;
             this.wDateTimePicker2.IsPopupCalendarOpen = false;
             this.wDateTimePicker2.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;

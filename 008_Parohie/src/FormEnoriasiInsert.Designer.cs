@@ -201,7 +201,7 @@ namespace Parohie
             this.DATA_NASTERII.ChangeBgColorOnFocus = true;
             this.DATA_NASTERII.CustomFormat = "dd.MM.yyyy";
             this.DATA_NASTERII.DataBindColumn = "DATA_NASTERII";
-            this.DATA_NASTERII.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.DATA_NASTERII.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.DATA_NASTERII.isPkField = false;
             this.DATA_NASTERII.IsPopupCalendarOpen = false;
             this.DATA_NASTERII.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
