@@ -471,6 +471,16 @@ namespace WControl
             }
         }
 
+        /// <summary>
+        /// Mono validates every child before a form closes (.NET only the active control), so a
+        /// required combo left empty kept the dialog from closing, even on Anulez.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+            base.OnFormClosing(e);
+        }
+
         private void buttonInsert_Click(object sender, EventArgs e)
         {
             // Required-field validators are attached on each click, and only in Insert and Update.

@@ -299,6 +299,13 @@ namespace Parohie.Tests
                 FormEnoriasi form = TestApp.Show(new FormEnoriasi(), g);
                 withDialogs(() => click(form, "buttonInsert"), d =>
                 {
+                    field<Button>(d, "buttonCancel").PerformClick();
+                    bool open = d.Visible;
+                    d.DialogResult = DialogResult.Cancel;
+                    Assert.False(open);
+                });
+                withDialogs(() => click(form, "buttonInsert"), d =>
+                {
                     Assert.Equal(2, field<WNumericBox>(d, "COD").int32Value);
                     set(d, "NUME", "Popescu");
                     set(d, "PRENUME", "Maria");
