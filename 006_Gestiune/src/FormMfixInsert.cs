@@ -214,6 +214,14 @@ namespace Gestiune
             this.valDocRip.decimalValue = this.VAL_ACHIZITIE.decimalValue;
         }
 
+        private void FormMfixInsert_AfterShown(object sender, EventArgs e)
+        {
+            // The list reuses this dialog: each show starts with the payment panel closed and no
+            // number, as the first one does, so opening it takes the current item's value.
+            this.expandablePanel1.Expanded = false;
+            this.nrDocRip.int64Value = 0;
+        }
+
 
         private bool insertRIP()
         {
@@ -1288,6 +1296,7 @@ namespace Gestiune
             this.Text = "Mijloace fixe si obiecte de inventar";
             this.Title = "Adaugare";
             this.TitleText = "Mijloace fixe si obiecte de inventar";
+            this.AfterShown += new System.EventHandler(this.FormMfixInsert_AfterShown);
             this.InsertButtonClick += new System.EventHandler(this.FormMfixInsert_InsertButtonClick);
             this.Load += new System.EventHandler(this.FormMfixInsert_Load);
             this.Controls.SetChildIndex(this.panel2, 0);

@@ -372,6 +372,25 @@ namespace Gestiune.Tests
             Assert.Equal(2, t.Rows.Count);
         }
 
+        [Fact]
+        public void AssetAddedAfterAPaidOnePostsNoPaymentOfItsOwnUnasked()
+        {
+            onUiThread(() =>
+            {
+                FormMfix f = TestApp.Show(new FormMfix(), g);
+                withModals(() => click(field<ButtonItem>(f, "buttonInsert")), m =>
+                {
+                    field<ExpandablePanel>(m, "expandablePanel1").Expanded = true;
+                    field<WNumericBox>(m, "nrDocRip").int64Value = 5;
+                    field<WNumericBox>(m, "valDocRip").decimalValue = 3000m;
+                    enterAsset(m, "A", "Clopot", 3000m);
+                });
+                withModals(() => click(field<ButtonItem>(f, "buttonInsert")), m => enterAsset(m, "A", "Casa parohiala", 800000m));
+            });
+            Assert.Equal("CH 5 3000.00 Plata Clopot", string.Join("|", g.createTableFromSqlCommand("select tip_doc || ' ' || nr_doc || ' ' || val_plata || ' ' || explicatii from rip").Rows.Cast<DataRow>().Select(r => r[0])));
+            Assert.Equal(2, Convert.ToInt32(g.executeScalarCommand("select count(*) from mfix")));
+        }
+
         /// <summary>An asset in use (register E, type 1 / category 1 / classification 1, location 1).</summary>
         private void asset(string registru, long nr, string denumire, decimal valoare)
         {
