@@ -303,6 +303,10 @@ namespace Contabilitate.Tests
                 cumulat.DataF = df;
                 get(cumulat);
                 Assert.Equal("130.00|200.00|330.00", total(cumulat, 0, 10) + "|" + total(cumulat, 0, 13) + "|" + total(cumulat, 0, 14));
+                // Its landscape report previews on a landscape sheet.
+                System.Drawing.Printing.PreviewPrintController sheets = new System.Drawing.Printing.PreviewPrintController();
+                click(cumulat, "buttonPreview", m => { ((PrintPreviewDialog)m).Document.PrintController = sheets; ((PrintPreviewDialog)m).Document.Print(); });
+                Assert.True(sheets.GetPreviewPageInfo()[0].PhysicalSize.Width > sheets.GetPreviewPageInfo()[0].PhysicalSize.Height);
 
                 FormRipViz viz = TestApp.Show(new FormRipViz(), g);
                 field<WDateTimePicker>(viz, "wDateTimePicker1").Value = di;

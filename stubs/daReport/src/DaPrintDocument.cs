@@ -157,12 +157,15 @@ namespace daReport
         {
             base.OnBeginPrint(e);
             page = 0; nextRow = 0; rowsDone = table == null;
+            DefaultPageSettings.Landscape = Layout == LayoutType.Landscape;
         }
 
         protected override void OnQueryPageSettings(QueryPageSettingsEventArgs e)
         {
             base.OnQueryPageSettings(e);
-            e.PageSettings.Landscape = Layout == LayoutType.Landscape;
+            // Mono sizes the page (PageBounds, the preview sheet) from PaperSize alone, Landscape aside: hand it the sheet turned.
+            PaperSize p = e.PageSettings.PaperSize;
+            if (e.PageSettings.Landscape) e.PageSettings.PaperSize = new PaperSize(p.PaperName, p.Height, p.Width);
         }
 
         protected override void OnPrintPage(PrintPageEventArgs e)
@@ -170,13 +173,6 @@ namespace daReport
             base.OnPrintPage(e);
             Graphics g = e.Graphics;
             int pw = e.PageBounds.Width, ph = e.PageBounds.Height;
-            if (Layout == LayoutType.Landscape && ph > pw)
-            {
-                // The page came upright (Mono keeps it so): turn the drawing instead.
-                g.TranslateTransform(pw, 0);
-                g.RotateTransform(90);
-                int t = pw; pw = ph; ph = t;
-            }
             g.ScaleTransform(scale, scale);
             g.TranslateTransform(margin, margin);
             int width = (int)(pw / scale) - 2 * margin, height = (int)(ph / scale) - 2 * margin;
