@@ -62,7 +62,7 @@ namespace AlraNex
                 // Contabilitate
                 case "rip": f = new FormRIP(); break;
                 case "chitanta": showDialog(new FormChInsertM(globalFb)); break;
-                case "statPlata": showDialog(new FormStatPlata2018(globalFb)); break;
+                case "statPlata": showDialog(new FormStatPlata(globalFb)); break;
                 case "proiectBuget": f = new FormProiectBuget(); break;
                 case "rulajIncasariPlati": f = new FormRulajIncasariPlati(); break;
                 case "rulajCumulat": f = new FormRulajCumulat(); break;

@@ -28,7 +28,8 @@ namespace Contabilitate
 
             parteneriLvis = new ArrayList();
             // The unfiltered partner list is kept as clones because a ListViewItem can belong to
-            // only one ListView. The filter re-clones from here.
+            // only one ListView. The filter rebuilds its rows from their data rows (Tag), since a
+            // re-added clone is drawn with its code only under Mono.
             foreach (ListViewItem item in wListView1.Items)
                 parteneriLvis.Add(item.Clone());
 
@@ -79,7 +80,7 @@ namespace Contabilitate
             // Case-insensitive substring match on the name. Empty text matches every partner.
             foreach (ListViewItem item in parteneriLvis)
                 if(item.SubItems[1].Text.ToLower().Contains(wTextBox1.Text.ToLower()))
-                    wListView1.Items.Add((ListViewItem)item.Clone());
+                    wListView1.Items.Add(wListView1.convertDataRowToLvi((System.Data.DataRow)item.Tag));
         }
     }
 }

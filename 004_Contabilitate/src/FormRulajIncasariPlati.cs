@@ -57,7 +57,10 @@ namespace Contabilitate
 
     private void FormRulajIncasariPlati_GetButtonClick(object sender, EventArgs e)
     {
-      // Groups are rebuilt on every Get so days from an earlier period do not remain.
+      // Groups are rebuilt on every Get so days from an earlier period do not remain. The rows of
+      // the previous Get leave their groups first; rows left in cleared groups break the list's
+      // layout when the next group is added.
+      foreach (ListViewItem item in wListView1.Items) item.Group = null;
       wListView1.Groups.Clear();
 
       // One group per day, DataI and DataF both included. When DataI is after DataF no group is

@@ -171,7 +171,7 @@ namespace AlraNex.Tests
         {
             Dictionary<string, Type> map = new Dictionary<string, Type>
             {
-                { "rip", typeof(FormRIP) }, { "chitanta", typeof(FormChInsertM) }, { "statPlata", typeof(FormStatPlata2018) },
+                { "rip", typeof(FormRIP) }, { "chitanta", typeof(FormChInsertM) }, { "statPlata", typeof(FormStatPlata) },
                 { "proiectBuget", typeof(FormProiectBuget) }, { "rulajIncasariPlati", typeof(FormRulajIncasariPlati) },
                 { "rulajCumulat", typeof(FormRulajCumulat) }, { "vizualizari", typeof(FormRipViz) }, { "chitanteEmise", typeof(FormChitanteEmise) },
                 { "bonuriPlataEmise", typeof(FormBonuriPlataEmise) }, { "eb", typeof(FormEB) }, { "ceb", typeof(FormCEB) },

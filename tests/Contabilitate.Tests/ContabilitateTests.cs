@@ -246,8 +246,6 @@ namespace Contabilitate.Tests
             {
                 using (FormChInsertM f = new FormChInsertM(g))
                     Assert.Equal(new DateTime(azi.Year, 1, 1), field<WDateTimePicker>(f, "dataDoc").MinDate);
-                using (FormStatPlata2018 f = new FormStatPlata2018(g))
-                    Assert.Equal(new DateTime(azi.Year, 1, 1), field<WDateTimePicker>(f, "dataDocSP").MinDate);
 
                 FormRIP form = TestApp.Show(new FormRIP(), g);
                 form.Data = new DateTime(azi.Year - 1, 12, 31);
@@ -260,25 +258,28 @@ namespace Contabilitate.Tests
         }
 
         [Fact]
-        public void StatDePlataRecordsTheNonZeroSalaryLines()
+        public void StatDePlataPostsEachAmountOnItsSeededAccount()
         {
             onUiThread(() =>
             {
-                using (FormStatPlata2018 f = new FormStatPlata2018(g))
+                using (FormStatPlata f = new FormStatPlata(g))
                 {
                     f.Show();
                     field<WComboBox>(f, "tipDocTaxe").SelectedIndex = 2;
                     field<WNumericBox>(f, "nrDocTaxe").int64Value = 3;
-                    field<WNumericBox>(f, "CAS").decimalValue = 100;
-                    field<WNumericBox>(f, "impozit").decimalValue = 50;
+                    field<WNumericBox>(f, "casU").decimalValue = 400;
+                    field<WNumericBox>(f, "casS").decimalValue = 250;
+                    field<WNumericBox>(f, "cassS").decimalValue = 100;
+                    field<WNumericBox>(f, "impozit").decimalValue = 80;
                     field<WComboBox>(f, "tipDocSP").SelectedIndex = 1;
                     field<WNumericBox>(f, "nrDocSP").int64Value = 4;
-                    field<WNumericBox>(f, "restPlata").decimalValue = 500;
+                    field<WNumericBox>(f, "restPlata").decimalValue = 600;
                     Assert.Equal("", save(f));
                 }
             });
-            Assert.Equal("1 SP 4 641.4 500.00|2 OP 3 641.1 100.00|2 OP 3 641.2 50.00", string.Join("|", g.createTableFromSqlCommand(
-                "select cod_domeniu || ' ' || tip_doc || ' ' || nr_doc || ' ' || cont || ' ' || val_plata from rip order by id").Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
+            // The accounts createDefaultDatabase seeds for definitions 21, 22, 24, 28 and 29.
+            Assert.Equal("2 OP 3 6451 400.00|2 OP 3 641.1 250.00|2 OP 3 641.2 100.00|2 OP 3 641.4 80.00|1 SP 4 641.5 600.00", string.Join("|", g.createTableFromSqlCommand(
+                "select cod_domeniu || ' ' || tip_doc || ' ' || nr_doc || ' ' || cont || ' ' || val_plata from rip where val_plata <> 0 order by id").Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
         }
 
         [Fact]
@@ -291,12 +292,18 @@ namespace Contabilitate.Tests
             rip(2, d2, "OP", "", 9, "Servicii", 200, 0, "704");
             onUiThread(() =>
             {
+                // As Program.Main does: the list shows its day groups only with visual styles on.
+                Application.EnableVisualStyles();
                 FormRulajIncasariPlati rulaj = TestApp.Show(new FormRulajIncasariPlati(), g);
                 rulaj.DataI = di;
                 rulaj.DataF = df;
                 get(rulaj);
                 string[] explicatii = column(rulaj, 7), incasari = column(rulaj, 8);
                 Assert.Equal(new[] { "130.00", "330.00" }, Enumerable.Range(0, explicatii.Length).Where(i => explicatii[i] == "Sold final:").Select(i => incasari[i]));
+                // A second Get, for the cash desk only, rebuilds the day groups under the first Get's rows.
+                field<WCheckBox>(rulaj, "wCheckBoxBanca").Checked = false;
+                get(rulaj);
+                Assert.DoesNotContain("Servicii", column(rulaj, 7));
 
                 FormRulajCumulat cumulat = TestApp.Show(new FormRulajCumulat(), g);
                 cumulat.DataI = di;
