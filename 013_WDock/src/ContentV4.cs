@@ -157,16 +157,31 @@ namespace WDock
                 getBar.Items.AddRange(new BaseItem[] { buttonGet });
                 metroToolbar1.Controls.Add(getBar);
             }
-            filtersWidth = panelFilters.Width;
+            // The buttons keep to the room between panelFilters and the controls a form anchors at
+            // the right end of the bar; those that do not fit go to the strip's overflow menu. A
+            // panelFilters anchored at both ends gives way to the buttons instead.
+            bool stretched = (panelFilters.Anchor & AnchorStyles.Right) != 0;
+            int right = metroToolbar2.Width;
+            foreach (Control c in metroToolbar2.Controls)
+                if (!(c is ToolStrip) && c != panelFilters && (c.Anchor & AnchorStyles.Right) != 0) right = Math.Min(right, c.Left);
+            int left = !filtersPanel ? 0 : stretched ? panelFilters.Left : panelFilters.Right;
             foreach (Control c in metroToolbar2.Controls)
                 if (c is ToolStrip)
-                    c.Layout += delegate { if (IsHandleCreated) BeginInvoke((MethodInvoker)fitFilters); };
+                {
+                    c.Dock = DockStyle.None;
+                    c.AutoSize = false;
+                    c.Bounds = new Rectangle(left, 0, Math.Max(0, right - left), metroToolbar2.Height);
+                    c.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+                    // Afisare never goes to the overflow menu.
+                    foreach (ToolStripItem i in ((ToolStrip)c).Items)
+                        if (i.Name == buttonGet.Name) i.Overflow = ToolStripItemOverflow.Never;
+                    if (stretched)
+                        c.Layout += delegate { if (IsHandleCreated) BeginInvoke((MethodInvoker)fitFilters); };
+                }
             base.OnLoad(e);
         }
 
-        private int filtersWidth;
-
-        /// <summary>panelFilters ends where the right-aligned buttons of metroToolbar2 begin, so that it covers none.</summary>
+        /// <summary>A stretched panelFilters ends where the right-aligned buttons of metroToolbar2 begin, so that it covers none.</summary>
         private void fitFilters()
         {
             foreach (Control c in metroToolbar2.Controls)
@@ -174,8 +189,8 @@ namespace WDock
                 {
                     int left = c.Width;
                     foreach (ToolStripItem i in ((ToolStrip)c).Items)
-                        if (i.Available && i.Alignment == ToolStripItemAlignment.Right) left = Math.Min(left, i.Bounds.Left);
-                    panelFilters.Width = Math.Max(0, Math.Min(filtersWidth, left - panelFilters.Left));
+                        if (i.Placement == ToolStripItemPlacement.Main && i.Alignment == ToolStripItemAlignment.Right) left = Math.Min(left, i.Bounds.Left);
+                    panelFilters.Width = Math.Max(0, c.Left + left - panelFilters.Left);
                 }
         }
 

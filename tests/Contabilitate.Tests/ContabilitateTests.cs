@@ -324,6 +324,14 @@ namespace Contabilitate.Tests
                 bonuri.DataF = df;
                 get(bonuri);
                 Assert.Equal(new[] { "20.00" }, column(bonuri, 7));
+                // Nothing the forms put on the button bar lies over a button shown on it.
+                foreach (ContentV4 f in new ContentV4[] { chitante, bonuri })
+                {
+                    Control bar = field<Control>(f, "metroToolbar2");
+                    ToolStrip strip = bar.Controls.OfType<ToolStrip>().Single();
+                    Assert.DoesNotContain(strip.Items.Cast<ToolStripItem>(), i => i.Placement == ToolStripItemPlacement.Main && bar.Controls.Cast<Control>().Any(c =>
+                        c != strip && c.Bounds.IntersectsWith(new System.Drawing.Rectangle(strip.Left + i.Bounds.X, i.Bounds.Y, i.Width, i.Height))));
+                }
             });
         }
 

@@ -312,6 +312,8 @@ namespace Parohie.Tests
                 listed = field<WListView>(form, "wListView1").Items.Count;
 
                 FormEnoriasiCautareComplexa search = TestApp.Show(new FormEnoriasiCautareComplexa(), g);
+                // The last filter stays whole beside the buttons of the bar.
+                Assert.True(field<Control>(search, "Varsta").Right <= field<Control>(search, "panelFilters").Width);
                 field<Control>(search, "Nume").Text = "pop";
                 field<Control>(search, "Varsta").Text = "20-40";
                 click(search, "buttonGet");
