@@ -134,6 +134,12 @@ namespace WApp.Tests
             }
         }
 
+        private static void restoreEmptyDatabase()
+        {
+            string[] args = (string[])AppDomain.CurrentDomain.GetData("args");
+            new FbSaveRestore(args[0], args[1]).restoreEmptyDatabase();
+        }
+
         [Fact]
         public void FbSaveRestoreRestoresABackupIntoTheProgramFolderAndBacksItUp()
         {
@@ -160,6 +166,23 @@ namespace WApp.Tests
                 fsr.saveDataBaseSilent();
                 Assert.Single(Directory.GetFiles(dir, "sbk*.spd"));
                 Assert.False(File.Exists(Path.Combine(dir, "tmpData.dll")));
+
+                // Restaurare baza de date goala, from the DbeData.dll shipped beside AlraNex.exe: the first
+                // pass ends in Application.Restart, which a domain with no entry assembly refuses; the second
+                // pass is the one the restarted program's constructor runs.
+                restored.executeNonQueryCommand("insert into parteneri (tip, cod, denumire) values (?, ?, ?)", 2, 1, "SC Proba SRL");
+                string bin = Path.GetDirectoryName(typeof(WAppTests).Assembly.Location), root = bin;
+                while (!Directory.Exists(Path.Combine(root, "001_AlraNex")))
+                    root = Path.GetDirectoryName(root);
+                File.Copy(Path.Combine(root, "001_AlraNex/bin/Debug/DbeData.dll"), Path.Combine(dir, "DbeData.dll"));
+                AppDomain domain = AppDomain.CreateDomain("AlraNex", null, new AppDomainSetup { ApplicationBase = bin });
+                domain.SetData("args", new[] { cs.ToString(), dir });
+                Assert.Throws<NotSupportedException>(() => domain.DoCallBack(restoreEmptyDatabase));
+                AppDomain.Unload(domain);
+                FbConnection.ClearAllPools();
+                fsr.restoreEmptyDatabase();
+                Assert.False(File.Exists(Path.Combine(dir, "tmpRestEmptyData.dll")));
+                Assert.Equal(0, Convert.ToInt32(restored.executeScalarCommand("select count(*) from parteneri where cod = ?", 1)));
 
                 FbConnection.ClearAllPools();
                 FbConnection.DropDatabase(cs.ToString());
