@@ -164,6 +164,10 @@ namespace Parohie.Tests
                     foreach (string name in new[] { "NR_CN", "ELIBERAT_DE_CN", "NUME_BOTEZAT", "NASI", "PARINTI" })
                         set(d, name, name == "NR_CN" ? (object)12 : name.ToLower());
                     set(d, "LEGITIM1", 1);
+                    // The birth date is typed digit by digit, in the order the box shows it.
+                    WDateTimePicker nastere = field<WDateTimePicker>(d, "DATA_NASTERII");
+                    typeof(Control).GetMethod("OnGotFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nastere, new object[] { EventArgs.Empty });
+                    foreach (char c in "03151980") typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nastere, new object[] { new KeyPressEventArgs(c) });
                     fee(d, 150m);
                     // The number 4 is taken this year.
                     set(d, "NR_CB", 4);
@@ -179,6 +183,7 @@ namespace Parohie.Tests
             Assert.Equal(2, listed);
             DataTable b = rows("select nume_botezat, legitim, tip_doc, nr_doc, valoare from rbotezuri where nr_cb = 5");
             Assert.Equal(new object[] { "nume_botezat", (short)0, "CH", 42, 150m }, b.Rows[0].ItemArray);
+            Assert.Equal(new DateTime(1980, 3, 15), rows("select data_nasterii from rbotezuri where nr_cb = 5").Rows[0][0]);
             DataTable rip = rows("select serie_doc, nr_doc, val_incasare, cont, explicatii from rip");
             Assert.Equal(new object[] { "A", 42L, 150m, "7312.1", "Botez nume_botezat, Nasi nasi" }, rip.Rows[0].ItemArray);
         }

@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
@@ -172,12 +173,22 @@ namespace DevComponents.Editors.DateTimeAdv
         public ElementStyle CommandsBackgroundStyle { get; } = new ElementStyle();
     }
 
-    /// <summary>A DateTimePicker with the DotNetBar format names; dates are kept within MinDate..MaxDate.</summary>
+    /// <summary>
+    /// A DateTimePicker with the DotNetBar format names; dates are kept within MinDate..MaxDate.
+    /// With AutoAdvance the next part is selected once a part is typed in full or one of
+    /// SelectNextInputCharacters is typed.
+    /// </summary>
     public class DateTimeInput : DateTimePicker, ISupportInitialize
     {
+        // Mono's picker keeps the index of the part being typed here, and sets it to -1 once the part has all its digits.
+        private static readonly FieldInfo editingPart = typeof(DateTimePicker).GetField("editing_part_index", BindingFlags.Instance | BindingFlags.NonPublic);
         private eDateTimePickerFormat format;
 
-        public DateTimeInput() { Format = eDateTimePickerFormat.Short; }
+        public DateTimeInput()
+        {
+            Format = eDateTimePickerFormat.Short;
+            FitCalendarFont();
+        }
 
         public new eDateTimePickerFormat Format
         {
@@ -203,7 +214,7 @@ namespace DevComponents.Editors.DateTimeAdv
         public eDotNetBarStyle Style { get; set; }
         public bool AllowEmptyState { get; set; }
         public bool AutoAdvance { get; set; }
-        public string SelectNextInputCharacters { get; set; }
+        public string SelectNextInputCharacters { get; set; } = "";
         public bool IsPopupCalendarOpen { get; set; }
         public InputButtonSettings ButtonDropDown { get; } = new InputButtonSettings();
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
@@ -211,5 +222,41 @@ namespace DevComponents.Editors.DateTimeAdv
 
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>Focus comes in on the first part (Mono's picker selects none until one is clicked).</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            SelectNextPart();
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (AutoAdvance && (char.IsDigit(e.KeyChar) && (int)editingPart.GetValue(this) < 0 || SelectNextInputCharacters.IndexOf(e.KeyChar) >= 0))
+                SelectNextPart();
+        }
+
+        private void SelectNextPart()
+        {
+            OnKeyDown(new KeyEventArgs(Keys.Right));
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            FitCalendarFont();
+        }
+
+        /// <summary>
+        /// Mono's drop-down calendar makes its day cells Font.Height tall and leaves out text whose
+        /// line is taller than that, so it gets the largest font, up to the box's own, that fits.
+        /// </summary>
+        private void FitCalendarFont()
+        {
+            Font f = Font;
+            while (TextRenderer.MeasureText("0", f).Height > f.Height) f = new Font(f.FontFamily, f.Size - 0.25f, f.Style);
+            CalendarFont = f;
+        }
     }
 }

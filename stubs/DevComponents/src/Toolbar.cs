@@ -34,11 +34,14 @@ namespace DevComponents.DotNetBar
             get { return Item.Text; }
             set { Item.Text = value; }
         }
-        /// <summary>The value last set, whether or not the toolbar is on screen.</summary>
+        /// <summary>
+        /// The value last set, whether or not the toolbar is on screen. It goes to the item's
+        /// Visible, which (unlike Available) also hides a hosted control under Mono.
+        /// </summary>
         public bool Visible
         {
             get { return visible; }
-            set { visible = value; Item.Available = value; Separator.Available = value && beginGroup; }
+            set { visible = value; Item.Visible = value; Separator.Available = value && beginGroup; }
         }
         public bool Enabled
         {
@@ -216,27 +219,31 @@ namespace DevComponents.DotNetBar
 
         public void AddRange(BaseItem[] range)
         {
-            foreach (BaseItem i in range) i.Owner = this;
+            foreach (BaseItem i in range)
+            {
+                i.Owner = this;
+                strip.Items.Add(i.Separator);
+                strip.Items.Add(i.Item);
+            }
             items.AddRange(range);
             Arrange();
         }
 
+        /// <summary>
+        /// Right-aligned items are laid out from the right edge, so they go to the end in reverse
+        /// order. Only they are moved: under Mono a text box taken off the strip gets a window
+        /// outside it, which the strip takes back only if the box is visible when it shows.
+        /// </summary>
         internal void Arrange()
         {
             strip.SuspendLayout();
-            strip.Items.Clear();
             foreach (BaseItem i in items)
-                if (i.ItemAlignment != eItemAlignment.Far)
-                {
-                    i.Item.Alignment = i.Separator.Alignment = ToolStripItemAlignment.Left;
-                    strip.Items.Add(i.Separator);
-                    strip.Items.Add(i.Item);
-                }
-            // Right-aligned items are laid out from the right edge, so they go in reverse order.
+                i.Item.Alignment = i.Separator.Alignment = i.ItemAlignment == eItemAlignment.Far ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
             for (int k = items.Count - 1; k >= 0; k--)
                 if (items[k].ItemAlignment == eItemAlignment.Far)
                 {
-                    items[k].Item.Alignment = items[k].Separator.Alignment = ToolStripItemAlignment.Right;
+                    strip.Items.Remove(items[k].Item);
+                    strip.Items.Remove(items[k].Separator);
                     strip.Items.Add(items[k].Item);
                     strip.Items.Add(items[k].Separator);
                 }
