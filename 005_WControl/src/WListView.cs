@@ -25,9 +25,14 @@ namespace WControl
     /// </summary>
     public class WListView : ListView
     {
-        /// <summary>A caption spanning ColumnCount columns in the band above the headers.</summary>
+        /// <summary>A caption spanning ColumnCount columns (one unless set) in the band above the headers.</summary>
         public class TopColumn
         {
+            public TopColumn()
+            {
+                ColumnCount = 1;
+            }
+
             public string DisplayName { get; set; }
             public int ColumnCount { get; set; }
         }
@@ -59,6 +64,8 @@ namespace WControl
         private ListViewItem editItem;
         private int editSubItem;
         private int autoFitColumn = -1;
+        // Mono scrolls the list sideways with a scroll bar of its own (ListView.h_scroll): the bands follow it.
+        private readonly ScrollBar hScroll;
 
         public event SubItemEventHandler SubItemClicked;
         public event SubItemEventHandler SubItemBeginEditing;
@@ -78,6 +85,8 @@ namespace WControl
             PrintSimpleReportFontStyleColumn = PrintSimpleReportRowTypeColumn = -1;
             topBand.Painter = paintTopColumns;
             totalsBand.Painter = paintTotals;
+            hScroll = typeof(ListView).GetField("h_scroll", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(this) as ScrollBar;
+            if (hScroll != null) hScroll.ValueChanged += (s, e) => { topBand.Invalidate(); totalsBand.Invalidate(); };
         }
 
         #region properties
@@ -838,7 +847,7 @@ namespace WControl
 
         private void paintTopColumns(Graphics g)
         {
-            int x = 0, col = 0;
+            int x = -scrollX, col = 0;
             foreach (TopColumn top in TopColumns)
             {
                 int w = 0;
@@ -850,20 +859,33 @@ namespace WControl
             }
         }
 
+        /// <summary>How far the list is scrolled sideways, in pixels.</summary>
+        private int scrollX { get { return hScroll != null ? hScroll.Value : 0; } }
+
+        /// <summary>
+        /// Draws each total whole at its column's aligned side; one wider than its column spills over
+        /// the neighbour on the other side, and a total that would run into the one at its right moves
+        /// left of it. The totals follow the list when it scrolls sideways.
+        /// </summary>
         private void paintTotals(Graphics g)
         {
             int count = displayTotalItem2 ? 2 : 1;
             using (Font bold = new Font(Font, FontStyle.Bold))
                 for (int row = 0; row < count && row < TotalItems.Count; row++)
                 {
-                    int x = 0;
-                    for (int i = 0; i < Columns.Count; i++)
+                    int right = -scrollX, limit = int.MaxValue;
+                    foreach (ColumnHeader c in Columns) right += c.Width;
+                    for (int i = Columns.Count - 1; i >= 0; i--)
                     {
-                        Rectangle r = new Rectangle(x, row * bandRowHeight, Columns[i].Width, bandRowHeight);
+                        int left = right - Columns[i].Width;
                         string text = i < TotalItems[row].SubItems.Count ? TotalItems[row].SubItems[i].Text : "";
-                        TextFormatFlags align = Columns[i].TextAlign == HorizontalAlignment.Right ? TextFormatFlags.Right : Columns[i].TextAlign == HorizontalAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
-                        TextRenderer.DrawText(g, text, bold, r, ForeColor, align | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
-                        x += Columns[i].Width;
+                        right = left;
+                        if (text == "" || Columns[i].Width == 0) continue;
+                        HorizontalAlignment a = Columns[i].TextAlign;
+                        Size size = TextRenderer.MeasureText(g, text, bold);
+                        int spare = Columns[i].Width - size.Width;
+                        limit = Math.Min(limit - size.Width, a == HorizontalAlignment.Right ? left + spare : a == HorizontalAlignment.Center ? left + spare / 2 : left);
+                        TextRenderer.DrawText(g, text, bold, new Point(limit, row * bandRowHeight + (bandRowHeight - size.Height) / 2), ForeColor);
                     }
                     g.DrawLine(SystemPens.ControlDark, 0, row * bandRowHeight, totalsBand.Width, row * bandRowHeight);
                 }
@@ -905,7 +927,25 @@ namespace WControl
             ArrayList rows;
             if (!reportParameters(out names, out values)) return;
             printData(out columns, out labels, out rows);
-            CDate.printSimpleReport(names, values, rows, columns, labels, reportTableName, PrintSimpleReportXmlResourse, type);
+            CDate.printSimpleReport(names, values, rows, columns, labels, reportTableName, reportXml(labels), type);
+        }
+
+        /// <summary>The report layout; a table without columns of its own gets the printed columns, each as wide as PrintSimpleReportColumnWidths says.</summary>
+        private string reportXml(string[] labels)
+        {
+            System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
+            xml.LoadXml(PrintSimpleReportXmlResourse);
+            System.Xml.XmlElement table = xml.DocumentElement["table"];
+            if (table != null && PrintSimpleReportColumnWidths != null && table.GetElementsByTagName("column").Count == 0)
+                for (int i = 0; i < labels.Length; i++)
+                {
+                    System.Xml.XmlElement column = xml.CreateElement("column");
+                    column.SetAttribute("field", labels[i]);
+                    column.SetAttribute("header", labels[i]);
+                    if (i < PrintSimpleReportColumnWidths.Length) column.SetAttribute("width", PrintSimpleReportColumnWidths[i].ToString(invariant));
+                    table.AppendChild(column);
+                }
+            return xml.OuterXml;
         }
 
         private string reportTableName { get { return string.IsNullOrEmpty(PrintSimpleReportTableName) ? "dt" : PrintSimpleReportTableName; } }
@@ -963,7 +1003,7 @@ namespace WControl
             Hashtable parameters = new Hashtable();
             for (int i = 0; i < names.Length; i++) parameters.Add(names[i], values[i]);
             System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
-            xml.LoadXml(PrintSimpleReportXmlResourse);
+            xml.LoadXml(reportXml(labels));
             PreviewPrintController controller = new PreviewPrintController();
             using (daReport.DaPrintDocument report = new daReport.DaPrintDocument())
             using (PdfSharp.Pdf.PdfDocument pdf = new PdfSharp.Pdf.PdfDocument())

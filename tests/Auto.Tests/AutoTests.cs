@@ -228,6 +228,9 @@ namespace Auto.Tests
                 }));
                 Assert.Equal(1, Convert.ToInt32(scalar("select tip_asigurare from auto_asigurari where nr_inmatriculare = ?", "B01ABC")));
                 Assert.Equal(new[] { "CASCO" }, rows(form, "wListView2", 0));
+                // The band's "Perioada de valabilitate" (after a captionless column) stands over De la and Pana la.
+                WListView asigurari = field<WListView>(form, "wListView2");
+                Assert.Equal("De la", asigurari.Columns[asigurari.TopColumns.TakeWhile(t => t.DisplayName != "Perioada de valabilitate").Sum(t => t.ColumnCount)].Text);
             });
         }
 

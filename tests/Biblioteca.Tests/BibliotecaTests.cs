@@ -256,6 +256,9 @@ namespace Biblioteca.Tests
                     Assert.Equal(42, panel.NrDoc);
                 }));
                 Assert.Equal(new[] { "60.00" }, rows(form, "wListView2", 2));
+                // The band's "Document de plata" (after three captionless columns) stands over Tip and Numar.
+                WListView plati = field<WListView>(form, "wListView2");
+                Assert.Equal("Tip", plati.Columns[plati.TopColumns.TakeWhile(t => t.DisplayName != "Document de plata").Sum(t => t.ColumnCount)].Text);
             });
 
             Assert.Equal("CH|42|60", string.Join("|", g.createTableFromSqlCommand("select tip_doc, nr_doc, valoare from biblioteca_incasare_abonamente where tip_partener = 1 and cod_partener = 1").Rows[0].ItemArray));

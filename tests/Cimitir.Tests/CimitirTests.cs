@@ -299,6 +299,9 @@ namespace Cimitir.Tests
                     receipt(f);
                 }));
                 Assert.Equal(new[] { "10.03.2024" }, column(form, "wListView3", 0));
+                // The band's "Document de plata" (after three captionless columns) stands over Tip and Numar.
+                WListView plati = field<WListView>(form, "wListView3");
+                Assert.Equal("Tip", plati.Columns[plati.TopColumns.TakeWhile(t => t.DisplayName != "Document de plata").Sum(t => t.ColumnCount)].Text);
             });
 
             Assert.Equal(new object[] { new DateTime(2025, 1, 1), 120m, "CH", 1L }, row("select data_expirare, valoare, tip_doc, cod_partener from cimitir_incasare_concesiuni"));
@@ -346,6 +349,8 @@ namespace Cimitir.Tests
                 Assert.Equal(new[] { "Parcela 1", "Randul 1", "1", "Popescu Ion", "10.03.2024", "01.01.2025", "120.00", "CH", "1" },
                     list.Items.Cast<ListViewItem>().Single().SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray());
                 Assert.Equal("120.00", list.TotalItems[0].SubItems[6].Text);
+                // The band's "Document" (after Incadrare and four captionless columns) stands over Tip and Numar.
+                Assert.Equal("Tip", list.Columns[list.TopColumns.TakeWhile(t => t.DisplayName != "Document").Sum(t => t.ColumnCount)].Text);
             });
         }
 

@@ -339,14 +339,24 @@ namespace Gestiune.Tests
         {
             long first = 0, second = 0;
             int listed = 0, otherType = -1;
+            int[] total = null;
             string edited = null;
             onUiThread(() =>
             {
                 FormMfix f = TestApp.Show(new FormMfix(), g);
-                withModals(() => click(field<ButtonItem>(f, "buttonInsert")), m => first = enterAsset(m, "E", "Potir", 500m));
+                withModals(() => click(field<ButtonItem>(f, "buttonInsert")), m => first = enterAsset(m, "E", "Potir", 1280120m));
                 withModals(() => click(field<ButtonItem>(f, "buttonInsert")), m => second = enterAsset(m, "E", "Cadelnita", 300m));
                 WListView list = field<WListView>(f, "wListView1");
                 listed = list.Items.Count;
+                // Scrolled sideways (Mono's scroll bar of the list), the totals strip shows the total 1280420.00 of
+                // Valoare achizitie (column 13) whole, ending under the column's right end.
+                ((ScrollBar)typeof(ListView).GetField("h_scroll", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).Value = 400;
+                Control strip = list.Parent.Controls.Cast<Control>().Single(c => c.Top == list.Bottom);
+                System.Drawing.Bitmap b = new System.Drawing.Bitmap(strip.Width, strip.Height);
+                strip.DrawToBitmap(b, new System.Drawing.Rectangle(0, 0, b.Width, b.Height));
+                int right = list.Columns.Cast<ColumnHeader>().Take(14).Sum(c => c.Width) - 400;
+                int[] ink = Enumerable.Range(right - 120, 130).Where(x => Enumerable.Range(2, b.Height - 2).Any(y => b.GetPixel(x, y).GetBrightness() < 0.5)).DefaultIfEmpty().ToArray();
+                total = new[] { right - ink.Max(), ink.Max() - ink.Min() + 1 - TextRenderer.MeasureText("1280420.00", new System.Drawing.Font(list.Font, System.Drawing.FontStyle.Bold), System.Drawing.Size.Empty, TextFormatFlags.NoPadding).Width };
                 // Filtered by type, then edited from the filtered list.
                 field<WComboBox>(f, "TIP").SelectedIndex = 2;
                 click(field<ButtonItem>(f, "buttonGet"));
@@ -365,10 +375,12 @@ namespace Gestiune.Tests
             Assert.Equal(1, first);
             Assert.Equal(2, second);
             Assert.Equal(2, listed);
+            Assert.InRange(total[0], 0, 12);
+            Assert.InRange(total[1], -3, 3);
             Assert.Equal(0, otherType);
             Assert.Equal("Potir mare|Cadelnita", edited);
             DataTable t = g.createTableFromSqlCommand("select a.nr_inventar, a.denumire, a.val_contabila, a.an_iesire, a.mod_intrare from mfix a join mfix_r_obj_cult r on r.registru = a.registru and r.nr_inventar = a.nr_inventar order by 1");
-            Assert.Equal(new object[] { 1L, "Potir mare", 500m, (short)2100, "Cumparare" }, t.Rows[0].ItemArray);
+            Assert.Equal(new object[] { 1L, "Potir mare", 1280120m, (short)2100, "Cumparare" }, t.Rows[0].ItemArray);
             Assert.Equal(2, t.Rows.Count);
         }
 

@@ -249,6 +249,9 @@ namespace Parohie.Tests
                         set(d, name, name.ToLower());
                     Assert.True(save(d));
                 });
+                // The band's "Document plata" (after Domiciliu miri and Observatii, captionless) stands over Tip, Numar, Data and Valoare.
+                WListView list = field<WListView>(form, "wListView1");
+                Assert.Equal("Tip", list.Columns[list.TopColumns.TakeWhile(t => t.DisplayName != "Document plata").Sum(t => t.ColumnCount)].Text);
             });
 
             Assert.True(emptyRefused);

@@ -124,6 +124,7 @@ namespace WControl.Tests
                 lv.PrintSimpleReport = true;
                 lv.PrintSimpleReportXmlResourse = "<report layout=\"" + layout + "\"><text x=\"0\" y=\"0\" width=\"700\" height=\"40\" size=\"16\">{titlu}</text><table y=\"50\" size=\"20\" /></report>";
                 lv.PrintSimpleReportParameters = new Hashtable { { "titlu", "Categorii" } };
+                lv.PrintSimpleReportColumnWidths = new[] { 60, 400 };
                 lv.ButtonPDF = new ButtonItem();
                 // The save dialog: its file name box and its Save button (the accept button).
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -154,7 +155,14 @@ namespace WControl.Tests
         [Fact]
         public void PdfButtonSavesTheReportPages()
         {
-            Assert.Equal(2, exportPdf("Portrait").PageCount);
+            PdfSharp.Pdf.PdfDocument pdf = exportPdf("Portrait");
+            Assert.Equal(2, pdf.PageCount);
+            // The page picture (RGB, 1/100 inch a pixel): across the header row the table's lines stand at
+            // the given widths 60 and 400 from the margin (40), not at half of the width (413).
+            PdfSharp.Pdf.PdfDictionary xobjects = pdf.Pages[0].Resources.Elements.GetDictionary("/XObject");
+            PdfSharp.Pdf.PdfDictionary image = (PdfSharp.Pdf.PdfDictionary)((PdfSharp.Pdf.Advanced.PdfReference)System.Linq.Enumerable.First(xobjects.Elements.Values)).Value;
+            byte[] rgb = image.Stream.UnfilteredValue;
+            Assert.Equal("100 500", string.Join(" ", System.Linq.Enumerable.Where(new[] { 100, 413, 500 }, x => rgb[(100 * image.Elements.GetInteger("/Width") + x) * 3] < 128)));
         }
 
         [Fact]
