@@ -1018,8 +1018,6 @@ namespace WControl
                     using (Image image = info.Image)
                     using (MemoryStream png = new MemoryStream())
                     {
-                        // Mono draws a landscape page turned on an upright sheet: turn it back.
-                        if (report.Layout == daReport.DaPrintDocument.LayoutType.Landscape && image.Height > image.Width) image.RotateFlip(RotateFlipType.Rotate270FlipNone);
                         image.Save(png, System.Drawing.Imaging.ImageFormat.Png);
                         PdfSharp.Pdf.PdfPage page = pdf.AddPage();
                         page.Width = PdfSharp.Drawing.XUnit.FromPoint(image.Width * 0.72);

@@ -259,7 +259,7 @@ namespace DevComponents.DotNetBar.Metro
     /// </summary>
     public class MetroToolbar : Control
     {
-        private readonly ToolStrip strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
+        private readonly ToolStrip strip = new Strip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
 
         public MetroToolbar()
         {
@@ -285,6 +285,20 @@ namespace DevComponents.DotNetBar.Metro
         {
             base.OnControlAdded(e);
             strip.SendToBack();
+        }
+
+        /// <summary>Lays the items out clear of the overflow arrow, which Mono draws over the last one.</summary>
+        private class Strip : ToolStrip
+        {
+            public override Rectangle DisplayRectangle
+            {
+                get
+                {
+                    Rectangle r = base.DisplayRectangle;
+                    if (OverflowButton.Visible) r.Width -= OverflowButton.Width;
+                    return r;
+                }
+            }
         }
 
         private class Renderer : ToolStripProfessionalRenderer
