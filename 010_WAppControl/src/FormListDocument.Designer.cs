@@ -1199,7 +1199,9 @@ namespace WAppControl
             // 
             // FormListDocument
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            // No AutoScaleDimensions here: each document form sets them, and Mono scales every
+            // control the form has each time they are set, so the controls made here would be
+            // scaled twice.
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(685, 354);
             this.ControlBox = false;

@@ -175,7 +175,7 @@ namespace Gestiune.Tests
                 Assert.True(g.executeNonQueryCommand("insert into documente values (null, ?, 0, 0, 1, 'FC', 1, ?, 0, 100, 200, 0)", domeniu, day.AddDays(-1))
                     && g.executeNonQueryCommand("insert into articole values (1, ?, 1, 100, 1, 100, 2, 200, 0)", domeniu));
             string shown = null, reopened = null;
-            bool validareStoc = false;
+            bool validareStoc = false, headerFits = false;
             DataTable docs = null;
             onUiThread(() =>
             {
@@ -185,6 +185,8 @@ namespace Gestiune.Tests
                     FormListDocument doc = (FormListDocument)m;
                     doc.nrDoc = 15;
                     if (field<WMultiColumnComboBox>(doc, "Partener").Visible) doc.partener = new fkField(1L, "Furnizor");
+                    Panel header = field<Panel>(doc, "panelDoc");
+                    headerFits = header.Controls.Cast<Control>().All(c => !c.Visible || c.Right <= header.ClientSize.Width);
                     validareStoc = ((ToolStripControlHost)typeof(BaseItem).GetField("Item", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(field<CheckBoxItem>(doc, "checkBoxItemValidareStoc"))).Control.Visible;
                     addLine(doc, 1, 10);
                     click(field<ButtonItem>(doc, "buttonAdaug"));
@@ -211,6 +213,8 @@ namespace Gestiune.Tests
             Assert.Equal(10m, docs.Rows[0][2]);
             Assert.Contains("15", shown);
             Assert.Equal("15/1", reopened);
+            // The header's boxes, Destinatie the rightmost, stay inside the dialog.
+            Assert.True(headerFits);
             // The stock check box shows on pangar exits only.
             Assert.Equal(domeniu == 3 && tipInregistrare == 1, validareStoc);
         }
