@@ -51,10 +51,11 @@ namespace Contabilitate
                 this.DataF.ToString("dd.MM.yyyy");
             wListView2.PrintSimpleReportParameters["subsubtitle"] = e.Item.SubItems[1].Text;
 
-            // Otherwise payments from the previously picked invoice would stay beside another
-            // partner's invoices.
+            // Otherwise payments from the previously picked invoice, and their total, would stay
+            // beside another partner's invoices.
             this.labelXChitante.Text = "";
             this.wListView3.Items.Clear();
+            this.wListView3.CalculateTotalItem1();
 
             wListView2.selectCommand = "select * from GET_FACTURI_FISA_PARTENER(?,?,?)";
             wListView2.selectParameters =

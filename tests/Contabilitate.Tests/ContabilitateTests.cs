@@ -526,6 +526,8 @@ namespace Contabilitate.Tests
                 Assert.Equal(new[] { "180.00" }, column(fisa, 5, "wListView2"));
                 click(fisa, "wListView2", 1, "100");
                 Assert.Equal(new[] { "120.00" }, column(fisa, 4, "wListView3"));
+                click(fisa, "wListView1", 1, "Protopopiatul");
+                Assert.Equal("0.00", field<WListView>(fisa, "wListView3").TotalItems[0].SubItems[4].Text);
 
                 FormSituatieContracte contracte = TestApp.Show(new FormSituatieContracte(), g);
                 contracte.DataI = new DateTime(2024, 1, 1);
