@@ -16,6 +16,7 @@ namespace Gestiune
 		private WTextBox DENUMIRE;
 		private WTextBox MARCA;
 		private WTextBox MODEL;
+		private WTextBox NR_INMATRICULARE;
 		/// <summary>
 		/// Hidden and unlabeled, yet marked as a key field like NR_INVENTAR and DENUMIRE.
 		/// </summary>
@@ -49,6 +50,7 @@ namespace Gestiune
             this.DENUMIRE = new WControl.WTextBox();
             this.MARCA = new WControl.WTextBox();
             this.MODEL = new WControl.WTextBox();
+            this.NR_INMATRICULARE = new WControl.WTextBox();
             this.REGISTRU = new WControl.WTextBox();
             this.DATE_TEHNICE = new WControl.WTextBox();
             this.SERIE_SASIU = new WControl.WTextBox();
@@ -66,11 +68,12 @@ namespace Gestiune
             this.groupPanelControls.Controls.Add(this.DENUMIRE);
             this.groupPanelControls.Controls.Add(this.MARCA);
             this.groupPanelControls.Controls.Add(this.MODEL);
+            this.groupPanelControls.Controls.Add(this.NR_INMATRICULARE);
             this.groupPanelControls.Controls.Add(this.DATE_TEHNICE);
             this.groupPanelControls.Controls.Add(this.SERIE_SASIU);
             this.groupPanelControls.Controls.Add(this.SERIE_MOTOR);
             this.groupPanelControls.Controls.Add(this.REGISTRU);
-            this.groupPanelControls.Size = new System.Drawing.Size(424, 223);
+            this.groupPanelControls.Size = new System.Drawing.Size(424, 251);
             this.groupPanelControls.Style.BackColor = System.Drawing.Color.Gainsboro;
             this.groupPanelControls.Style.BackColor2 = System.Drawing.Color.LightSteelBlue;
             this.groupPanelControls.Style.BackColorGradientAngle = 90;
@@ -93,8 +96,8 @@ namespace Gestiune
             // 
             // panel1
             // 
-            this.panel1.Size = new System.Drawing.Size(440, 265);
-            this.panel2.Location = new System.Drawing.Point(0, 265);
+            this.panel1.Size = new System.Drawing.Size(440, 293);
+            this.panel2.Location = new System.Drawing.Point(0, 293);
             this.panel2.Size = new System.Drawing.Size(440, 40);
             // 
             // NR_INVENTAR
@@ -187,6 +190,26 @@ namespace Gestiune
             this.MODEL.Size = new System.Drawing.Size(300, 22);
             this.MODEL.TabIndex = 3;
             // 
+            // NR_INMATRICULARE
+            // 
+            this.NR_INMATRICULARE.BackColor = System.Drawing.Color.White;
+            this.NR_INMATRICULARE.Border.Class = "TextBoxBorder";
+            this.NR_INMATRICULARE.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.NR_INMATRICULARE.ChangeBgColorOnFocus = true;
+            this.NR_INMATRICULARE.DataBindColumn = "NR_INMATRICULARE";
+            this.NR_INMATRICULARE.isPkField = false;
+            this.NR_INMATRICULARE.LabelBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.NR_INMATRICULARE.LabelLeftDistance = 250;
+            this.NR_INMATRICULARE.LabelPosition = WControl.ControlLabelPosition.Left;
+            this.NR_INMATRICULARE.LabelText = "Nr. inmatriculare:";
+            this.NR_INMATRICULARE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.NR_INMATRICULARE.Location = new System.Drawing.Point(88, 130);
+            this.NR_INMATRICULARE.Name = "NR_INMATRICULARE";
+            this.NR_INMATRICULARE.PreventEnterBeep = true;
+            this.NR_INMATRICULARE.RequiredField = false;
+            this.NR_INMATRICULARE.Size = new System.Drawing.Size(300, 22);
+            this.NR_INMATRICULARE.TabIndex = 4;
+            // 
             // REGISTRU
             // 
             this.REGISTRU.BackColor = System.Drawing.Color.White;
@@ -205,7 +228,7 @@ namespace Gestiune
             this.REGISTRU.PreventEnterBeep = true;
             this.REGISTRU.RequiredField = false;
             this.REGISTRU.Size = new System.Drawing.Size(73, 22);
-            this.REGISTRU.TabIndex = 7;
+            this.REGISTRU.TabIndex = 8;
             this.REGISTRU.Visible = false;
             // 
             // DATE_TEHNICE
@@ -221,12 +244,12 @@ namespace Gestiune
             this.DATE_TEHNICE.LabelPosition = WControl.ControlLabelPosition.Left;
             this.DATE_TEHNICE.LabelText = "Date tehnice:";
             this.DATE_TEHNICE.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.DATE_TEHNICE.Location = new System.Drawing.Point(88, 130);
+            this.DATE_TEHNICE.Location = new System.Drawing.Point(88, 158);
             this.DATE_TEHNICE.Name = "DATE_TEHNICE";
             this.DATE_TEHNICE.PreventEnterBeep = true;
             this.DATE_TEHNICE.RequiredField = false;
             this.DATE_TEHNICE.Size = new System.Drawing.Size(300, 22);
-            this.DATE_TEHNICE.TabIndex = 4;
+            this.DATE_TEHNICE.TabIndex = 5;
             // 
             // SERIE_SASIU
             // 
@@ -241,12 +264,12 @@ namespace Gestiune
             this.SERIE_SASIU.LabelPosition = WControl.ControlLabelPosition.Left;
             this.SERIE_SASIU.LabelText = "Serie sasiu:";
             this.SERIE_SASIU.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.SERIE_SASIU.Location = new System.Drawing.Point(88, 158);
+            this.SERIE_SASIU.Location = new System.Drawing.Point(88, 186);
             this.SERIE_SASIU.Name = "SERIE_SASIU";
             this.SERIE_SASIU.PreventEnterBeep = true;
             this.SERIE_SASIU.RequiredField = false;
             this.SERIE_SASIU.Size = new System.Drawing.Size(300, 22);
-            this.SERIE_SASIU.TabIndex = 5;
+            this.SERIE_SASIU.TabIndex = 6;
             // 
             // SERIE_MOTOR
             // 
@@ -261,18 +284,18 @@ namespace Gestiune
             this.SERIE_MOTOR.LabelPosition = WControl.ControlLabelPosition.Left;
             this.SERIE_MOTOR.LabelText = "Serie motor:";
             this.SERIE_MOTOR.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.SERIE_MOTOR.Location = new System.Drawing.Point(88, 186);
+            this.SERIE_MOTOR.Location = new System.Drawing.Point(88, 214);
             this.SERIE_MOTOR.Name = "SERIE_MOTOR";
             this.SERIE_MOTOR.PreventEnterBeep = true;
             this.SERIE_MOTOR.RequiredField = false;
             this.SERIE_MOTOR.Size = new System.Drawing.Size(300, 22);
-            this.SERIE_MOTOR.TabIndex = 6;
+            this.SERIE_MOTOR.TabIndex = 7;
             // 
             // FormMfixRMijloaceTransportInsert
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoUpdateNextIdField = "NR_INVENTAR";
-            this.ClientSize = new System.Drawing.Size(440, 305);
+            this.ClientSize = new System.Drawing.Size(440, 333);
             this.Name = "FormMfixRMijloaceTransportInsert";
             this.Text = "Mijloace de transport";
             this.Title = "Adaugare";

@@ -480,7 +480,7 @@ namespace Gestiune.Tests
         [Theory]
         [InlineData("A", "ADRESA", "select adresa from mfix_r_cladiri")]
         [InlineData("B", "ADRESA", "select adresa from mfix_r_terenuri")]
-        [InlineData("C", "MARCA", "select marca from mfix_r_mijloace_transport")]
+        [InlineData("C", "NR_INMATRICULARE", "select nr_inmatriculare from mfix_r_mijloace_transport")]
         [InlineData("D", "MATERIAL", "select material from mfix_r_obj_materiale_pretioase")]
         [InlineData("E", "MATERIAL", "select material from mfix_r_obj_cult")]
         [InlineData("F", "MATERIAL", "select material from mfix_r_mobilier_aparatura")]
