@@ -3,6 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
+using DevComponents.Editors;
+using DevComponents.Editors.DateTimeAdv;
 using WControl;
 
 namespace WDock
@@ -25,7 +27,7 @@ namespace WDock
         private ButtonItem[] actionButtons;
         private Label labelTitle;
         private Panel panelDeLaPanaLa, panelLaDataDe, panelLunaAnul;
-        private DateTimePicker dateI, dateF, date;
+        private DateTimeInput dateI, dateF, date;
         private bool getAfterTitle = true, filtersPanel = true, filtersTitlePanel = true,
             deLaPanaLa = true, laDataDe = true, lunaAnul = true;
 
@@ -53,9 +55,9 @@ namespace WDock
             panelFilters = new Panel();
             panelFilters.Location = new Point(0, 1);
             panelFilters.Size = new Size(187, 40);
-            dateI = new DateTimePicker();
-            dateF = new DateTimePicker();
-            date = new DateTimePicker();
+            dateI = new DateTimeInput();
+            dateF = new DateTimeInput();
+            date = new DateTimeInput();
             dateI.Value = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
             dateF.Value = date.Value = DateTime.Today;
             NumericUpDown luna = new NumericUpDown(), an = new NumericUpDown();
@@ -112,8 +114,13 @@ namespace WDock
                 Control c = (Control)captionsAndControls[i + 1];
                 c.Location = new Point(50 * i + 3, 17);
                 c.Width = 95;
-                if (c is DateTimePicker)
-                    ((DateTimePicker)c).Format = DateTimePickerFormat.Short;
+                // The dates are typed part by part, as in the dialogs, and read dd.MM.yyyy.
+                if (c is DateTimeInput)
+                {
+                    ((DateTimeInput)c).Format = eDateTimePickerFormat.Custom;
+                    ((DateTimeInput)c).CustomFormat = "dd.MM.yyyy";
+                    ((DateTimeInput)c).AutoAdvance = true;
+                }
                 p.Controls.Add(l);
                 p.Controls.Add(c);
             }
@@ -172,9 +179,16 @@ namespace WDock
                     c.AutoSize = false;
                     c.Bounds = new Rectangle(left, 0, Math.Max(0, right - left), metroToolbar2.Height);
                     c.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-                    // Afisare never goes to the overflow menu.
-                    foreach (ToolStripItem i in ((ToolStrip)c).Items)
-                        if (i.Name == buttonGet.Name) i.Overflow = ToolStripItemOverflow.Never;
+                    // Afisare stays on the bar while the strip holds it beside the overflow arrow (for which
+                    // the strip and its layout each leave room); with less room it goes to the overflow menu.
+                    ToolStrip s = (ToolStrip)c;
+                    ToolStripItem get = s.Items[buttonGet.Name];
+                    if (get != null)
+                        s.Layout += delegate
+                        {
+                            get.Overflow = s.Width - s.Padding.Horizontal - 2 * s.OverflowButton.Width >= get.GetPreferredSize(Size.Empty).Width + get.Margin.Horizontal
+                                ? ToolStripItemOverflow.Never : ToolStripItemOverflow.AsNeeded;
+                        };
                     if (stretched)
                         c.Layout += delegate { if (IsHandleCreated) BeginInvoke((MethodInvoker)fitFilters); };
                 }

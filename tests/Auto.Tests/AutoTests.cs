@@ -296,8 +296,14 @@ namespace Auto.Tests
             onUiThread(() =>
             {
                 FormAutoReminder form = TestApp.Show(new FormAutoReminder(), g);
-                form.DataI = new DateTime(2024, 6, 1);
-                form.DataF = new DateTime(2024, 6, 30);
+                // The period is typed digit by digit into the filters, which read dd.MM.yyyy.
+                foreach (string[] typed in new[] { new[] { "dateI", "01062024" }, new[] { "dateF", "30062024" } })
+                {
+                    Control picker = field<Control>(form, typed[0]);
+                    typeof(Control).GetMethod("OnGotFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picker, new object[] { EventArgs.Empty });
+                    foreach (char c in typed[1]) typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picker, new object[] { new KeyPressEventArgs(c) });
+                }
+                Assert.Equal("30.06.2024", field<Control>(form, "dateF").Text);
                 dialog(form, "buttonGet");
                 Assert.Equal(new[] { "B01ABC RCA 20.06.2024" }, field<WListView>(form, "wListView1").Items.Cast<ListViewItem>()
                     .Select(i => i.SubItems[0].Text + " " + i.SubItems[1].Text + " " + i.SubItems[2].Text).ToArray());

@@ -318,7 +318,12 @@ namespace Contabilitate.Tests
                 FormRipViz viz = TestApp.Show(new FormRipViz(), g);
                 field<WDateTimePicker>(viz, "wDateTimePicker1").Value = di;
                 field<WDateTimePicker>(viz, "wDateTimePicker2").Value = df;
-                get(viz);
+                // At 1024 px its wide filters leave Afisare little room: it is on the bar or in the overflow menu.
+                viz.FindForm().Width = 1024;
+                Application.DoEvents();
+                ToolStripItem afisare = field<Control>(viz, "metroToolbar2").Controls.OfType<ToolStrip>().Single().Items["buttonGet"];
+                Assert.NotEqual(ToolStripItemPlacement.None, afisare.Placement);
+                afisare.PerformClick();
                 Assert.Equal("250.00|20.00", total(viz, 0, 8) + "|" + total(viz, 0, 9));
                 field<WCheckBox>(viz, "wCheckBoxCasa").Checked = false;
                 get(viz);
