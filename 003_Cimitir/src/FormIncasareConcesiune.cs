@@ -83,6 +83,7 @@ namespace Cimitir
             // The payment list is emptied so payments from another family's plot do not stay on
             // screen.
             this.wListView3.Items.Clear();
+            this.buttonInsert.Enabled = this.buttonUpdate.Enabled = this.buttonDelete.Enabled = false;
         }
 
         private void wListView2_SubItemClicked(object sender, SubItemEventArgs e)

@@ -309,6 +309,24 @@ namespace Cimitir.Tests
         }
 
         [Fact]
+        public void IncasareInsertIsOffUntilAPlotOfTheNewFamilyIsPicked()
+        {
+            seedPlaces(2, true);
+            seedConcession(1, 120m);
+            exec("insert into parteneri (tip, cod, denumire, rc, idj, idl, adresa, nume, prenume) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                1, 2, "Ionescu Ana", "0", 1, 1, "Str. Mica 2", "Ionescu", "Ana");
+            exec("insert into cimitir_concesiuni values (?, ?, ?, ?, ?, ?, ?, ?, ?)", 1, 1, 2, 1, 2, 2, new DateTime(2020, 1, 1), new DateTime(2070, 1, 1), 120m);
+            onUiThread(() =>
+            {
+                FormIncasareConcesiune form = TestApp.Show(new FormIncasareConcesiune(), g);
+                pick(form, "wListView1", 0);
+                pick(form, "wListView2", 0);
+                pick(form, "wListView1", 1);
+                Assert.False(field<ButtonItem>(form, "buttonInsert").Enabled);
+            });
+        }
+
+        [Fact]
         public void RestanteCountOnlyTheUnpaidMonths()
         {
             seedPlaces(2, true);
