@@ -88,6 +88,7 @@ namespace Cimitir
         private void wListView1_SubItemClicked(object sender, WControl.SubItemEventArgs e)
         {
             this.codp = Convert.ToInt32(e.Item.SubItems[0].Text);
+            this.codr = -1;
 
             this.labelModele.Text = e.Item.SubItems[1].Text + " - Randuri";
 

@@ -177,6 +177,25 @@ namespace Cimitir.Tests
         }
 
         [Fact]
+        public void OrganizareGeneratesNoPlacesUntilARowOfTheNewPlotIsPicked()
+        {
+            seedPlaces(0);
+            exec("insert into cimitir_parcele values (?, ?)", 2, "Parcela 2");
+            exec("insert into cimitir_randuri values (?, ?, ?)", 1, "Randul 1", 2);
+            onUiThread(() =>
+            {
+                FormOrganizareCimitir form = TestApp.Show(new FormOrganizareCimitir(), g);
+                pick(form, "wListView1", 0);
+                pick(form, "wListView2", 0);
+                pick(form, "wListView1", 1);
+                field<WNumericBox>(form, "wNumericBoxLocuri").int32Value = 2;
+                field<Button>(form, "buttonLocuri").PerformClick();
+            });
+
+            Assert.Equal(0, Convert.ToInt32(row("select count(*) from cimitir_locuri")[0]));
+        }
+
+        [Fact]
         public void ParceleAddsAPlotWithTheNextCode()
         {
             exec("insert into cimitir_parcele values (?, ?)", 1, "Parcela 1");
