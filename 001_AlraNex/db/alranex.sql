@@ -1772,6 +1772,7 @@ begin
 
    for select simbol, denumire, tip from planct where tip = 1 or tip = 11 order by simbol into :cont, :denumire, :tip_cont do
    begin
+     bugetc = null;
      select a.total from previziuni a where a.anul = :anul and a.cont = :cont into :bugetc;     
      if (bugetc is null) then bugetc = 0;
      if (tip_cont = 1) then
@@ -1824,6 +1825,7 @@ begin
 
    for select simbol, denumire, tip from planct where tip = 0 or tip = 10 order by simbol into :cont, :denumire, :tip_cont do
    begin
+     bugetc = null;
      select a.total from previziuni a where a.anul = :anul and a.cont = :cont into :bugetc;     
      if (bugetc is null) then bugetc = 0;
      if (tip_cont = 0) then

@@ -246,6 +246,7 @@ begin
 
    for select simbol, denumire, tip from planct where tip = 1 or tip = 11 order by simbol into :cont, :denumire, :tip_cont do
    begin
+     bugetc = null;
      select a.total from previziuni a where a.anul = :anul and a.cont = :cont into :bugetc;     
      if (bugetc is null) then bugetc = 0;
      if (tip_cont = 1) then
@@ -298,6 +299,7 @@ begin
 
    for select simbol, denumire, tip from planct where tip = 0 or tip = 10 order by simbol into :cont, :denumire, :tip_cont do
    begin
+     bugetc = null;
      select a.total from previziuni a where a.anul = :anul and a.cont = :cont into :bugetc;     
      if (bugetc is null) then bugetc = 0;
      if (tip_cont = 0) then

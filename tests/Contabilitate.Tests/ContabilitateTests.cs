@@ -417,6 +417,8 @@ namespace Contabilitate.Tests
                 field<WNumericBox>(bvc, "wNumericBox1").int32Value = 2024;
                 get(bvc);
                 Assert.Equal(new[] { "30.00", "400.00" }, row(bvc, 2, "7311").Skip(3).Take(2));
+                // An account with no forecast of its own after 7311 shows none.
+                Assert.Equal("0.00", row(bvc, 2, "7312.1")[4]);
             });
         }
 
