@@ -49,7 +49,7 @@ namespace Contabilitate
             wListView1.PrintSimpleReportColumns = new int[] { 0, 1, 2, 3, 4, 5, 6 };
             AppGlobalFunctions.setPrintProperties(wListView1, false, new int[] { 60, 100, 100, 100, 100, 185, 80 }, false, true, global::WAppControl.Properties.Resources.portrait_empty_report,
                                                   globalFb.clientData, this.Title, " ");
-            // The Get button is hidden, so the list is fetched once here, after the print setup.
+            // The list is fetched once here on load, after the print setup; the Get button refreshes it.
             FormSItuatiaCotizatiilor_GetButtonClick(this, EventArgs.Empty);
         }
 
