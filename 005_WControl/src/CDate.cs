@@ -66,7 +66,7 @@ namespace WControl
         }
         public static string date_to_str_long(DateTime dt)
         {
-            return less10(dt.Day) + " . " + less10(dt.Month) + " . " + dt.Year.ToString() + " ,   ora    " + less10(dt.Hour) + ":" + less10(dt.Minute);
+            return less10(dt.Day) + " . " + less10(dt.Month) + " . " + dt.Year.ToString() + " ,   ora    " + dt.Hour.ToString("00") + ":" + dt.Minute.ToString("00");
         }
         public static DateTime str_to_date(string dt)
         {
