@@ -13,6 +13,7 @@ namespace WControl
         #region Private Fields
 
         private Form mSplash;
+        private ManualResetEvent mReady = new ManualResetEvent(false);
 
         #endregion
 
@@ -26,6 +27,8 @@ namespace WControl
             // Windows Forms windows need a single-threaded apartment thread.
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
+            // Wait until the form exists with a window handle so that Dispose can reach it.
+            mReady.WaitOne();
         }
 
         public void Dispose()
@@ -46,6 +49,7 @@ namespace WControl
         private void workerThread()
         {
             mSplash = new FormWait();
+            mSplash.Load += delegate { mReady.Set(); };
             // ShowDialog runs the message loop for this thread. The thread ends once the form
             // closes.
             mSplash.ShowDialog();

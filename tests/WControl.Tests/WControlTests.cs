@@ -211,6 +211,12 @@ namespace WControl.Tests
         }
 
         [Fact]
+        public void PleaseWaitCanBeDisposedAtOnce()
+        {
+            using (new PleaseWait()) { }
+        }
+
+        [Fact]
         public void SmsFormCanBeCreated()
         {
             WControlTests.onUiThread(() =>
