@@ -218,19 +218,23 @@ namespace WControl.SMS
             }
             else if (wizard1.SelectedPageIndex == 2)
             {
+                if (backgroundWorker1.IsBusy) return;
                 progressBarX1.Minimum = 0;
                 // Progress reports run from 1 to numbers.Count. With 3 numbers, the bar receives
                 // 1, 2 and 3 and ends full.
                 progressBarX1.Maximum = numbers.Count;
                 progressBarX1.Value = 0;
-                backgroundWorker1.RunWorkerAsync();
+                backgroundWorker1.RunWorkerAsync(new object[] { wTextBoxMesaj.Text, wNumericBoxInterval.int32Value });
             }
         }
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             BackgroundWorker worker = sender as BackgroundWorker;
-            foreach (ListViewItem item in wListView1.Items)
+            object[] args = (object[])e.Argument;
+            string text = (string)args[0];
+            int interval = (int)args[1];
+            for (int i = 0; i < numbers.Count; i++)
             {
                 // Cancellation is seen only between numbers. A send in progress and its pause
                 // finish first.
@@ -243,18 +247,19 @@ namespace WControl.SMS
                 {
                     // Reported before sending, so the bar names the number now being sent. The
                     // value is a count, not a percentage.
-                    backgroundWorker1.ReportProgress(wListView1.Items.IndexOf(item) + 1);
-                    string stadiu = sendSms(item.SubItems[0].Text, wTextBoxMesaj.Text);
-                    GlobalFunctions.listViewEditItem(wListView1, wListView1.Items.IndexOf(item), 1, stadiu);
+                    backgroundWorker1.ReportProgress(i + 1);
+                    string stadiu = sendSms((string)numbers[i], text);
+                    backgroundWorker1.ReportProgress(i + 1, stadiu);
                     // The interval is in seconds. The default of 18 gives 18000 ms, and the pause
                     // also follows the last number.
-                    System.Threading.Thread.Sleep(wNumericBoxInterval.int32Value * 1000);
+                    System.Threading.Thread.Sleep(interval * 1000);
                 }
             }
         }
 
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
+            if (e.UserState != null) GlobalFunctions.listViewEditItem(wListView1, e.ProgressPercentage - 1, 1, (string)e.UserState);
             progressBarX1.Value = e.ProgressPercentage;
             progressBarX1.Text="Se trimite mesajul "+e.ProgressPercentage.ToString()+" din "+numbers.Count.ToString();
         }
