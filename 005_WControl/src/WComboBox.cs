@@ -266,10 +266,10 @@ namespace WControl
                     // Otherwise the label is a 16-pixel strip above, so Top 50 puts it at y 34.
                     cLabel.Location = new Point(this.Left, this.Top - 16);
                 }
-                // When both parents are null nothing is added. Controls.Add also detaches the
+                // When both parents are null nothing is added. Setting Parent also detaches the
                 // label from an old parent.
                 if (cLabel.Parent != this.Parent)
-                    this.Parent.Controls.Add(this.cLabel);
+                    cLabel.Parent = this.Parent;
                 // Keeps the combo box drawn above the label where they overlap.
                 cLabel.SendToBack();
                 this.BringToFront();
@@ -366,7 +366,7 @@ namespace WControl
                 // 200.
                 insertButton.Location = new Point(this.Left + this.Width , this.Top);
                 if (insertButton.Parent != this.Parent)
-                    this.Parent.Controls.Add(insertButton);
+                    insertButton.Parent = this.Parent;
                 if (this.Parent != null)
                     this.Parent.Invalidate();
             }
