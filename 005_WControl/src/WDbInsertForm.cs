@@ -306,8 +306,8 @@ namespace WControl
                 else
                 {
                     // In Insert mode the auto-ID field also goes through globalFb.checkIfIdExists,
-                    // and its result becomes IsValid. Other numeric fields only need a nonzero
-                    // value.
+                    // which answers true while the ID is still free, and its result becomes
+                    // IsValid. Other numeric fields only need a nonzero value.
                     if ((e.ControlToValidate as WNumericBox).DataBindColumn==AutoUpdateNextIdField && FormType== WdbFormType.Insert && AutoUpdateNextIdField!="")
                     {
                         e.IsValid = globalFb.checkIfIdExists(dataRow.Table.TableName, AutoUpdateNextIdField, (e.ControlToValidate as WNumericBox).int64Value);
@@ -695,7 +695,8 @@ namespace WControl
                        if ((control as WComboBox).DataSource != null)
                         {
                             DataRowView drv = (DataRowView)(control as WComboBox).SelectedItem;
-                            dataRow[i] = drv.Row[(control as WComboBox).DataSourceKeyColumn];
+                            if (drv != null)
+                                dataRow[i] = drv.Row[(control as WComboBox).DataSourceKeyColumn];
                             // A value of -1 means there is no companion column. Otherwise the
                             // shown text is also stored in that column. For example, key column 2
                             // with DataRowTextColumn 3 saves both the id and its label.

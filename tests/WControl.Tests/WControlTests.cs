@@ -34,6 +34,11 @@ namespace WControl.Tests
         {
             buttonInsert.PerformClick();
         }
+
+        public void CopyControlsToRow()
+        {
+            updateDataRowFromControls();
+        }
     }
 
     public class WControlTests : IDisposable
@@ -190,6 +195,23 @@ namespace WControl.Tests
                 Assert.False(form.returnType);
                 Assert.Null(categorie(5));
                 Assert.Equal("Autoutilitara", categorie(2));
+            });
+        }
+
+        [Fact]
+        public void SaveLeavesColumnOfDataComboWithNoSelection()
+        {
+            onUiThread(() =>
+            {
+                CategoriiForm form = new CategoriiForm();
+                WComboBox combo = new WComboBox { DataBindColumn = "CATEGORIE", DataSource = globalFb.Tables["autoCategorii"] };
+                form.groupPanelControls.Controls.Add(combo);
+                combo.SelectedIndex = -1;
+                DataTable t = new DataTable();
+                t.Columns.Add("CATEGORIE", typeof(short));
+                form.dataRow = t.NewRow();
+                form.CopyControlsToRow();
+                Assert.Equal(DBNull.Value, form.dataRow["CATEGORIE"]);
             });
         }
     }
