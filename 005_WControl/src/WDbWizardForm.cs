@@ -125,7 +125,7 @@ namespace WControl
                     // WizardTitles is 0-based, so page 3 takes WizardTitles[2]. The length check
                     // above keeps this index in range.
                     activePanel.Text = WizardTitles[activePage - 1];
-                    if (activePage == 1)
+                    if (activePage == 1 && wizardNumberOfPages != 1)
                     {
                         buttonBack.Visible = false;
                         buttonForward.Visible = true;
@@ -135,7 +135,7 @@ namespace WControl
                     {
                         if (activePage == wizardNumberOfPages)
                         {
-                            buttonBack.Visible = true;
+                            buttonBack.Visible = activePage > 1;
                             buttonForward.Visible = false;
                             buttonInsert.Visible = true;
                         }
@@ -217,8 +217,7 @@ namespace WControl
             if (this.superValidator1.Validate())
             {
                 wizardActivePage--;
-                if (WizardPageChanged != null)
-                    onWizardPageChanged(EventArgs.Empty);
+                onWizardPageChanged(EventArgs.Empty);
             }
         }
 
@@ -238,8 +237,7 @@ namespace WControl
                 // This goes through the wizardActivePage setter, so SetActivePage runs and the
                 // buttons are updated before listeners hear of the change.
                 wizardActivePage++;
-                if (WizardPageChanged != null)
-                    onWizardPageChanged(EventArgs.Empty);
+                onWizardPageChanged(EventArgs.Empty);
             }
         }
 
@@ -264,7 +262,7 @@ namespace WControl
         private void WDbWizardForm_Load(object sender, EventArgs e)
         {
             this.SetPanelsColor();
-            if (wizardActivePage == 1)
+            if (wizardActivePage == 1 && wizardNumberOfPages > 1)
                 buttonInsert.Visible = false;
         }
 
