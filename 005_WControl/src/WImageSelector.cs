@@ -27,29 +27,32 @@ namespace WControl
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public byte[] ImageBytes
         {
-            // Image must be set before reading, since a null picture reaches Save. Output is
+            // A missing picture reads as null and null clears the picture. Output is
             // always GIF, so colours drop to a 256-entry palette whatever the source format.
-            get {return imageToByteArray(Image); }
-                set { Image = byteArrayToImage(value); }
+            get {return Image == null ? null : imageToByteArray(Image); }
+                set { Image = value == null ? null : byteArrayToImage(value); }
         }
 
         private void buttonLoadPhoto_Click(object sender, EventArgs e)
         {
-            try
-            {
-                // Throws and is swallowed when no picture is loaded. The old picture is disposed
-                // before the dialog opens, so cancelling cannot bring it back.
-                pictureBox1.Image.Dispose();
-                pictureBox1.Image = null;
-            }
-            catch
-            {
-            }
-
             ImageCropForm wfrm = new ImageCropForm();
             wfrm.ShowDialog();
 
-            pictureBox1.Image = wfrm.returnImage;
+            if (wfrm.returnImage != null)
+            {
+                try
+                {
+                    // Throws and is swallowed when no picture is loaded. The old picture is only
+                    // disposed once the dialog has returned a new one.
+                    pictureBox1.Image.Dispose();
+                    pictureBox1.Image = null;
+                }
+                catch
+                {
+                }
+
+                pictureBox1.Image = wfrm.returnImage;
+            }
 
             wfrm.Dispose();
             wfrm = null;
