@@ -100,12 +100,21 @@ namespace Gestiune
 			if(wListView1.FocusedItem != null)
 			{
 				// Only the answer "da" deletes. The row is marked deleted, Update sends it to the
-				// database, and the list item is removed after Update returns.
+				// database, and the list item is removed after Update returns. If it throws, the row is
+				// restored and the item stays listed.
 				if(WControl.WMessageBox.ShowBox("Sunteti sigur ca doriti sa stergeti acest document?\r\nStergerea este ireversibila.", WMessageBoxButtons.YesNo) == "da")
 				{
-					((DataRow)wListView1.FocusedItem.Tag).Delete();
-					globalFb.fbDataAdapters["borderouServicii"].Update(new DataRow[]{(DataRow)wListView1.FocusedItem.Tag});
-					wListView1.FocusedItem.Remove();
+					try
+					{
+						((DataRow)wListView1.FocusedItem.Tag).Delete();
+						globalFb.fbDataAdapters["borderouServicii"].Update(new DataRow[]{(DataRow)wListView1.FocusedItem.Tag});
+						wListView1.FocusedItem.Remove();
+					}
+					catch
+					{
+						((DataRow)wListView1.FocusedItem.Tag).RejectChanges();
+						WControl.WMessageBox.ShowBox("Documentul nu a fost sters.\nVerificati daca nu exista referinte la el in Registrul de incasari si plati");
+					}
 				}
 
 				// Totals are recomputed even when the user declines.

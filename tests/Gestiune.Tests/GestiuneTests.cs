@@ -219,6 +219,29 @@ namespace Gestiune.Tests
             Assert.Equal(domeniu == 3 && tipInregistrare == 1, validareStoc);
         }
 
+        /// <summary>A delete the database refuses (the document is already gone) leaves the row listed and usable.</summary>
+        [Theory]
+        [InlineData(typeof(FormCantinaBorderouConsumuri), 8, 1)]
+        [InlineData(typeof(FormServiciiBorderou), 6, 0)]
+        public void FailedDeleteKeepsTheDocumentListed(Type borderouType, int domeniu, int tipInregistrare)
+        {
+            partner(1, "Furnizor");
+            Assert.True(g.executeNonQueryCommand("insert into documente values (null, ?, ?, 0, 1, 'FC', 16, ?, 1, 10, 0, 0)", domeniu, tipInregistrare, day));
+            string shown = null;
+            DataRowState state = DataRowState.Detached;
+            onUiThread(() =>
+            {
+                WDock.ContentV4 borderou = TestApp.Show((WDock.ContentV4)Activator.CreateInstance(borderouType), g);
+                WListView list = field<WListView>(borderou, "wListView1");
+                list.Items[0].Selected = list.Items[0].Focused = true;
+                Assert.True(g.executeNonQueryCommand("delete from documente"));
+                shown = messages(() => click(field<ButtonItem>(borderou, "buttonDelete")));
+                state = ((DataRow)list.Items[0].Tag).RowState;
+            });
+            Assert.Contains("Documentul nu a fost sters", shown);
+            Assert.Equal(DataRowState.Unchanged, state);
+        }
+
         /// <summary>An entry of 10 (yesterday) and an exit of 14 (today) of one Pangar product, prices 1 and 2.</summary>
         private void pangarMovements(decimal iesire)
         {
