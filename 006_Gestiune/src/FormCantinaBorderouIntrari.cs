@@ -110,6 +110,7 @@ namespace Gestiune
 						// Reached when the delete or the database update throws. The message
 						// points to references from the receipts and payments register as the
 						// likely cause.
+						(this.wListView1.FocusedItem.Tag as DataRow).RejectChanges();
 						WMessageBox.ShowBox("Documentul nu a fost sters.\nVerificati daca nu exista referinte la el in Registrul de incasari si plati");
 					}
 				}
