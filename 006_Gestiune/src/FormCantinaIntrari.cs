@@ -61,9 +61,9 @@ namespace Gestiune
                 nrDoc = Convert.ToInt64(drDocument["NR_DOC"]);
                 dataDoc = Convert.ToDateTime(drDocument["DATA_DOC"]);
                 partener = new fkField(Convert.ToInt64(drDocument["COD_PARTENER"]), drDocument["DENUMIRE"].ToString());
-                // The destination is read from columns 11 and 6 by position, unlike the other
+                // The destination is read from columns 12 and 7 by position, unlike the other
                 // fields, which are read by name.
-                destinatie = new fkField(Convert.ToInt16(drDocument[11]), drDocument[6].ToString());
+                destinatie = new fkField(Convert.ToInt16(drDocument[12]), drDocument[7].ToString());
                 textBoxItemNrNIR.Text = drDocument["NR_NIR"].ToString();
             }
             else textBoxItemNrNIR.Text = (globalFb as GlobalFbAp).getNextNrNir(dataDoc.Year, codDomeniu).ToString();
