@@ -102,6 +102,7 @@ namespace Gestiune
                     }
                     catch
                     {
+                        (wListView1.FocusedItem.Tag as DataRow).RejectChanges();
                         // Any exception ends here and the item stays listed. The message asks to
                         // check references from the receipts and payments register.
                         WMessageBox.ShowBox("Documentul nu a fost sters.\nVerificati daca nu exista referinte la el in Registrul de incasari si plati");
