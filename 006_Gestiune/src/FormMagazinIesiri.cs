@@ -218,9 +218,11 @@ namespace Gestiune
                     e.Item.SubItems[4].Text = this.editProdus.SelectedItem.ItemData[3];
                     e.Item.SubItems[6].Text = this.editProdus.SelectedItem.ItemData[4];
                     // Markup per unit is the sale price minus the purchase price, for example
-                    // 12.50 - 10.00 = 2.50. The two value columns start at 0.00 because no
-                    // quantity has been entered yet.
+                    // 12.50 - 10.00 = 2.50. The value columns start at 0.00 until the quantity is
+                    // entered again.
                     e.Item.SubItems[8].Text = (Convert.ToDecimal(this.editProdus.SelectedItem.ItemData[4]) - Convert.ToDecimal(this.editProdus.SelectedItem.ItemData[3])).ToString("0.00");
+                    e.Item.SubItems[5].Text = "0.00";
+                    e.Item.SubItems[7].Text = "0.00";
                     e.Item.SubItems[9].Text = "0.00";
                     e.Item.SubItems[10].Text = "0.00";
                     // Columns 11 to 15 carry the document id, domain code and further product

@@ -71,8 +71,8 @@ namespace Gestiune
                 if (editProdus.SelectedItem != null)
                 {
                     // Choosing a product fills the whole row from the product's item data and
-                    // resets markup value and column 10 to 0.00; quantity is not touched, so value
-                    // columns stay as before until quantity or a price is edited.
+                    // resets the value columns, markup value and column 10 to 0.00; quantity is not
+                    // touched, so they stay 0.00 until quantity or a price is edited.
                     e.Item.SubItems[0].Text = editProdus.SelectedItem.Value;
                     e.Item.SubItems[2].Text = editProdus.SelectedItem.ItemData[2]; // cota tva
                     e.Item.SubItems[4].Text = editProdus.SelectedItem.ItemData[3]; // pret intrare
@@ -80,6 +80,8 @@ namespace Gestiune
                     // Initial unit markup is sale price minus purchase price, formatted with two
                     // decimals.
                     e.Item.SubItems[8].Text = (Convert.ToDecimal(editProdus.SelectedItem.ItemData[4]) - Convert.ToDecimal(editProdus.SelectedItem.ItemData[3])).ToString("0.00");
+                    e.Item.SubItems[5].Text = "0.00";
+                    e.Item.SubItems[7].Text = "0.00";
                     e.Item.SubItems[9].Text = "0.00";
                     e.Item.SubItems[10].Text = "0.00";
                     // Columns 11 and 12 tie the line to the current document id and domain; for a

@@ -87,7 +87,7 @@ namespace Gestiune
                 if ( editProdus.SelectedItem != null )
                 {
                     // Picking a product fills the code, prices, document ID, domain and extra data
-                    // columns. It also resets the margin value and column 10.
+                    // columns. It also resets the purchase, sale and margin values and column 10.
                     e.Item.SubItems[0].Text = editProdus.SelectedItem.Value;
                     e.Item.SubItems[2].Text = editProdus.SelectedItem.ItemData[2];
                     e.Item.SubItems[4].Text = editProdus.SelectedItem.ItemData[3];
@@ -96,6 +96,8 @@ namespace Gestiune
                     // example, 12.50 - 10.00 gives "2.50". Column 9, the margin value, starts at
                     // zero until a quantity is entered.
                     e.Item.SubItems[8].Text = (Convert.ToDecimal(editProdus.SelectedItem.ItemData[4]) - Convert.ToDecimal(editProdus.SelectedItem.ItemData[3])).ToString("0.00");
+                    e.Item.SubItems[5].Text = "0.00";
+                    e.Item.SubItems[7].Text = "0.00";
                     e.Item.SubItems[9].Text = "0.00";
                     e.Item.SubItems[10].Text = "0.00";
                     e.Item.SubItems[11].Text = idDoc.ToString( );

@@ -59,6 +59,8 @@ namespace Gestiune {
                     // product's own data, e.g. 12.50 - 10.00 gives "2.50". Convert.ToDecimal
                     // throws if either text is not a number.
                     e.Item.SubItems[8].Text =       (Convert.ToDecimal(editProdus.SelectedItem.ItemData[4])-Convert.ToDecimal(editProdus.SelectedItem.ItemData[3])).ToString("0.00");       // diferenta adaos
+                    e.Item.SubItems[5].Text =       "0.00";       // valoare intrare
+                    e.Item.SubItems[7].Text =       "0.00";       // valoare iesire
                     e.Item.SubItems[9].Text =       "0.00";       // valoare tva diferenta adaos
                     e.Item.SubItems[10].Text =      "0.00";       // valoare tva
                     // The line carries the document id, which stays 0 until the first save; at
