@@ -103,6 +103,7 @@ namespace Gestiune
                     }
                     catch
                     {
+                        (wListView1.FocusedItem.Tag as DataRow).RejectChanges();
                         // Any exception ends here. The message names links from the receipts and
                         // payments register as the thing to check.
                         WMessageBox.ShowBox("Documentul nu a fost sters.\nVerificati daca nu exista referinte la el in Registrul de incasari si plati");
