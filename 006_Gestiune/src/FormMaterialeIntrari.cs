@@ -66,8 +66,8 @@ namespace Gestiune
 					Convert.ToInt64(drDocument["COD_PARTENER"]),
 					drDocument["DENUMIRE"].ToString());
 				this.destinatie = new WControl.fkField(
-					Convert.ToInt16(drDocument[11]),
-					drDocument[6].ToString());
+					Convert.ToInt16(drDocument[12]),
+					drDocument[7].ToString());
 				this.textBoxItemNrNIR.Text = drDocument["NR_NIR"].ToString();
 			} else {
 				// A new document gets the next NIR number for the year of dataDoc and this form's

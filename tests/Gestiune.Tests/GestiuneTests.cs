@@ -242,6 +242,26 @@ namespace Gestiune.Tests
             Assert.Equal(DataRowState.Unchanged, state);
         }
 
+        /// <summary>An investment receipt opened from the list and saved unchanged keeps its destination.</summary>
+        [Theory]
+        [InlineData(typeof(FormMaterialeBorderouIntrari), 5)]
+        [InlineData(typeof(FormCantinaBorderouIntrari), 8)]
+        public void ReopenedReceiptKeepsItsDestination(Type borderouType, int domeniu)
+        {
+            product(domeniu, 1, "Produs", 1m, 1m);
+            partner(1, "Furnizor");
+            Assert.True(g.executeNonQueryCommand("insert into documente values (null, ?, 0, 1, 1, 'FC', 16, ?, 1, 10, 0, 0)", domeniu, day)
+                && g.executeNonQueryCommand("insert into articole values (1, ?, 1, 10, 1, 10, 0, 0, 0)", domeniu));
+            onUiThread(() =>
+            {
+                WDock.ContentV4 borderou = TestApp.Show((WDock.ContentV4)Activator.CreateInstance(borderouType), g);
+                WListView list = field<WListView>(borderou, "wListView1");
+                list.Items[0].Selected = list.Items[0].Focused = true;
+                withModals(() => click(field<ButtonItem>(borderou, "buttonUpdate")), m => click(field<ButtonItem>(m, "buttonAdaug")));
+            });
+            Assert.Equal((short)1, g.executeScalarCommand("select destinatie from documente where nr_doc = 16"));
+        }
+
         /// <summary>An entry of 10 (yesterday) and an exit of 14 (today) of one Pangar product, prices 1 and 2.</summary>
         private void pangarMovements(decimal iesire)
         {
