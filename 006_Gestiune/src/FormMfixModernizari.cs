@@ -139,11 +139,12 @@ namespace Gestiune
 				((FbDataAdapter)this.globalFb.fbDataAdapters["mfixCategorii"]).Fill((DataSet)this.globalFb, "mfixCategorii");
 				CATEGORIE.FkFiledCollection = ((GlobalFbAp)this.globalFb).createFkFieldArrayFromTable(0, 1, "mfixCategorii");
 				// This raises the handler again, with CATEGORIE as sender.
-				CATEGORIE.SelectedIndex = 0;
+				if (CATEGORIE.FkFiledCollection.Length > 0)
+					CATEGORIE.SelectedIndex = 0;
 			}
 
 			// refresh list
-			wListView1.selectParameters = new object[] { TIP.selectedFkField.id, CATEGORIE.selectedFkField.id};
+			wListView1.selectParameters = new object[] { TIP.selectedFkField.id, CATEGORIE.selectedFkField == null ? null : (object)CATEGORIE.selectedFkField.id};
 			wListView1.getItems();
 		}
 		#endregion
