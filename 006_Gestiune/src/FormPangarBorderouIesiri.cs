@@ -112,6 +112,7 @@ namespace Gestiune
 					}
 					catch
 					{
+						((DataRow)wListView1.FocusedItem.Tag).RejectChanges();
 						WControl.WMessageBox.ShowBox("Documentul nu a fost sters.\nVerificati daca nu exista referinte la el in Registrul de incasari si plati");
 					}
 				}
