@@ -103,6 +103,7 @@ namespace Gestiune
 					}
 					catch
 					{
+						(wListView1.FocusedItem.Tag as DataRow).RejectChanges();
 						WMessageBox.ShowBox("Documentul nu a fost sters.\nVerificati daca nu exista referinte la el in Registrul de incasari si plati");
 					}
 				}
