@@ -110,7 +110,7 @@ namespace Parohie
 
 		/// <summary>
 		/// Returns an empty string when the text is empty, not a whole number and not "a-b". The ?
-		/// placeholder is bound to DateTime.Now through selectParameters.
+		/// placeholders are bound to dates through selectParameters.
 		/// </summary>
 		private string parseVarsta()
 		{
@@ -129,8 +129,8 @@ namespace Parohie
 			// -1 marks text that did not convert to a number.
 			if (valoare != -1)  // valoare de cautare
 			{
-				sqlAdd = " and (datediff(YEAR, enoriasi.data_nasterii, ?) = " + valoare.ToString() + ")";
-				wListView1.selectParameters = new object[] { DateTime.Now };
+				sqlAdd = " and (enoriasi.data_nasterii <= ? and enoriasi.data_nasterii > ?)";
+				wListView1.selectParameters = new object[] { DateTime.Today.AddYears(-valoare), DateTime.Today.AddYears(-(valoare + 1)) };
 			}
 			else    // interval
 			{
@@ -139,12 +139,11 @@ namespace Parohie
 					try
 					{
 						// The number before the dash is the lower bound, e.g. the default "0-150"
-						// gives BETWEEN 0 and 150. Written the other way round, BETWEEN matches no
-						// rows.
+						// gives ages 0 to 150. Written the other way round, it matches no rows.
 						valoare = Convert.ToInt32(Varsta.Text.Substring(0, Varsta.Text.IndexOf("-")));
 						valoareMin = Convert.ToInt32(Varsta.Text.Substring(Varsta.Text.IndexOf("-") + 1));
-						sqlAdd = " and (datediff(year, enoriasi.data_nasterii, ?) between " + valoare.ToString() + " and " + valoareMin.ToString() + ")";
-						wListView1.selectParameters = new object[] { DateTime.Now };
+						sqlAdd = " and (enoriasi.data_nasterii <= ? and enoriasi.data_nasterii > ?)";
+						wListView1.selectParameters = new object[] { DateTime.Today.AddYears(-valoare), DateTime.Today.AddYears(-(valoareMin + 1)) };
 					}
 					catch
 					{

@@ -341,6 +341,27 @@ namespace Parohie.Tests
         }
 
         [Fact]
+        public void AgeSearchCountsOnlyBirthdaysAlreadyPast()
+        {
+            sql("insert into parteneri (tip, cod, denumire, idj, idl, nume, prenume) values (1, 1, 'Popescu Ion', 1, 1, 'Popescu', 'Ion')");
+            // 29 years old until tomorrow.
+            sql("insert into enoriasi values (1, 1, 1, 'Popa', 'Vasile', ?, '', '', 1, '0722', '', '', 1)", DateTime.Today.AddYears(-30).AddDays(1));
+            List<int> found = new List<int>();
+            ui(() =>
+            {
+                FormEnoriasiCautareComplexa search = TestApp.Show(new FormEnoriasiCautareComplexa(), g);
+                foreach (string age in new[] { "29", "30", "20-29", "30-40" })
+                {
+                    field<Control>(search, "Varsta").Text = age;
+                    click(search, "buttonGet");
+                    found.Add(field<WListView>(search, "wListView1").Items.Count);
+                }
+            });
+
+            Assert.Equal(new[] { 1, 0, 1, 0 }, found);
+        }
+
+        [Fact]
         public void InOutEntryGetsTheNextNumberOfItsDirectionAndYear()
         {
             string insert = "insert into rinout (nr_inregistrare, data, partener, tip) values (?, ?, ?, ?)";
