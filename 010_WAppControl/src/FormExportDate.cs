@@ -112,7 +112,7 @@ namespace WAppControl {
                                 exceptionText = reader.ReadToEnd();
                             }
                     }
-
+                    return null;
                 }
             }
             responseText = responseText.Replace("\"", "");
@@ -164,10 +164,13 @@ namespace WAppControl {
 
         private void FormExportDate_InsertButtonClick(object sender, EventArgs e) {
             string URL = getUrl();
+            if (URL == "") { WMessageBox.ShowBox("Conexiune la server esuata"); return; }
             string deleteResult = Delete(URL, ((base.globalFb as GlobalFbAp).clientData as AP4ClientData).cif, wNumericBox1.int32Value);
             if (deleteResult == "true") {
                 NomenclatoareServer NS = new NomenclatoareServer();
-                NS.updateFromXml(getServerNomenclatoare(URL));
+                string nomenclatoareXml = getServerNomenclatoare(URL);
+                if (nomenclatoareXml == null) { WMessageBox.ShowBox("Exportul datelor a esuat"); return; }
+                NS.updateFromXml(nomenclatoareXml);
                 string xml = (base.globalFb as GlobalFbAp).createExportXml(new DateTime(wNumericBox1.int32Value, wComboBox1.SelectedIndex + 1, DateTime.DaysInMonth(wNumericBox1.int32Value, wComboBox1.SelectedIndex + 1)), ((base.globalFb as GlobalFbAp).clientData as AP4ClientData).cif, NS);
                 string crearea = Create(URL, xml);
                 if (crearea == "true") WMessageBox.ShowBox("Exportul datelor s-a incheiat cu succes");
