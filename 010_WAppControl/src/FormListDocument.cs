@@ -572,7 +572,11 @@ namespace WAppControl
                     }
                     if (SerieDocRip.Items.Count > 0) SerieDocRip.SelectedIndex = 0;
                 }
-                else SerieDocRip.Visible = false;
+                else
+                {
+                    SerieDocRip.Visible = false;
+                    NrDocRip.Enabled = true;
+                }
             }
         }
 
