@@ -223,9 +223,9 @@ namespace WAppControl
             // uses 672.02.04, the same wording as 772.02.04 on the income side.
             this.Tables["_planctDefinitii"].Rows.Add(new Object[] { 21, "Cota CAS - Contributia unitatii", "645.01" });
             this.Tables["_planctDefinitii"].Rows.Add(new Object[] { 22, "Cota CAS - Contributia salariatului", "672.02.04" });
-            this.Tables["_planctDefinitii"].Rows.Add(new Object[] { 23, "Cota CASS - Contributia unitatii", "645.02" });
+            this.Tables["_planctDefinitii"].Rows.Add(new Object[] { 23, "Cota CASS - Contributia unitatii", "645.03" });
             this.Tables["_planctDefinitii"].Rows.Add(new Object[] { 24, "Cota CASS - Contributia salariatului", "672.02.02" });
-            this.Tables["_planctDefinitii"].Rows.Add(new Object[] { 25, "Cota somaj - Contributia unitatii", "645.03" });
+            this.Tables["_planctDefinitii"].Rows.Add(new Object[] { 25, "Cota somaj - Contributia unitatii", "645.02" });
             this.Tables["_planctDefinitii"].Rows.Add(new Object[] { 26, "Cota somaj - Contributia salariatului", "672.02.03" });
             // 655 is a heading row, with tip 10, in the chart above, so this definition points at
             // the heading rather than at one of its sub-accounts.
