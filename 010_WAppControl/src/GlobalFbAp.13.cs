@@ -308,7 +308,7 @@ namespace WAppControl
             Tables["_marfuriPangar"].Rows.Add(new object[] { 54, "Candela V3-capac", "BUC", 3.50, 4.50, "27.04", "110.04", 0, 3 });
             Tables["_marfuriPangar"].Rows.Add(new object[] { 55, "Candela 30-LL", "BUC", 4.15, 5, "27.04", "110.04", 0, 3 });
             Tables["_marfuriPangar"].Rows.Add(new object[] { 56, "Candela W7D capac", "BUC", 6, 7, "27.04", "110.04", 0, 3 });
-            Tables["_marfuriPangar"].Rows.Add(new object[] { 57, "Candela 60-LL", "BUC", 715, 8.50, "27.04", "110.04", 0, 3 });
+            Tables["_marfuriPangar"].Rows.Add(new object[] { 57, "Candela 60-LL", "BUC", 7.15, 8.50, "27.04", "110.04", 0, 3 });
             Tables["_marfuriPangar"].Rows.Add(new object[] { 58, "Candela 80-LL", "BUC", 10.80, 12.50, "27.04", "110.04", 0, 3 });
             Tables["_marfuriPangar"].Rows.Add(new object[] { 59, "Candela tip pastila", "BUC", 0.60, 1, "27.04", "110.04", 0, 3 });
             // Until this call succeeds, the goods exist only in the local table, because each
