@@ -401,13 +401,13 @@ namespace WAppControl
             // are bought at 4 and sold at 6, a margin of 2 each.
             base.Tables["_marfuriPangar"].Rows.Add(5, "Lumanari ceara curata mici", "BUC", 4, 6, "607.2", "707.2", 0, 3);
             base.Tables["_marfuriPangar"].Rows.Add(6, "Lumanari ceara curata mari", "BUC", 8, 10, "607.2", "707.2", 0, 3);
-            // Calendars start at product code 51, leaving 7 to 50 free. They use the same accounts
-            // as the candles, 607.2 and 707.2, both seeded in the chart above. Prices may be
+            // Calendars start at product code 51, leaving 7 to 50 free. They use the printed-matter
+            // accounts, 607.4 and 707.4, both seeded in the chart above. Prices may be
             // fractional: 3.2 bought against 5 sold leaves 1.8 per piece.
-            base.Tables["_marfuriPangar"].Rows.Add(51, "Calendare foi", "BUC", 3.2, 5, "607.2", "707.2", 0, 3);
-            base.Tables["_marfuriPangar"].Rows.Add(52, "Calendare spirala", "BUC", 7.4, 10, "607.2", "707.2", 0, 3);
-            base.Tables["_marfuriPangar"].Rows.Add(53, "Calendar carnetel", "BUC", 4.9, 8, "607.2", "707.2", 0, 3);
-            base.Tables["_marfuriPangar"].Rows.Add(54, "Calendar birou", "BUC", 7.4, 10, "607.2", "707.2", 0, 3);
+            base.Tables["_marfuriPangar"].Rows.Add(51, "Calendare foi", "BUC", 3.2, 5, "607.4", "707.4", 0, 3);
+            base.Tables["_marfuriPangar"].Rows.Add(52, "Calendare spirala", "BUC", 7.4, 10, "607.4", "707.4", 0, 3);
+            base.Tables["_marfuriPangar"].Rows.Add(53, "Calendar carnetel", "BUC", 4.9, 8, "607.4", "707.4", 0, 3);
+            base.Tables["_marfuriPangar"].Rows.Add(54, "Calendar birou", "BUC", 7.4, 10, "607.4", "707.4", 0, 3);
             
             // This inserts only the ten added products. Products in other cod_domeniu values are
             // never loaded into this table, so they are not touched.
