@@ -117,7 +117,7 @@ namespace WAppControl
             );
             Tables["_planct"].Rows.Add
             (
-                new object[] { "9.01.P.05", "Venituri din incasari banca -casa  chirii spatii locative", 1, 0, 0 }
+                new object[] { "9.01.P.05", "Venituri din incasari banca -casa  chirii spatii locative", 11, 0, 0 }
             );
             Tables["_planct"].Rows.Add
             (
