@@ -235,7 +235,7 @@ namespace WAppControl {
             Tables["_planctDefinitii"].Rows.Add(new Object[] { 22, "Cota CAS - Contributia salariatului", "641.1" });
             Tables["_planctDefinitii"].Rows.Add(new Object[] { 23, "Cota CASS - Contributia unitatii", "6453.1" });
             Tables["_planctDefinitii"].Rows.Add(new Object[] { 24, "Cota CASS - Contributia salariatului", "641.2" });
-            Tables["_planctDefinitii"].Rows.Add(new Object[] { 25, "Cota somaj - Contributia unitatii", "6453.2" });
+            Tables["_planctDefinitii"].Rows.Add(new Object[] { 25, "Cota somaj - Contributia unitatii", "6452" });
             Tables["_planctDefinitii"].Rows.Add(new Object[] { 26, "Cota somaj - Contributia salariatului", "641.3" });
             Tables["_planctDefinitii"].Rows.Add(new Object[] { 27, "Alte cheltuieli privind asigurarile", "6453.3" });
             Tables["_planctDefinitii"].Rows.Add(new Object[] { 28, "Impozit salarii", "641.4" });
