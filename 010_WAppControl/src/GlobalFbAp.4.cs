@@ -97,7 +97,9 @@ namespace WAppControl
       }
       catch
       {
-
+        if (is_closed) fbConnection.Close();
+        cmd.Dispose();
+        throw;
       }
       if (is_closed) fbConnection.Close();
       cmd.Dispose(); cmd = null;
