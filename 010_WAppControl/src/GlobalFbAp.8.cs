@@ -94,10 +94,13 @@ namespace WAppControl
 				}
 			}
 			else cListaFurnizori = "-111222333";
+			cSelectFurnizoriElement += " and (parteneri.cod in (" + cListaFurnizori + "))";
 
 			FbDataAdapter a = FbDataAdapters.createFbDataAdapter(this.fbConnection, cSelectFurnizoriElement);
 
+			// The list changes with the unpaid invoices, so a repeated call puts it in the stored adapter.
 			if (!this.fbDataAdapters.ContainsKey("furnizoriRip")) this.fbDataAdapters.Add("furnizoriRip", a);
+			else this.fbDataAdapters["furnizoriRip"].SelectCommand.CommandText = cSelectFurnizoriElement;
 			if (this.Tables.Contains("furnizoriRip")) this.Tables["furnizoriRip"].Rows.Clear(); 
 		}
 

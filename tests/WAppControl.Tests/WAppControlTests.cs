@@ -292,6 +292,28 @@ namespace WAppControl.Tests
         }
 
         [Fact]
+        public void RegisterSuppliersAreThoseWithUnpaidInvoices()
+        {
+            string invoice = "insert into documente values (null, 5, 0, 0, 1, 'FV', ?, ?, ?, 300, 0, 0)";
+            Assert.True(globalFb.executeNonQueryCommand("insert into parteneri (tip, cod, denumire) values (2, 5, 'Enel SA')"));
+            Assert.True(globalFb.executeNonQueryCommand("insert into parteneri (tip, cod, denumire) values (2, 6, 'Apa Nova')"));
+            Assert.True(globalFb.executeNonQueryCommand(invoice, 100, new DateTime(2024, 3, 1), 5));
+            string[] found = new string[2];
+            for (int i = 0; i < 2; i++)
+            {
+                if (i == 1) Assert.True(globalFb.executeNonQueryCommand(invoice, 101, new DateTime(2024, 3, 2), 6));
+                globalFb.createFacturiNeachitateFbda();
+                globalFb.fbDataAdapters["facturiNeachitate"].SelectCommand.Parameters[0].Value = new DateTime(2024, 3, 10);
+                globalFb.fbDataAdapters["facturiNeachitate"].Fill(globalFb, "facturiNeachitate");
+                globalFb.createFurnizoriRipFbda();
+                globalFb.fbDataAdapters["furnizoriRip"].Fill(globalFb, "furnizoriRip");
+                found[i] = string.Join(" ", globalFb.Tables["furnizoriRip"].Rows.Cast<System.Data.DataRow>().Select(r => r["COD"]).OrderBy(c => c));
+            }
+
+            Assert.Equal(new[] { "5", "5 6" }, found);
+        }
+
+        [Fact]
         public void CreateDefaultDatabaseSeedsEmptyDatabase()
         {
             globalFb.createDefaultDatabase();
