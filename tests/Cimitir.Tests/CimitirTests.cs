@@ -177,6 +177,25 @@ namespace Cimitir.Tests
         }
 
         [Fact]
+        public void OrganizareGeneratesNoPlacesUntilARowOfTheNewPlotIsPicked()
+        {
+            seedPlaces(0);
+            exec("insert into cimitir_parcele values (?, ?)", 2, "Parcela 2");
+            exec("insert into cimitir_randuri values (?, ?, ?)", 1, "Randul 1", 2);
+            onUiThread(() =>
+            {
+                FormOrganizareCimitir form = TestApp.Show(new FormOrganizareCimitir(), g);
+                pick(form, "wListView1", 0);
+                pick(form, "wListView2", 0);
+                pick(form, "wListView1", 1);
+                field<WNumericBox>(form, "wNumericBoxLocuri").int32Value = 2;
+                field<Button>(form, "buttonLocuri").PerformClick();
+            });
+
+            Assert.Equal(0, Convert.ToInt32(row("select count(*) from cimitir_locuri")[0]));
+        }
+
+        [Fact]
         public void ParceleAddsAPlotWithTheNextCode()
         {
             exec("insert into cimitir_parcele values (?, ?)", 1, "Parcela 1");
@@ -306,6 +325,24 @@ namespace Cimitir.Tests
 
             Assert.Equal(new object[] { new DateTime(2025, 1, 1), 120m, "CH", 1L }, row("select data_expirare, valoare, tip_doc, cod_partener from cimitir_incasare_concesiuni"));
             Assert.Equal(new object[] { 120m, "7399.1", "Incasare taxa de concesiune loc in cimitir - Parcela 1, Randul 1, Locul 1" }, row("select val_incasare, cont, explicatii from rip"));
+        }
+
+        [Fact]
+        public void IncasareInsertIsOffUntilAPlotOfTheNewFamilyIsPicked()
+        {
+            seedPlaces(2, true);
+            seedConcession(1, 120m);
+            exec("insert into parteneri (tip, cod, denumire, rc, idj, idl, adresa, nume, prenume) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                1, 2, "Ionescu Ana", "0", 1, 1, "Str. Mica 2", "Ionescu", "Ana");
+            exec("insert into cimitir_concesiuni values (?, ?, ?, ?, ?, ?, ?, ?, ?)", 1, 1, 2, 1, 2, 2, new DateTime(2020, 1, 1), new DateTime(2070, 1, 1), 120m);
+            onUiThread(() =>
+            {
+                FormIncasareConcesiune form = TestApp.Show(new FormIncasareConcesiune(), g);
+                pick(form, "wListView1", 0);
+                pick(form, "wListView2", 0);
+                pick(form, "wListView1", 1);
+                Assert.False(field<ButtonItem>(form, "buttonInsert").Enabled);
+            });
         }
 
         [Fact]

@@ -34,6 +34,11 @@ namespace WControl.Tests
         {
             buttonInsert.PerformClick();
         }
+
+        public void CopyControlsToRow()
+        {
+            updateDataRowFromControls();
+        }
     }
 
     public class WControlTests : IDisposable
@@ -192,6 +197,23 @@ namespace WControl.Tests
                 Assert.Equal("Autoutilitara", categorie(2));
             });
         }
+
+        [Fact]
+        public void SaveLeavesColumnOfDataComboWithNoSelection()
+        {
+            onUiThread(() =>
+            {
+                CategoriiForm form = new CategoriiForm();
+                WComboBox combo = new WComboBox { DataBindColumn = "CATEGORIE", DataSource = globalFb.Tables["autoCategorii"] };
+                form.groupPanelControls.Controls.Add(combo);
+                combo.SelectedIndex = -1;
+                DataTable t = new DataTable();
+                t.Columns.Add("CATEGORIE", typeof(short));
+                form.dataRow = t.NewRow();
+                form.CopyControlsToRow();
+                Assert.Equal(DBNull.Value, form.dataRow["CATEGORIE"]);
+            });
+        }
     }
 
     /// <summary>Controls that need no database.</summary>
@@ -208,6 +230,12 @@ namespace WControl.Tests
                 box.decimalValue = -3.5m;
                 Assert.Equal(0m, box.decimalValue);
             });
+        }
+
+        [Fact]
+        public void PleaseWaitCanBeDisposedAtOnce()
+        {
+            using (new PleaseWait()) { }
         }
 
         [Fact]
