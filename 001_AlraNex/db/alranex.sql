@@ -356,7 +356,7 @@ create table mfix_r_carti (
   primary key (registru, nr_inventar),
   foreign key (registru, nr_inventar) references mfix on delete cascade);
 
-/* Order fixed: GlobalFbAp.26 reads select * by index. Independent of MFIX. */
+/* Order fixed: GlobalFbAp.ExportXml.cs reads select * by index. Independent of MFIX. */
 create table mfix_r_bunuri_culturale (
   registru varchar(10) not null,
   nr_inventar bigint not null,
