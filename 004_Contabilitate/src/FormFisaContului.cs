@@ -36,7 +36,7 @@ namespace Contabilitate
 
         private void FormFisaContului_Load(object sender, System.EventArgs e)
         {
-            wMultiColumnComboBox1.setMulticolumnValues(((DataSet)globalFb).Tables["planct"],
+            wMultiColumnComboBox1.setMulticolumnValues(globalFb.Tables["planct"],
                 new string[] { "SIMBOL", "DENUMIRE" }, new string[] { "Simbol", "Denumire" },
                 new int[] { 60, 290 }, 1, 0);
 

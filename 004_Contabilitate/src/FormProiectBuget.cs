@@ -185,13 +185,13 @@ namespace Contabilitate
                 // Loads the year's rows so the table has the adapter's schema for
                 // convertLviToDataRow.
                 globalFb.fbDataAdapters["previziuni"].SelectCommand.Parameters[0].Value = wNumericBoxAn.int32Value;
-                (globalFb.fbDataAdapters["previziuni"] as FbDataAdapter).Fill(globalFb, "previziuni");
+                globalFb.fbDataAdapters["previziuni"].Fill(globalFb, "previziuni");
                 foreach (ListViewItem lvi in wListView1.Items)
                 {
                     DataRow dr = wListView1.convertLviToDataRow(lvi, globalFb.Tables["previziuni"]);
                     globalFb.Tables["previziuni"].Rows.Add(dr);
                 }
-                (globalFb.fbDataAdapters["previziuni"] as FbDataAdapter).Update(globalFb.Tables["previziuni"]);
+                globalFb.fbDataAdapters["previziuni"].Update(globalFb.Tables["previziuni"]);
                 WMessageBox.ShowBox("Datele au fost salvate cu succes");
             }
             catch

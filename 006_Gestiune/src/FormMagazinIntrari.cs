@@ -40,9 +40,9 @@ namespace Gestiune
             // The first select parameter is the document id; for a new document 0 is used, which
             // loads whatever lines are stored under id 0.
             globalFb.fbDataAdapters["articoleMagazin"].SelectCommand.Parameters[0].Value = idDoc;
-            globalFb.fbDataAdapters["articoleMagazin"].Fill((DataSet)globalFb, "articoleMagazin");
+            globalFb.fbDataAdapters["articoleMagazin"].Fill(globalFb, "articoleMagazin");
             
-            wListView1.getItemsFromTable(((DataSet)globalFb).Tables["articoleMagazin"]);
+            wListView1.getItemsFromTable(globalFb.Tables["articoleMagazin"]);
 
             if (idDoc != 0)
             {
@@ -329,8 +329,8 @@ namespace Gestiune
                     // row is added to the shared table before being filled.
                     idDoc = globalFb.getInt64GeneratorValue("GEN_DOCUMENTE_ID");
                     idDoc ++;
-                    drDocument = ((DataSet)globalFb).Tables["borderouMagazinIntrari"].NewRow();
-                    ((DataSet)globalFb).Tables["borderouMagazinIntrari"].Rows.Add(drDocument);                    
+                    drDocument = globalFb.Tables["borderouMagazinIntrari"].NewRow();
+                    globalFb.Tables["borderouMagazinIntrari"].Rows.Add(drDocument);                    
                 }
 
                 // Observations are the product names of every line joined with ", ", in list
@@ -378,7 +378,7 @@ namespace Gestiune
                 (globalFb as GlobalFbAp).clearArticole(idDoc);
 
                 //actualizez articolele
-                DataTable dtArticole = ((DataSet)globalFb).Tables["articoleMagazin"].Clone();
+                DataTable dtArticole = globalFb.Tables["articoleMagazin"].Clone();
                 foreach (ListViewItem lvi in wListView1.Items)
                 {
                     DataRow drArticol = wListView1.convertLviToDataRow(lvi, dtArticole);

@@ -42,7 +42,7 @@ namespace Nomenclatoare
         }
         private void FormFamiliiInsert1_Load(object sender, EventArgs e)
         {
-            wMultiColumnComboBox1.setMulticolumnValues(((DataSet)globalFb).Tables["constJudete"],
+            wMultiColumnComboBox1.setMulticolumnValues(globalFb.Tables["constJudete"],
                     new string[2] { "IDJ", "DENUMIRE" }, new string[2] { "Cod", "Denumire" }, new int[2] { 40, 120 }, 1, 0);
         }
         private void wComboBox1_SelectedIndexChanged(object sender, EventArgs e)

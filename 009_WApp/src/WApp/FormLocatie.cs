@@ -80,13 +80,13 @@ namespace WApp
                 dr[0] = "siruta";
                 dr[1] = s;
 
-                ((System.Data.Common.DbDataAdapter)globalFb.fbDataAdapters["constXmlData"]).Update(new DataRow[] { dr });
+                globalFb.fbDataAdapters["constXmlData"].Update(new DataRow[] { dr });
             }
             else
             {
                 drX[1] = s;
 
-                ((System.Data.Common.DbDataAdapter)globalFb.fbDataAdapters["constXmlData"]).Update(new DataRow[] { drX });
+                globalFb.fbDataAdapters["constXmlData"].Update(new DataRow[] { drX });
             }
 
             Close();
