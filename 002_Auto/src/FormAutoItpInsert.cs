@@ -63,7 +63,7 @@ namespace Auto
             {
                 // This runs after the inspection row is saved. A failure only shows a message and
                 // does not undo that row.
-                if (!((GlobalFbAp)globalFb).insertRip(panelGenerareRip1.CodDomeniu, panelGenerareRip1.TipDoc, panelGenerareRip1.SerieDoc, (long)panelGenerareRip1.NrDoc,
+                if (!((GlobalFbAp)globalFb).insertRip(panelGenerareRip1.CodDomeniu, panelGenerareRip1.TipDoc, panelGenerareRip1.SerieDoc, panelGenerareRip1.NrDoc,
                    DATA_DOC_PLATA.Value, 3,
                    wNumericBox1.decimalValue, "Contravaloare ITP pentru " + nrInmatriculare))
                 {
