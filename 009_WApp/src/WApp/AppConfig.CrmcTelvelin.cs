@@ -25,153 +25,153 @@ namespace WApp
             Tabs = new ArrayList();
 
             // Raportare
-            AppTab t01 = new AppTab("Raportare", "&Raportare", 0, "rapoarte", "center", "");
+            AppTab tabRaportare = new AppTab("Raportare", "&Raportare", 0, "rapoarte", "center", "");
             // The Raportare tab: each report button is added in the order it will appear. This tab
             // has no sub-menus, so reordering here does not affect any index lookup.
-            t01.Buttons.Add(new AppTabButton("TmpOfertare", "Comenzi / Oferte", "CommandAppMenu", 0, "c", false, "near", ""));
-            t01.Buttons.Add(new AppTabButton("SituatiePeAgenti", "Situatie Pe Agenti", "CommandAppMenu", 0, "c", false, "near", ""));
-            t01.Buttons.Add(new AppTabButton("SituatiePeDistribuitori", "Situatie Pe Distribuitori", "CommandAppMenu", 0, "c", false, "near", ""));
-            t01.Buttons.Add(new AppTabButton("SituatiePeReprezentanti", "Situatie Pe Reprezentanti", "CommandAppMenu", 0, "c", false, "near", ""));
-            t01.Buttons.Add(new AppTabButton("SituatiePeProduse", "Situatie Pe Produse", "CommandAppMenu", 0, "c", true, "near", ""));
-            t01.Buttons.Add(new AppTabButton("SituatiePeCulori", "Situatie Pe Culori", "CommandAppMenu", 0, "c", false, "near", ""));
-            t01.Buttons.Add(new AppTabButton("SituatiePeGrosimi", "Situatie Pe Grosimi", "CommandAppMenu", 0, "c", false, "near", ""));
-            t01.Buttons.Add(new AppTabButton("SituatiePeGame", "Situatie Pe Game de produse", "CommandAppMenu", 0, "c", false, "near", ""));
-            t01.Buttons.Add(new AppTabButton("SituatiePeLuni", "Situatie Pe Luni", "CommandAppMenu", 0, "c", false, "near", ""));
-            t01.Buttons.Add(new AppTabButton("ClasamentAgenti", "Clasament Agenti", "CommandAppMenu", 0, "c", true, "far", ""));
-            t01.Buttons.Add(new AppTabButton("ProcentDinVanzari", "Procent Din Vanzari", "CommandAppMenu", 0, "c", false, "far", ""));
+            tabRaportare.Buttons.Add(new AppTabButton("TmpOfertare", "Comenzi / Oferte", "CommandAppMenu", 0, "c", false, "near", ""));
+            tabRaportare.Buttons.Add(new AppTabButton("SituatiePeAgenti", "Situatie Pe Agenti", "CommandAppMenu", 0, "c", false, "near", ""));
+            tabRaportare.Buttons.Add(new AppTabButton("SituatiePeDistribuitori", "Situatie Pe Distribuitori", "CommandAppMenu", 0, "c", false, "near", ""));
+            tabRaportare.Buttons.Add(new AppTabButton("SituatiePeReprezentanti", "Situatie Pe Reprezentanti", "CommandAppMenu", 0, "c", false, "near", ""));
+            tabRaportare.Buttons.Add(new AppTabButton("SituatiePeProduse", "Situatie Pe Produse", "CommandAppMenu", 0, "c", true, "near", ""));
+            tabRaportare.Buttons.Add(new AppTabButton("SituatiePeCulori", "Situatie Pe Culori", "CommandAppMenu", 0, "c", false, "near", ""));
+            tabRaportare.Buttons.Add(new AppTabButton("SituatiePeGrosimi", "Situatie Pe Grosimi", "CommandAppMenu", 0, "c", false, "near", ""));
+            tabRaportare.Buttons.Add(new AppTabButton("SituatiePeGame", "Situatie Pe Game de produse", "CommandAppMenu", 0, "c", false, "near", ""));
+            tabRaportare.Buttons.Add(new AppTabButton("SituatiePeLuni", "Situatie Pe Luni", "CommandAppMenu", 0, "c", false, "near", ""));
+            tabRaportare.Buttons.Add(new AppTabButton("ClasamentAgenti", "Clasament Agenti", "CommandAppMenu", 0, "c", true, "far", ""));
+            tabRaportare.Buttons.Add(new AppTabButton("ProcentDinVanzari", "Procent Din Vanzari", "CommandAppMenu", 0, "c", false, "far", ""));
             // Tabs.Add order here is the order the tabs are stored in. Tabs is recreated at the
             // start of each initializer, so calling this method again rebuilds the layout instead
             // of duplicating it.
-            Tabs.Add(t01);
+            Tabs.Add(tabRaportare);
 
             // Parc Auto
-            AppTab t02 = new AppTab("ParcAuto", "&Parc Auto", 0, "auto", "center", "");
+            AppTab tabParcAuto = new AppTab("ParcAuto", "&Parc Auto", 0, "auto", "center", "");
             // Captions on this tab are given as markup with a centered div. The same form, with a
             // br for line breaks, appears on the Aplicatie tab and in the Telvelin layout.
-            t02.Buttons.Add(new AppTabButton("autoReparatii",
+            tabParcAuto.Buttons.Add(new AppTabButton("autoReparatii",
                  "<div align = \"center\">Reparatii</div>", "CommandAppMenu", 0, "autoReparatii", false, "near", ""));
-            t02.Buttons.Add(new AppTabButton("autoAsigurari",
+            tabParcAuto.Buttons.Add(new AppTabButton("autoAsigurari",
                  "<div align = \"center\">Asigurari</div>", "CommandAppMenu", 0, "autoAsigurari", false, "near", ""));
-            t02.Buttons.Add(new AppTabButton("autoItp",
+            tabParcAuto.Buttons.Add(new AppTabButton("autoItp",
                  "<div align = \"center\">ITP</div>", "CommandAppMenu", 0, "autoItp", false, "near", ""));
-            t02.Buttons.Add(new AppTabButton("autoVehicule",
+            tabParcAuto.Buttons.Add(new AppTabButton("autoVehicule",
                  "<div align = \"center\">Autovehicule</div>", "CommandAppMenu", 0, "autoVehicule", true, "near", ""));
-            t02.Buttons.Add(new AppTabButton("autoIstoric",
+            tabParcAuto.Buttons.Add(new AppTabButton("autoIstoric",
                  "<div align = \"center\">Istoric autovehicul</div>", "CommandAppMenu", 0, "autoIstoric", false, "center", ""));
-            t02.Buttons.Add(new AppTabButton("autoReminder",
+            tabParcAuto.Buttons.Add(new AppTabButton("autoReminder",
                  "<div align = \"center\">Reminder</div>", "CommandAppMenu", 0, "autoReminder", false, "center", ""));
-            // This must stay the seventh button added to t02. The sub-menu entries below reach it
-            // through t02.Buttons[6], so inserting, removing or reordering any earlier button
+            // This must stay the seventh button added to tabParcAuto. The sub-menu entries below reach it
+            // through tabParcAuto.Buttons[6], so inserting, removing or reordering any earlier button
             // would attach them to the wrong parent. If the element at that index were not an
             // AppTabButton, the "as" cast would give null and the Add call would throw.
-            t02.Buttons.Add(new AppTabButton("autoNomenclatoare",
+            tabParcAuto.Buttons.Add(new AppTabButton("autoNomenclatoare",
                  "<div align = \"center\"><b>Nomenclatoare specifice</b></div>", "CommandAppMenu", 0, "autoNomenclatoare", false, "far", ""));
-            (t02.Buttons[6] as AppTabButton).Buttons.Add(new AppTabButton("autoMarciModele",
+            (tabParcAuto.Buttons[6] as AppTabButton).Buttons.Add(new AppTabButton("autoMarciModele",
                  "<div align = \"center\">Marci / Modele</div>", "CommandAppMenu", 0, "autoMarciModele", false, "far", ""));
-            (t02.Buttons[6] as AppTabButton).Buttons.Add(new AppTabButton("autoTipuriCaroserii",
+            (tabParcAuto.Buttons[6] as AppTabButton).Buttons.Add(new AppTabButton("autoTipuriCaroserii",
                  "<div align = \"center\">Tipuri de caroserii</div>", "CommandAppMenu", 0, "autoRaport", false, "far", ""));
-            (t02.Buttons[6] as AppTabButton).Buttons.Add(new AppTabButton("autoCategorii",
+            (tabParcAuto.Buttons[6] as AppTabButton).Buttons.Add(new AppTabButton("autoCategorii",
                  "<div align = \"center\">Categorii de autovehicule</div>", "CommandAppMenu", 0, "autoRaport", false, "far", ""));
-            (t02.Buttons[6] as AppTabButton).Buttons.Add(new AppTabButton("autoTipuriReparatii",
+            (tabParcAuto.Buttons[6] as AppTabButton).Buttons.Add(new AppTabButton("autoTipuriReparatii",
                  "<div align = \"center\">Tipuri de reparatii</div>", "CommandAppMenu", 0, "autoRaport", false, "far", ""));
             // The four sub-entries are added before this tab goes into Tabs. The tab object is the
             // same reference either way, so adding it earlier would still include them.
-            Tabs.Add(t02);
+            Tabs.Add(tabParcAuto);
 
             // Nomenclatoare
-            AppTab t03 = new AppTab("Nomenclatoare", "&Nomenclatoare", 0, "nomenclatoare", "center", "");
-            // The sub-menu lines below address the first four buttons of t03 by position:
+            AppTab tabNomenclatoare = new AppTab("Nomenclatoare", "&Nomenclatoare", 0, "nomenclatoare", "center", "");
+            // The sub-menu lines below address the first four buttons of tabNomenclatoare by position:
             // Parteneri is [0], Produse [1], Auto [2] and Serii Documente [3]. Each parent must be
             // added before its children, and the relative order of these four must not change.
-            t03.Buttons.Add(new AppTabButton("NParteneri", "Parteneri", "CommandAppMenu", 0, "parteneri", false, "near", ""));
-            (t03.Buttons[0] as AppTabButton).Buttons.Add(new AppTabButton("NFurnizori", "Furnizori", "CommandAppMenu", 0, "parteneri", false, "near", ""));
-            (t03.Buttons[0] as AppTabButton).Buttons.Add(new AppTabButton("NClienti", "Clienti", "CommandAppMenu", 0, "parteneri", false, "near", ""));
-            (t03.Buttons[0] as AppTabButton).Buttons.Add(new AppTabButton("NColaboratori", "Colaboratori", "CommandAppMenu", 0, "parteneri", false, "near", ""));
-            (t03.Buttons[0] as AppTabButton).Buttons.Add(new AppTabButton("NMontatori", "Montatori", "CommandAppMenu", 0, "parteneri", false, "near", ""));
-            (t03.Buttons[0] as AppTabButton).Buttons.Add(new AppTabButton("NDistribuitori", "Distribuitori", "CommandAppMenu", 0, "parteneri", false, "near", ""));
-            (t03.Buttons[0] as AppTabButton).Buttons.Add(new AppTabButton("NReprezentantiValtevan", "Reprezentanti Valtevan", "CommandAppMenu", 0, "parteneri", false, "near", ""));
+            tabNomenclatoare.Buttons.Add(new AppTabButton("NParteneri", "Parteneri", "CommandAppMenu", 0, "parteneri", false, "near", ""));
+            (tabNomenclatoare.Buttons[0] as AppTabButton).Buttons.Add(new AppTabButton("NFurnizori", "Furnizori", "CommandAppMenu", 0, "parteneri", false, "near", ""));
+            (tabNomenclatoare.Buttons[0] as AppTabButton).Buttons.Add(new AppTabButton("NClienti", "Clienti", "CommandAppMenu", 0, "parteneri", false, "near", ""));
+            (tabNomenclatoare.Buttons[0] as AppTabButton).Buttons.Add(new AppTabButton("NColaboratori", "Colaboratori", "CommandAppMenu", 0, "parteneri", false, "near", ""));
+            (tabNomenclatoare.Buttons[0] as AppTabButton).Buttons.Add(new AppTabButton("NMontatori", "Montatori", "CommandAppMenu", 0, "parteneri", false, "near", ""));
+            (tabNomenclatoare.Buttons[0] as AppTabButton).Buttons.Add(new AppTabButton("NDistribuitori", "Distribuitori", "CommandAppMenu", 0, "parteneri", false, "near", ""));
+            (tabNomenclatoare.Buttons[0] as AppTabButton).Buttons.Add(new AppTabButton("NReprezentantiValtevan", "Reprezentanti Valtevan", "CommandAppMenu", 0, "parteneri", false, "near", ""));
             
-            // This is index 1 in t03.Buttons. Its children are added through that index, so it
+            // This is index 1 in tabNomenclatoare.Buttons. Its children are added through that index, so it
             // must follow Parteneri directly.
-            t03.Buttons.Add(new AppTabButton("NProduse", "Produse", "CommandAppMenu", 0, "nomenclatoareMateriale", false, "near", ""));
-            (t03.Buttons[1] as AppTabButton).Buttons.Add(new AppTabButton("NMateriale", "Materiale", "CommandAppMenu", 0, "nomenclatoareMateriale", false, "near", ""));
-            (t03.Buttons[1] as AppTabButton).Buttons.Add(new AppTabButton("NMarfuri", "Marfuri", "CommandAppMenu", 0, "nomenclatoareMarfuri", false, "near", ""));
-            (t03.Buttons[1] as AppTabButton).Buttons.Add(new AppTabButton("NProduseFinite", "Produse finite", "CommandAppMenu", 0, "autoVehicule", false, "near", ""));
-            (t03.Buttons[1] as AppTabButton).Buttons.Add(new AppTabButton("NServiciiReceptionate", "Servicii receptionate", "CommandAppMenu", 0, "nomenclatoareServicii", false, "near", ""));
-            (t03.Buttons[1] as AppTabButton).Buttons.Add(new AppTabButton("NSeviciiFacturate", "Sevicii Facturate", "CommandAppMenu", 0, "nomenclatoareServicii", false, "near", ""));
-            (t03.Buttons[1] as AppTabButton).Buttons.Add(new AppTabButton("nomenclatoareClasificariProduse", "Clasificari Produse", "CommandAppMenu", 0, "nomenclatoareClasificariProduse", true, "near", ""));
+            tabNomenclatoare.Buttons.Add(new AppTabButton("NProduse", "Produse", "CommandAppMenu", 0, "nomenclatoareMateriale", false, "near", ""));
+            (tabNomenclatoare.Buttons[1] as AppTabButton).Buttons.Add(new AppTabButton("NMateriale", "Materiale", "CommandAppMenu", 0, "nomenclatoareMateriale", false, "near", ""));
+            (tabNomenclatoare.Buttons[1] as AppTabButton).Buttons.Add(new AppTabButton("NMarfuri", "Marfuri", "CommandAppMenu", 0, "nomenclatoareMarfuri", false, "near", ""));
+            (tabNomenclatoare.Buttons[1] as AppTabButton).Buttons.Add(new AppTabButton("NProduseFinite", "Produse finite", "CommandAppMenu", 0, "autoVehicule", false, "near", ""));
+            (tabNomenclatoare.Buttons[1] as AppTabButton).Buttons.Add(new AppTabButton("NServiciiReceptionate", "Servicii receptionate", "CommandAppMenu", 0, "nomenclatoareServicii", false, "near", ""));
+            (tabNomenclatoare.Buttons[1] as AppTabButton).Buttons.Add(new AppTabButton("NSeviciiFacturate", "Sevicii Facturate", "CommandAppMenu", 0, "nomenclatoareServicii", false, "near", ""));
+            (tabNomenclatoare.Buttons[1] as AppTabButton).Buttons.Add(new AppTabButton("nomenclatoareClasificariProduse", "Clasificari Produse", "CommandAppMenu", 0, "nomenclatoareClasificariProduse", true, "near", ""));
             
-            // This is index 2 in t03.Buttons. Its children are added through that index.
-            t03.Buttons.Add(new AppTabButton("NAuto", "Auto", "CommandAppMenu", 0, "nomenclatoareMateriale", false, "near", ""));
-            (t03.Buttons[2] as AppTabButton).Buttons.Add(new AppTabButton("NTransportatori", "Transportatori", "CommandAppMenu", 0, "nomenclatoareMateriale", false, "near", ""));
-            (t03.Buttons[2] as AppTabButton).Buttons.Add(new AppTabButton("NSoferi", "Soferi", "CommandAppMenu", 0, "nomenclatoareMarfuri", false, "near", ""));
+            // This is index 2 in tabNomenclatoare.Buttons. Its children are added through that index.
+            tabNomenclatoare.Buttons.Add(new AppTabButton("NAuto", "Auto", "CommandAppMenu", 0, "nomenclatoareMateriale", false, "near", ""));
+            (tabNomenclatoare.Buttons[2] as AppTabButton).Buttons.Add(new AppTabButton("NTransportatori", "Transportatori", "CommandAppMenu", 0, "nomenclatoareMateriale", false, "near", ""));
+            (tabNomenclatoare.Buttons[2] as AppTabButton).Buttons.Add(new AppTabButton("NSoferi", "Soferi", "CommandAppMenu", 0, "nomenclatoareMarfuri", false, "near", ""));
             
-            // This is index 3 in t03.Buttons. Its children are added through that index, so any
+            // This is index 3 in tabNomenclatoare.Buttons. Its children are added through that index, so any
             // new top-level button belongs after this group, as Ferestre and the next three are.
-            t03.Buttons.Add(new AppTabButton("NSeriiDocumente", "Serii Documente", "CommandAppMenu", 0, "nomenclatoareMateriale", false, "near", ""));
-            (t03.Buttons[3] as AppTabButton).Buttons.Add(new AppTabButton("NSeriiFacturi", "Serii Facturi", "CommandAppMenu", 0, "nomenclatoareMateriale", false, "near", ""));
-            (t03.Buttons[3] as AppTabButton).Buttons.Add(new AppTabButton("NSeriiChitante", "Serii Chitante", "CommandAppMenu", 0, "nomenclatoareMarfuri", false, "near", ""));
-            (t03.Buttons[3] as AppTabButton).Buttons.Add(new AppTabButton("NSeriiAvizeExpeditie", "Serii Avize de Expeditie", "CommandAppMenu", 0, "nomenclatoareMarfuri", false, "near", ""));
-            (t03.Buttons[3] as AppTabButton).Buttons.Add(new AppTabButton("NSeriiFacturiProforme", "Serii Facturi Proforme", "CommandAppMenu", 0, "nomenclatoareMarfuri", false, "near", ""));
+            tabNomenclatoare.Buttons.Add(new AppTabButton("NSeriiDocumente", "Serii Documente", "CommandAppMenu", 0, "nomenclatoareMateriale", false, "near", ""));
+            (tabNomenclatoare.Buttons[3] as AppTabButton).Buttons.Add(new AppTabButton("NSeriiFacturi", "Serii Facturi", "CommandAppMenu", 0, "nomenclatoareMateriale", false, "near", ""));
+            (tabNomenclatoare.Buttons[3] as AppTabButton).Buttons.Add(new AppTabButton("NSeriiChitante", "Serii Chitante", "CommandAppMenu", 0, "nomenclatoareMarfuri", false, "near", ""));
+            (tabNomenclatoare.Buttons[3] as AppTabButton).Buttons.Add(new AppTabButton("NSeriiAvizeExpeditie", "Serii Avize de Expeditie", "CommandAppMenu", 0, "nomenclatoareMarfuri", false, "near", ""));
+            (tabNomenclatoare.Buttons[3] as AppTabButton).Buttons.Add(new AppTabButton("NSeriiFacturiProforme", "Serii Facturi Proforme", "CommandAppMenu", 0, "nomenclatoareMarfuri", false, "near", ""));
 
             // These four have no sub-menu. Adding them after index 3 keeps the positional lookups
             // above unaffected.
-            t03.Buttons.Add(new AppTabButton("NFerestre", "Ferestre", "CommandAppMenu", 0, "autoNomenclatoare", false, "near", ""));
-            t03.Buttons.Add(new AppTabButton("NDimeniuniModule", "Dimensiuni Module", "CommandAppMenu", 0, "autoNomenclatoare", false, "near", ""));
-            t03.Buttons.Add(new AppTabButton("NPreturiMarfaAgenti", "Preturi Marfa Agenti", "CommandAppMenu", 0, "autoNomenclatoare", false, "near", ""));
-            t03.Buttons.Add(new AppTabButton("NZoneAgenti", "Zone Agenti", "CommandAppMenu", 0, "autoNomenclatoare", false, "near", ""));
-            // t03 is added to Tabs only after all its nested buttons are built.
-            Tabs.Add(t03);
+            tabNomenclatoare.Buttons.Add(new AppTabButton("NFerestre", "Ferestre", "CommandAppMenu", 0, "autoNomenclatoare", false, "near", ""));
+            tabNomenclatoare.Buttons.Add(new AppTabButton("NDimeniuniModule", "Dimensiuni Module", "CommandAppMenu", 0, "autoNomenclatoare", false, "near", ""));
+            tabNomenclatoare.Buttons.Add(new AppTabButton("NPreturiMarfaAgenti", "Preturi Marfa Agenti", "CommandAppMenu", 0, "autoNomenclatoare", false, "near", ""));
+            tabNomenclatoare.Buttons.Add(new AppTabButton("NZoneAgenti", "Zone Agenti", "CommandAppMenu", 0, "autoNomenclatoare", false, "near", ""));
+            // tabNomenclatoare is added to Tabs only after all its nested buttons are built.
+            Tabs.Add(tabNomenclatoare);
 
             // Utilizatori
-            AppTab t04 = new AppTab("Utilizatori", "&Utilizatori", 0, "utilizatori", "center", "");
+            AppTab tabUtilizatori = new AppTab("Utilizatori", "&Utilizatori", 0, "utilizatori", "center", "");
             // The Utilizatori tab holds one flat button per user role. None of them has children,
             // so order matters only for display.
-            t04.Buttons.Add(new AppTabButton("UAdministratori",
+            tabUtilizatori.Buttons.Add(new AppTabButton("UAdministratori",
                  "Administratori", "CommandAppMenu", 0, "utilizatoriAdmin", false, "center", ""));
-            t04.Buttons.Add(new AppTabButton("UAgentiDeVanzari",
+            tabUtilizatori.Buttons.Add(new AppTabButton("UAgentiDeVanzari",
                  "Agenti De Vanzari", "CommandAppMenu", 0, "utilizatoriAgenti", false, "center", ""));
-            t04.Buttons.Add(new AppTabButton("UResponsabiliFacturare",
+            tabUtilizatori.Buttons.Add(new AppTabButton("UResponsabiliFacturare",
                  "Responsabili Facturare", "CommandAppMenu", 0, "utilizatoriFacturare", false, "center", ""));
-            t04.Buttons.Add(new AppTabButton("UCasieri",
+            tabUtilizatori.Buttons.Add(new AppTabButton("UCasieri",
                  "Casieri", "CommandAppMenu", 0, "utilizatoriCasieri", false, "center", ""));
-            t04.Buttons.Add(new AppTabButton("UGestionari",
+            tabUtilizatori.Buttons.Add(new AppTabButton("UGestionari",
                  "Gestionari", "CommandAppMenu", 0, "utilizatoriGestionari", false, "center", ""));
-            t04.Buttons.Add(new AppTabButton("UResponsabiliParcAuto",
+            tabUtilizatori.Buttons.Add(new AppTabButton("UResponsabiliParcAuto",
                  "Responsabili Parc Auto", "CommandAppMenu", 0, "utilizatoriParcAuto", false, "center", ""));
-            t04.Buttons.Add(new AppTabButton("UUtilizatoriSpeciali",
+            tabUtilizatori.Buttons.Add(new AppTabButton("UUtilizatoriSpeciali",
                  "Utilizatori speciali", "CommandAppMenu", 0, "utilizatoriSpeciali", false, "center", ""));
-            t04.Buttons.Add(new AppTabButton("UDistribuitori",
+            tabUtilizatori.Buttons.Add(new AppTabButton("UDistribuitori",
                  "Distribuitori", "CommandAppMenu", 0, "utilizatoriDistribuitori", false, "center", ""));
-            t04.Buttons.Add(new AppTabButton("UReprezentantiValtevan",
+            tabUtilizatori.Buttons.Add(new AppTabButton("UReprezentantiValtevan",
                  "Reprezentanti Valtevan", "CommandAppMenu", 0, "utilizatoriReprezentanti", false, "center", ""));
-            // t04 is added after all nine role buttons.
-            Tabs.Add(t04);
+            // tabUtilizatori is added after all nine role buttons.
+            Tabs.Add(tabUtilizatori);
 
             // Aplicatie
-            AppTab t05 = new AppTab("Aplicatie", "&Aplicatie", 0, "aplicatie", "center", "");
+            AppTab tabAplicatie = new AppTab("Aplicatie", "&Aplicatie", 0, "aplicatie", "center", "");
             // The Aplicatie tab covers help, database save and restore, connection setup, SMTP and
             // VOIP settings, registration and updates. No sub-menus are attached here.
-            t05.Buttons.Add(new AppTabButton("aplicatieHelp",
+            tabAplicatie.Buttons.Add(new AppTabButton("aplicatieHelp",
                  "<div align = \"center\">Manual<br/>de utilizare</div>", "CommandAppMenu", 0, "aplicatieHelp", false, "near", ""));
-            t05.Buttons.Add(new AppTabButton("aplicatieSaveDB",
+            tabAplicatie.Buttons.Add(new AppTabButton("aplicatieSaveDB",
                  "<div align = \"center\">Salvare<br/>Baza de date</div>", "CommandAppMenu", 0, "aplicatieSaveDB", true, "near", ""));
-            t05.Buttons.Add(new AppTabButton("aplicatieRestoreDB",
+            tabAplicatie.Buttons.Add(new AppTabButton("aplicatieRestoreDB",
                  "<div align = \"center\">Restaurare<br/>Baza de date</div>", "CommandAppMenu", 0, "aplicatieRestoreDB", false, "near", ""));
-            t05.Buttons.Add(new AppTabButton("aplicatieRestoreDbEmpty",
+            tabAplicatie.Buttons.Add(new AppTabButton("aplicatieRestoreDbEmpty",
                  "<div align = \"center\">Restaurare baza<br/>de date goala</div>", "CommandAppMenu", 0, "aplicatieRestoreDbEmpty", false, "near", ""));
-            t05.Buttons.Add(new AppTabButton("aplicatieDatabase",
+            tabAplicatie.Buttons.Add(new AppTabButton("aplicatieDatabase",
                  "<div align = \"center\">Configurare acces<br/>Baza de date</div>", "CommandAppMenu", 0, "aplicatieDatabase", false, "near", ""));
-            t05.Buttons.Add(new AppTabButton("aplicatieSetariSmtp",
+            tabAplicatie.Buttons.Add(new AppTabButton("aplicatieSetariSmtp",
                  "<div align = \"center\">Setari<br/>server SMTP</div>", "CommandAppMenu", 0, "aplicatieSetariSmtp", true, "near", ""));
-            t05.Buttons.Add(new AppTabButton("aplicatieSetariVoip",
+            tabAplicatie.Buttons.Add(new AppTabButton("aplicatieSetariVoip",
                  "<div align = \"center\">Setari<br/>server VOIP</div>", "CommandAppMenu", 0, "aplicatieSetariVoip", false, "near", ""));
-            t05.Buttons.Add(new AppTabButton("aplicatieInregistrare",
+            tabAplicatie.Buttons.Add(new AppTabButton("aplicatieInregistrare",
                  "<div align = \"center\">Inregistrare<br/>aplicatie</div>", "CommandAppMenu", 0, "aplicatieInregistrare", true, "far", ""));
-            t05.Buttons.Add(new AppTabButton("aplicatieActualizare",
+            tabAplicatie.Buttons.Add(new AppTabButton("aplicatieActualizare",
                  "<div align = \"center\">Actualizare<br/>online</div>", "CommandAppMenu", 0, "aplicatieActualizare", false, "far", ""));
-            // t05 is the last tab of the administrator layout.
-            Tabs.Add(t05);
+            // tabAplicatie is the last tab of the administrator layout.
+            Tabs.Add(tabAplicatie);
         }
 
         // 02 - Agenti
@@ -239,18 +239,18 @@ namespace WApp
             Tabs = new ArrayList();
 
             // Casierie
-            AppTab t01 = new AppTab("Casierie", "&Casierie", 0, "t", "center", "");
-            t01.Buttons.Add(new AppTabButton("preluare",
+            AppTab tabCasierie = new AppTab("Casierie", "&Casierie", 0, "t", "center", "");
+            tabCasierie.Buttons.Add(new AppTabButton("preluare",
                  "<div align = \"center\"><b>Preluare operatii <br/> cu numerar</b></div>", "CommandAppMenu", 0, "c", false, "near", ""));
 
             // Only when admin is true does the Casierie tab get the database access button.
             // Without it the tab holds the single "preluare" button.
             if (admin)
-             t01.Buttons.Add(new AppTabButton("BazaDdate",
+             tabCasierie.Buttons.Add(new AppTabButton("BazaDdate",
                      "<div align = \"center\"><b>Configurare acces<br/>baza de date</b></div>", "CommandAppMenu", 0, "c", false, "far", ""));
             
             // The tab is added once, whether or not the admin-only button was included.
-            Tabs.Add(t01);
+            Tabs.Add(tabCasierie);
         }
     }
 
