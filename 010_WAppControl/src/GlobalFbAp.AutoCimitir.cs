@@ -24,7 +24,7 @@ namespace WAppControl
             // Fill appends rows to an existing table. Without this clear, each reload would stack
             // a second copy of every row.
             if (this.Tables.Contains("cantina")) this.Tables["cantina"].Rows.Clear();
-            ((FbDataAdapter)(fbDataAdapters["cantina"])).Fill(this, "cantina");
+            fbDataAdapters["cantina"].Fill(this, "cantina");
         }
         /// <summary>
         /// Advances the receipt counter for one series in memory only. Nothing is written to the
@@ -73,7 +73,7 @@ namespace WAppControl
 
             if (!fbDataAdapters.ContainsKey("autoCategorii")) fbDataAdapters.Add("autoCategorii", fbda);
             if (this.Tables.Contains("autoCategorii")) this.Tables["autoCategorii"].Rows.Clear();
-            ((FbDataAdapter)(fbDataAdapters["autoCategorii"])).Fill(this, "autoCategorii");
+            fbDataAdapters["autoCategorii"].Fill(this, "autoCategorii");
         }
         public void createAutoTipCaroseriiFbda()
         {
@@ -83,7 +83,7 @@ namespace WAppControl
 
             if (!fbDataAdapters.ContainsKey("autoTipCaroserii")) fbDataAdapters.Add("autoTipCaroserii", fbda);
             if (this.Tables.Contains("autoTipCaroserii")) this.Tables["autoTipCaroserii"].Rows.Clear();
-            ((FbDataAdapter)(fbDataAdapters["autoTipCaroserii"])).Fill(this, "autoTipCaroserii");
+            fbDataAdapters["autoTipCaroserii"].Fill(this, "autoTipCaroserii");
         }
         public void createAutoTipReparatiiFbda()
         {
@@ -93,7 +93,7 @@ namespace WAppControl
 
             if (!fbDataAdapters.ContainsKey("autoTipReparatii")) fbDataAdapters.Add("autoTipReparatii", fbda);
             if (this.Tables.Contains("autoTipReparatii")) this.Tables["autoTipReparatii"].Rows.Clear();
-            ((FbDataAdapter)(fbDataAdapters["autoTipReparatii"])).Fill(this, "autoTipReparatii");
+            fbDataAdapters["autoTipReparatii"].Fill(this, "autoTipReparatii");
         }
         public void createAutoMarciFbda()
         {
@@ -103,7 +103,7 @@ namespace WAppControl
 
             if (!fbDataAdapters.ContainsKey("autoMarci")) fbDataAdapters.Add("autoMarci", fbda);
             if (this.Tables.Contains("autoMarci")) this.Tables["autoMarci"].Rows.Clear();
-            ((FbDataAdapter)(fbDataAdapters["autoMarci"])).Fill(this, "autoMarci");
+            fbDataAdapters["autoMarci"].Fill(this, "autoMarci");
         }
         public void createAutoModeleFbda()
         {
@@ -194,7 +194,7 @@ namespace WAppControl
                                                                                                        DeleteParTypes});
             if (!fbDataAdapters.ContainsKey("autoVehicule")) fbDataAdapters.Add("autoVehicule", fbda);
             if (this.Tables.Contains("autoVehicule")) this.Tables["autoVehicule"].Rows.Clear();
-            ((FbDataAdapter)(fbDataAdapters["autoVehicule"])).Fill(this, "autoVehicule");
+            fbDataAdapters["autoVehicule"].Fill(this, "autoVehicule");
         }
         public void createAutoItpFbda()
         {
@@ -269,7 +269,7 @@ namespace WAppControl
 
             if (!fbDataAdapters.ContainsKey("cimitirParcele")) fbDataAdapters.Add("cimitirParcele", fbda);
             if (this.Tables.Contains("cimitirParcele")) this.Tables["cimitirParcele"].Rows.Clear();
-            ((FbDataAdapter)(fbDataAdapters["cimitirParcele"])).Fill(this, "cimitirParcele");
+            fbDataAdapters["cimitirParcele"].Fill(this, "cimitirParcele");
         }
         public void createCimitirRanduriFbda()
         {
@@ -393,7 +393,7 @@ namespace WAppControl
 
             if (!fbDataAdapters.ContainsKey("bibliotecaSali")) fbDataAdapters.Add("bibliotecaSali", fbda);
             if (this.Tables.Contains("bibliotecaSali")) this.Tables["bibliotecaSali"].Rows.Clear();
-            ((FbDataAdapter)(fbDataAdapters["bibliotecaSali"])).Fill(this, "bibliotecaSali");
+            fbDataAdapters["bibliotecaSali"].Fill(this, "bibliotecaSali");
         }
     }
 }

@@ -32,7 +32,7 @@ namespace WAppControl
             // When the table does not exist yet, Fill creates it with columns taken from the
             // select list.
             if (Tables.Contains("_planct")) Tables["_planct"].Rows.Clear();
-            ((FbDataAdapter)fbDataAdapters["_planct"]).Fill(this, "_planct");
+            fbDataAdapters["_planct"].Fill(this, "_planct");
             // Values go in by position, so they must keep the select order: simbol, denumire, tip,
             // grup, procent. Here payment and expense accounts get tip 0, and receipt and income
             // accounts get tip 1. grup and procent are always 0 in these defaults.
@@ -144,14 +144,14 @@ namespace WAppControl
             
             Tables["_planct"].Rows.Add("766", "Venituri din dobanzi", 1, 0, 0);
 
-            ((FbDataAdapter)fbDataAdapters["_planct"]).Update(this, "_planct");
+            fbDataAdapters["_planct"].Update(this, "_planct");
 
             // Column order is cod, denumire, simbol. simbol must be a simbol added to PLANCT
             // above, or empty.
             da = FbDataAdapters.createFbDataAdapter(fbConnection, "select cod, denumire, simbol from PLANCT_DEFINITII");
             if (!fbDataAdapters.ContainsKey("_planctDefinitii")) fbDataAdapters.Add("_planctDefinitii", da);
             if (Tables.Contains("_planctDefinitii")) Tables["_planctDefinitii"].Rows.Clear();
-            ((FbDataAdapter)fbDataAdapters["_planctDefinitii"]).Fill(this, "_planctDefinitii");
+            fbDataAdapters["_planctDefinitii"].Fill(this, "_planctDefinitii");
 
             // Several definitions can share one account. For example, 1 and 3 both post to 6024,
             // and 21 to 28 all post to 645. cod is the key for a definition, and simbol is not.
@@ -187,26 +187,26 @@ namespace WAppControl
             // Net salary pay goes to 641. Contributions and salary tax go to 645.
             Tables["_planctDefinitii"].Rows.Add(29, "Rest plata salarii", "641");
 
-            ((FbDataAdapter)fbDataAdapters["_planctDefinitii"]).Update(this, "_planctDefinitii");
+            fbDataAdapters["_planctDefinitii"].Update(this, "_planctDefinitii");
 
             // Column order is cod, denumire. The tip column in MFIX_CATEGORII and MFIX_CLASIFICARI
             // refers to these codes: 1 means fixed assets and 2 means inventory items.
             da = FbDataAdapters.createFbDataAdapter(fbConnection, "select cod, denumire from MFIX_TIP");
             if (!fbDataAdapters.ContainsKey("_mfixTip")) fbDataAdapters.Add("_mfixTip", da);
             if (Tables.Contains("_mfixTip")) Tables["_mfixTip"].Rows.Clear();
-            ((FbDataAdapter)fbDataAdapters["_mfixTip"]).Fill(this, "_mfixTip");
+            fbDataAdapters["_mfixTip"].Fill(this, "_mfixTip");
 
             Tables["_mfixTip"].Rows.Add(1, "Mijloace fixe");
             Tables["_mfixTip"].Rows.Add(2, "Obiecte de inventar");
             
-            ((FbDataAdapter)fbDataAdapters["_mfixTip"]).Update(this, "_mfixTip");
+            fbDataAdapters["_mfixTip"].Update(this, "_mfixTip");
             
             // Column order is cod, denumire, tip. cod starts again at 1 for each tip, so a
             // category is identified by the pair (cod, tip), not by cod alone.
             da = FbDataAdapters.createFbDataAdapter(fbConnection, "select cod, denumire, tip from MFIX_CATEGORII");
             if (!fbDataAdapters.ContainsKey("_mfixCategorii")) fbDataAdapters.Add("_mfixCategorii", da);
             if (Tables.Contains("_mfixCategorii")) Tables["_mfixCategorii"].Rows.Clear();
-            ((FbDataAdapter)fbDataAdapters["_mfixCategorii"]).Fill(this, "_mfixCategorii");
+            fbDataAdapters["_mfixCategorii"].Fill(this, "_mfixCategorii");
 
             // Categories 1 to 4 have tip 1, for fixed assets.
             Tables["_mfixCategorii"].Rows.Add(1, "Terenuri", 1);
@@ -227,7 +227,7 @@ namespace WAppControl
             Tables["_mfixCategorii"].Rows.Add(9, "Instrumente si aparatura laborator", 2);
             Tables["_mfixCategorii"].Rows.Add(10, "Alte bunuri", 2);
 
-            ((FbDataAdapter)fbDataAdapters["_mfixCategorii"]).Update(this, "_mfixCategorii");
+            fbDataAdapters["_mfixCategorii"].Update(this, "_mfixCategorii");
 
             // Column order is cod, denumire, tip, CATEGORIE. cod starts again at 1 for each (tip,
             // CATEGORIE) pair, so a classification is identified by all three values. The pair
@@ -235,7 +235,7 @@ namespace WAppControl
             da = FbDataAdapters.createFbDataAdapter(fbConnection, "select cod, denumire, tip, CATEGORIE from MFIX_CLASIFICARI");
             if (!fbDataAdapters.ContainsKey("_mfixClasificari")) fbDataAdapters.Add("_mfixClasificari", da);
             if (Tables.Contains("_mfixClasificari")) Tables["_mfixClasificari"].Rows.Clear();
-            ((FbDataAdapter)fbDataAdapters["_mfixClasificari"]).Fill(this, "_mfixClasificari");
+            fbDataAdapters["_mfixClasificari"].Fill(this, "_mfixClasificari");
 
             // The first group is tip 1, category 1 (Terenuri). Each blank-line group below moves
             // to the next category.
@@ -312,7 +312,7 @@ namespace WAppControl
             // least one entry.
             Tables["_mfixClasificari"].Rows.Add(1, "Alte bunuri", 2, 10);
 
-            ((FbDataAdapter)fbDataAdapters["_mfixClasificari"]).Update(this, "_mfixClasificari");
+            fbDataAdapters["_mfixClasificari"].Update(this, "_mfixClasificari");
 
             // Column order is cod, indicativ, denumire, tip. cod is a letter code: G1 and G2 split
             // the book register in two. indicativ is left empty for every register. tip numbers
@@ -320,7 +320,7 @@ namespace WAppControl
             da = FbDataAdapters.createFbDataAdapter(fbConnection, "select cod, indicativ, denumire, tip from MFIX_REGISTRE");
             if (!fbDataAdapters.ContainsKey("_mfixRegistre")) fbDataAdapters.Add("_mfixRegistre", da);
             if (Tables.Contains("_mfixRegistre")) Tables["_mfixRegistre"].Rows.Clear();
-            ((FbDataAdapter)fbDataAdapters["_mfixRegistre"]).Fill(this, "_mfixRegistre");
+            fbDataAdapters["_mfixRegistre"].Fill(this, "_mfixRegistre");
 
             Tables["_mfixRegistre"].Rows.Add("A", "", "Cladiri", 1);
             Tables["_mfixRegistre"].Rows.Add("B", "", "Terenuri", 2);
@@ -331,14 +331,14 @@ namespace WAppControl
             Tables["_mfixRegistre"].Rows.Add("G1", "", "Carti de cult", 7);
             Tables["_mfixRegistre"].Rows.Add("G2", "", "Carti de biblioteca", 8);
 
-            ((FbDataAdapter)fbDataAdapters["_mfixRegistre"]).Update(this, "_mfixRegistre");
+            fbDataAdapters["_mfixRegistre"].Update(this, "_mfixRegistre");
 
             // Column order is cod, denumire. Codes 1 to 4 are the named places. "Alte locatii" is
             // set apart at 10, so codes 5 to 9 are not used.
             da = FbDataAdapters.createFbDataAdapter(fbConnection, "select cod, denumire from MFIX_LOCATII");
             if (!fbDataAdapters.ContainsKey("_mfixLocatii")) fbDataAdapters.Add("_mfixLocatii", da);
             if (Tables.Contains("_mfixLocatii")) Tables["_mfixLocatii"].Rows.Clear();
-            ((FbDataAdapter)fbDataAdapters["_mfixLocatii"]).Fill(this, "_mfixLocatii");
+            fbDataAdapters["_mfixLocatii"].Fill(this, "_mfixLocatii");
 
             Tables["_mfixLocatii"].Rows.Add(1, "Altar");
             Tables["_mfixLocatii"].Rows.Add(2, "Naos, pronaos, pridvor, turla");
@@ -346,7 +346,7 @@ namespace WAppControl
             Tables["_mfixLocatii"].Rows.Add(4, "Casa parohiala");
             Tables["_mfixLocatii"].Rows.Add(10, "Alte locatii");
 
-            ((FbDataAdapter)fbDataAdapters["_mfixLocatii"]).Update(this, "_mfixLocatii");
+            fbDataAdapters["_mfixLocatii"].Update(this, "_mfixLocatii");
 
             // The select reads only cod_domeniu = 3, and every row added below carries 3 in its
             // last column. The Filled table therefore holds only goods from this domain. Rows for
@@ -356,7 +356,7 @@ namespace WAppControl
             // cont_cheltuieli, cont_venituri, cota_tva, cod_domeniu.
             if (!fbDataAdapters.ContainsKey("_marfuriPangar")) fbDataAdapters.Add("_marfuriPangar", da);
             if (Tables.Contains("_marfuriPangar")) Tables["_marfuriPangar"].Rows.Clear();
-            ((FbDataAdapter)fbDataAdapters["_marfuriPangar"]).Fill(this, "_marfuriPangar");
+            fbDataAdapters["_marfuriPangar"].Fill(this, "_marfuriPangar");
 
             // Prices are per unit of um, and kg for candles. Example: paraffin candles bought at
             // 40 and sold at 75 per kg leave 35 per kg. The account pair 607.1/707.1 is the candle
@@ -379,7 +379,7 @@ namespace WAppControl
             Tables["_marfuriPangar"].Rows.Add(21, "Obiecte de cult (colportaj)", "BUC", 0, 0, "607.3", "707.3", 0, 3);
             Tables["_marfuriPangar"].Rows.Add(31, "Vin bisericesc", "BUC", 5.5, 6, "607.4", "707.4", 0, 3);
 
-            ((FbDataAdapter)fbDataAdapters["_marfuriPangar"]).Update(this, "_marfuriPangar");
+            fbDataAdapters["_marfuriPangar"].Update(this, "_marfuriPangar");
         }
     }
 }
