@@ -60,7 +60,7 @@ namespace Auto {
             // The first adapter parameter takes the registration number, so only the picked
             // vehicle's repairs are loaded.
             this.globalFb.fbDataAdapters["autoReparatii"].SelectCommand.Parameters[0].Value = nrInmatriculare;
-            this.globalFb.fbDataAdapters["autoReparatii"].Fill((DataSet)this.globalFb, "autoReparatii");
+            this.globalFb.fbDataAdapters["autoReparatii"].Fill(this.globalFb, "autoReparatii");
 
             // Runs after Fill so the list shows the rows just loaded for this vehicle.
             this.wListView2.getItems(true);
