@@ -202,10 +202,10 @@ namespace Contabilitate
             // The filled table supplies the schema that NewRow builds rows from, and the adapter
             // that saves them.
             DataTable tabel = new DataTable();
-            ((FbDataAdapter)globalFb.fbDataAdapters["rip"]).SelectCommand.Parameters[0].Value = dataDoc.Value;
-            ((FbDataAdapter)globalFb.fbDataAdapters["rip"]).SelectCommand.Parameters[1].Value = 1;
-            ((FbDataAdapter)globalFb.fbDataAdapters["rip"]).SelectCommand.Parameters[2].Value = 1;
-            ((FbDataAdapter)globalFb.fbDataAdapters["rip"]).Fill(tabel);
+            globalFb.fbDataAdapters["rip"].SelectCommand.Parameters[0].Value = dataDoc.Value;
+            globalFb.fbDataAdapters["rip"].SelectCommand.Parameters[1].Value = 1;
+            globalFb.fbDataAdapters["rip"].SelectCommand.Parameters[2].Value = 1;
+            globalFb.fbDataAdapters["rip"].Fill(tabel);
 
             if (RipRecordType == RipRecordTypes.simplu)
                 
@@ -233,7 +233,7 @@ namespace Contabilitate
                 // For simple receipts the validity date is the receipt date.
                 row["DATA_VALABILITATII"] = dataDoc.Value;
 
-                ((FbDataAdapter)globalFb.fbDataAdapters["rip"]).Update(new DataRow[] { row });
+                globalFb.fbDataAdapters["rip"].Update(new DataRow[] { row });
                 // Close does not leave this method. Execution goes on to advance the series
                 // counter and print.
                 returnType = false; Close();
@@ -261,7 +261,7 @@ namespace Contabilitate
                 row1["ID_DOC"] = DBNull.Value;
                 row1["DATA_VALABILITATII"] = DATA_VALABILITATII.Value;
 
-                ((FbDataAdapter)globalFb.fbDataAdapters["rip"]).Update(new DataRow[] { row1 });
+                globalFb.fbDataAdapters["rip"].Update(new DataRow[] { row1 });
                 returnType = false; Close();
             }
             // Only this test carries the else, so the split branch is reached only when the type
@@ -297,7 +297,7 @@ namespace Contabilitate
                 }
                 row1["ID_DOC"] = DBNull.Value;
                 row1["DATA_VALABILITATII"] = DATA_VALABILITATII.Value;
-                ((FbDataAdapter)globalFb.fbDataAdapters["rip"]).Update(new DataRow[] { row1 });
+                globalFb.fbDataAdapters["rip"].Update(new DataRow[] { row1 });
                 returnType = false; Close();
             }
             else
@@ -365,7 +365,7 @@ namespace Contabilitate
                     row1["ID_DOC"] = row2["ID_DOC"] = DBNull.Value;
                     row1["DATA_VALABILITATII"] = row2["DATA_VALABILITATII"] = dataDoc.Value;
 
-                    ((FbDataAdapter)globalFb.fbDataAdapters["rip"]).Update(new DataRow[] { row1, row2 });
+                    globalFb.fbDataAdapters["rip"].Update(new DataRow[] { row1, row2 });
                     returnType = false; Close();
             
             }
@@ -385,7 +385,7 @@ namespace Contabilitate
                     row["VAL_INCASARE"] = valori[i].decimalValue;
                     row["EXPLICATII"] = explicatii[i].Text != "" ? explicatii[i].Text : conturi[i].SelectedItem.Text;
                     row["DATA_VALABILITATII"] = dataDoc.Value;
-                    ((FbDataAdapter)globalFb.fbDataAdapters["rip"]).Update(new DataRow[] { row });
+                    globalFb.fbDataAdapters["rip"].Update(new DataRow[] { row });
                 }
 
             ((GlobalFbAp)globalFb).incrementSerieChNrc(SERIE_DOC.Text);

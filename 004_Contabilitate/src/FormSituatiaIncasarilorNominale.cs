@@ -29,7 +29,7 @@ namespace Contabilitate
         {
             ((WAppControl.GlobalFbAp)this.globalFb).createFamiliiAllFbda();
             // Shows DENUMIRE but returns COD, which becomes the cod_partener parameter.
-            wMultiColumnComboBox1.setMulticolumnValues((DataTable)((DataSet)this.globalFb).Tables["familiiAll"], new string[] { "COD", "DENUMIRE", "ADRESA" }, new string[] { "Cod", "Denumire", "Adresa" }, new int[] { 50, 200, 150 }, 1, 0);
+            wMultiColumnComboBox1.setMulticolumnValues(this.globalFb.Tables["familiiAll"], new string[] { "COD", "DENUMIRE", "ADRESA" }, new string[] { "Cod", "Denumire", "Adresa" }, new int[] { 50, 200, 150 }, 1, 0);
 
             wComboBox1.FkFiledCollection = ((WAppControl.GlobalFbAp)this.globalFb).createFkFieldArrayFromSelectCommand("select simbol, denumire from planct where simbol in (select simbol from planct_definitii where (cod between 16 and 18) and simbol <> '')");
 
