@@ -83,7 +83,7 @@ namespace Gestiune
 					try
 					{
 						(this.wListView1.FocusedItem.Tag as System.Data.DataRow).Delete();
-						((System.Data.Common.DbDataAdapter)this.globalFb.fbDataAdapters["borderouCantinaConsumuri"]).Update(new DataRow[] { this.wListView1.FocusedItem.Tag as System.Data.DataRow });
+						this.globalFb.fbDataAdapters["borderouCantinaConsumuri"].Update(new DataRow[] { this.wListView1.FocusedItem.Tag as System.Data.DataRow });
 						// The list item is removed only after Update succeeds; if Update throws,
 						// the item stays in the list.
 						this.wListView1.FocusedItem.Remove();

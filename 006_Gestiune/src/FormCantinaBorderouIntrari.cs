@@ -100,7 +100,7 @@ namespace Gestiune
 					try
 					{
 						(this.wListView1.FocusedItem.Tag as DataRow).Delete();
-                        ((DbDataAdapter)this.globalFb.fbDataAdapters["borderouCantinaIntrari"]).Update(new DataRow[] { this.wListView1.FocusedItem.Tag as DataRow });
+                        this.globalFb.fbDataAdapters["borderouCantinaIntrari"].Update(new DataRow[] { this.wListView1.FocusedItem.Tag as DataRow });
 						// The list item is removed only after Update succeeds, so a note the
 						// database refuses to delete stays visible.
 						this.wListView1.FocusedItem.Remove();

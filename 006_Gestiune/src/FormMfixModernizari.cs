@@ -105,8 +105,8 @@ namespace Gestiune
 			labelMfix.Text = denumire = e.Item.SubItems[2].Text;
 
 			// set the parameters in the insert tools for mfixModernizari
-			((FbDataAdapter)this.globalFb.fbDataAdapters["mfixModernizari"]).SelectCommand.Parameters[0].Value = registru;
-			((FbDataAdapter)this.globalFb.fbDataAdapters["mfixModernizari"]).SelectCommand.Parameters[1].Value = nrInventar;
+			this.globalFb.fbDataAdapters["mfixModernizari"].SelectCommand.Parameters[0].Value = registru;
+			this.globalFb.fbDataAdapters["mfixModernizari"].SelectCommand.Parameters[1].Value = nrInventar;
  
 			// set the parameters in the WDbInsertForm also
 			((FormMfixModernizariInsert)wListView2.DbForm).registru = registru;
@@ -131,12 +131,12 @@ namespace Gestiune
 			// if TIP.SelectedIndex changes we refill CATEGORIE deoendent list
 			if (sender == this.TIP)
 			{
-				((FbDataAdapter)this.globalFb.fbDataAdapters["mfixCategorii"]).SelectCommand.Parameters[0].Value = TIP.selectedFkField.id;
+				this.globalFb.fbDataAdapters["mfixCategorii"].SelectCommand.Parameters[0].Value = TIP.selectedFkField.id;
 				// Without clearing, the categories of the previously chosen type would remain next
 				// to the new ones.
-				if (((DataSet)this.globalFb).Tables.Contains("mfixCategorii"))
-					((DataSet)this.globalFb).Tables["mfixCategorii"].Clear();
-				((FbDataAdapter)this.globalFb.fbDataAdapters["mfixCategorii"]).Fill((DataSet)this.globalFb, "mfixCategorii");
+				if (this.globalFb.Tables.Contains("mfixCategorii"))
+					this.globalFb.Tables["mfixCategorii"].Clear();
+				this.globalFb.fbDataAdapters["mfixCategorii"].Fill(this.globalFb, "mfixCategorii");
 				CATEGORIE.FkFiledCollection = ((GlobalFbAp)this.globalFb).createFkFieldArrayFromTable(0, 1, "mfixCategorii");
 				// This raises the handler again, with CATEGORIE as sender.
 				if (CATEGORIE.FkFiledCollection.Length > 0)

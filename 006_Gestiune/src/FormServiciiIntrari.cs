@@ -49,8 +49,8 @@ namespace Gestiune
 			// The lines are loaded for idDoc even when it is 0, which gives the list for a new
 			// document.
 			globalFb.fbDataAdapters["articoleServicii"].SelectCommand.Parameters[0].Value = idDoc;
-			globalFb.fbDataAdapters["articoleServicii"].Fill(globalFb as System.Data.DataSet, "articoleServicii");
-			wListView1.getItemsFromTable((globalFb as System.Data.DataSet).Tables["articoleServicii"]);
+			globalFb.fbDataAdapters["articoleServicii"].Fill(globalFb, "articoleServicii");
+			wListView1.getItemsFromTable(globalFb.Tables["articoleServicii"]);
 			
 			if (idDoc != 0)
 			{
@@ -201,8 +201,8 @@ namespace Gestiune
 	    			idDoc = globalFb.getInt64GeneratorValue("GEN_DOCUMENTE_ID");
 	    			idDoc += 1;
 	    			
-	    			drDocument = (globalFb as System.Data.DataSet).Tables["borderouServicii"].NewRow();
-	    			(globalFb as System.Data.DataSet).Tables["borderouServicii"].Rows.Add(drDocument);
+	    			drDocument = globalFb.Tables["borderouServicii"].NewRow();
+	    			globalFb.Tables["borderouServicii"].Rows.Add(drDocument);
 	    		}             
 	             
 		  		// Details is the comma-joined text of column 1 of every line; the guard above
@@ -231,7 +231,7 @@ namespace Gestiune
 		  		drDocument[13] = Convert.ToInt16(partener.id);
 		  		drDocument[14] = 0;
 				
-				(globalFb.fbDataAdapters["borderouServicii"] as System.Data.Common.DbDataAdapter).Update(new DataRow[] {drDocument});
+				globalFb.fbDataAdapters["borderouServicii"].Update(new DataRow[] {drDocument});
 		  		borderouLVI = wListView1.convertDataRowToLvi(drDocument);
 		  		borderouLVI.Tag = drDocument;
 		  		
@@ -239,7 +239,7 @@ namespace Gestiune
 		  		
 		  		// Clone copies the schema only, so every line is added as a new row and the update
 		  		// inserts all of them.
-		  		DataTable servicii = (globalFb as System.Data.DataSet).Tables["articoleServicii"].Clone();
+		  		DataTable servicii = globalFb.Tables["articoleServicii"].Clone();
 
 		  		foreach (ListViewItem lvi in wListView1.Items)  		
 		  		{
@@ -258,7 +258,7 @@ namespace Gestiune
 				// header row saved above remains.
 				try //executam update
 				{
-					(globalFb.fbDataAdapters["articoleServicii"] as System.Data.Common.DbDataAdapter).Update(servicii);
+					globalFb.fbDataAdapters["articoleServicii"].Update(servicii);
 		  		}				
 		  		catch
 		  		{
