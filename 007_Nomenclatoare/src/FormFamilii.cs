@@ -52,7 +52,7 @@ namespace Nomenclatoare
             // Takes the default county and locality for new entries from the "siruta" settings
             // row. If no such row exists, the defaults keep whatever value FormFamiliiInsert1
             // gives them.
-            foreach (DataRow row in ((DataSet)this.globalFb).Tables["constXmlData"].Rows)
+            foreach (DataRow row in this.globalFb.Tables["constXmlData"].Rows)
             {
                 if (row[0].ToString() == "siruta")
                 {

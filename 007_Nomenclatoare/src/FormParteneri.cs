@@ -43,7 +43,7 @@ namespace Nomenclatoare
             WAppControl.AppGlobalFunctions.setPrintProperties(wListView1, false, new int[] { 50, 200, 80, 100, 100, 120, 75 }, true, true, WAppControl.Properties.Resources.portrait_empty_report, globalFb.clientData, Title, " ");
 
             // Setez in formularul de insert (popup form) valorile implicite pentru judet si localitate
-            foreach (DataRow dr in ((System.Data.DataSet)globalFb).Tables["constXmlData"].Rows)
+            foreach (DataRow dr in globalFb.Tables["constXmlData"].Rows)
             {
                 if (dr[0].ToString() == "siruta")
                 {
