@@ -81,8 +81,7 @@ namespace WControl
             // month(2) year(4): "05 . 03 . 2021" becomes "05032021", giving 5 March 2021.
             // Single-digit days or months without a leading zero shift every later field and give
             // a wrong date or throw.
-            DateTime dd = new DateTime(Convert.ToInt32(ss.Substring(4, 4)), less10(ss.Substring(2, 2)), less10(ss.Substring(0, 2)));
-            return dd;
+            return new DateTime(Convert.ToInt32(ss.Substring(4, 4)), less10(ss.Substring(2, 2)), less10(ss.Substring(0, 2)));
         }
         public static DateTime str_to_date_long(string dt)
         {
@@ -97,8 +96,7 @@ namespace WControl
             // Expects at least twelve digits in the order day, month, year, hour, minute, as
             // written by date_to_str_long; "05 . 03 . 2021 ,   ora    14:07" becomes
             // "050320211407". Seconds are always set to zero.
-            DateTime dd = new DateTime(Convert.ToInt32(ss.Substring(4, 4)), less10(ss.Substring(2, 2)), less10(ss.Substring(0, 2)), less10(ss.Substring(8, 2)), less10(ss.Substring(10, 2)), 0);
-            return dd;
+            return new DateTime(Convert.ToInt32(ss.Substring(4, 4)), less10(ss.Substring(2, 2)), less10(ss.Substring(0, 2)), less10(ss.Substring(8, 2)), less10(ss.Substring(10, 2)), 0);
         }
         public static string decimalText2(decimal d)
         {

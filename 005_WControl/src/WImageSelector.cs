@@ -78,8 +78,7 @@ namespace WControl
             // The stream is left open because GDI+ may read from it for as long as the image
             // lives. Closing it can break later drawing or saving.
             MemoryStream ms = new MemoryStream(byteArrayIn);
-            System.Drawing.Image returnImage = System.Drawing.Image.FromStream(ms);
-            return returnImage;
+            return System.Drawing.Image.FromStream(ms);
         }
 
         protected override void Dispose(bool disposing)
