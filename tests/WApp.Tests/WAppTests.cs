@@ -172,9 +172,9 @@ namespace WApp.Tests
                 // pass is the one the restarted program's constructor runs.
                 restored.executeNonQueryCommand("insert into parteneri (tip, cod, denumire) values (?, ?, ?)", 2, 1, "SC Proba SRL");
                 string bin = Path.GetDirectoryName(typeof(WAppTests).Assembly.Location), root = bin;
-                while (!Directory.Exists(Path.Combine(root, "001_AlraNex")))
+                while (!Directory.Exists(Path.Combine(root, "AlraNex")))
                     root = Path.GetDirectoryName(root);
-                File.Copy(Path.Combine(root, "001_AlraNex/bin/Debug/DbeData.dll"), Path.Combine(dir, "DbeData.dll"));
+                File.Copy(Path.Combine(root, "AlraNex/bin/Debug/DbeData.dll"), Path.Combine(dir, "DbeData.dll"));
                 AppDomain domain = AppDomain.CreateDomain("AlraNex", null, new AppDomainSetup { ApplicationBase = bin });
                 domain.SetData("args", new[] { cs.ToString(), dir });
                 Assert.Throws<NotSupportedException>(() => domain.DoCallBack(restoreEmptyDatabase));
