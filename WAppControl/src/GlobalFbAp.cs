@@ -23,6 +23,7 @@ namespace WAppControl
             try
             {
                 System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                formatter.Binder = new UdbBinder();
                 udbScripts = (UdbScripts)formatter.Deserialize(fs);
             }
             catch (System.Runtime.Serialization.SerializationException e)
@@ -47,6 +48,17 @@ namespace WAppControl
             }
 
             System.IO.File.Delete(AppDir + "//udb.dll");
+        }
+        // udb.dll holds only UdbScripts, its ArrayList and UdbScript (string[] and the fields are
+        // written inline); any other type named in the file is refused before it is created.
+        private class UdbBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (Type t in new Type[] { typeof(UdbScripts), typeof(UdbScript), typeof(System.Collections.ArrayList) })
+                    if (t.FullName == typeName) return t;
+                throw new System.Runtime.Serialization.SerializationException("Tip nepermis in udb.dll: " + typeName);
+            }
         }
         public void initConstTables()
         {

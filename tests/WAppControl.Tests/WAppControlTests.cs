@@ -4,6 +4,8 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
 using AlraNex.Tests;
@@ -121,6 +123,40 @@ namespace WAppControl.Tests
             Assert.Equal(43, globalFb.Tables["constJudete"].Rows.Count);
             Assert.True(globalFb.Tables["constLocalitati"].Rows.Count > 0);
             Assert.Equal(2019, globalFb.UltimulAnIncheiat);
+        }
+
+        [Serializable]
+        public class Gadget
+        {
+            public static bool Created;
+            [OnDeserialized] private void created(StreamingContext c) { Created = true; }
+        }
+
+        [Fact]
+        public void UpdateDbAppliesUdbFileAndRefusesOtherTypes()
+        {
+            string udb = Path.Combine(appDir, "udb.dll"), count = "select count(*) from const_serii_ch where serie = ?";
+            onUiThread(() =>
+            {
+                using (FormSerializeUpdateDb form = new FormSerializeUpdateDb())
+                {
+                    field<TextBox>(form, "textBoxCommands").Text = "insert into const_serii_ch (serie, nri, nrf, nrc) values ('U', 1, 10, 0)";
+                    typeof(FormSerializeUpdateDb).GetMethod("addScript", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                    typeof(FormSerializeUpdateDb).GetMethod("save", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { udb });
+                }
+            });
+            globalFb.updateDB();
+            Assert.Equal(1, Convert.ToInt32(globalFb.executeScalarCommand(count, "U")));
+            Assert.False(File.Exists(udb));
+
+            UdbScript script = new UdbScript { Commands = new[] { "insert into const_serii_ch (serie, nri, nrf, nrc) values ('V', 1, 10, 0)" }, AllAppliable = true };
+            using (FileStream fs = new FileStream(udb, FileMode.Create))
+                new BinaryFormatter().Serialize(fs, new UdbScripts { udbScripts = new ArrayList { script, new Gadget() } });
+            bool reported = false;
+            onUiThread(() => withModals(() => Assert.Throws<SerializationException>(() => globalFb.updateDB()), m => reported = true));
+            Assert.True(reported);
+            Assert.False(Gadget.Created);
+            Assert.Equal(0, Convert.ToInt32(globalFb.executeScalarCommand(count, "V")));
         }
 
         [Fact]
