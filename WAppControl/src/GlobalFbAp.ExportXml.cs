@@ -239,7 +239,7 @@ namespace WAppControl
 			while (fbReader.Read())
 			{
 				// Any row that fails to read is skipped without a trace, so one bad column drops
-				// the whole item. A null in a column read with GetString is one such case.
+				// the whole item. A null text column is not one: GetString reads it as empty text.
 				try
 				{
 					BunuriCulturale export = new BunuriCulturale();
