@@ -37,11 +37,11 @@ namespace AlraNex
 
             GlobalFbAp globalFbAp = (GlobalFbAp)globalFb;
             globalFbAp.initConstTables();
-            if (File.Exists(globalFb.AppDir + "//udb.dll"))
-                globalFbAp.updateDB();
-
             getClientData();
             globalFb.clientData = clientData;
+            // updateDB applies a client's own scripts by globalFb.clientData, so it runs after it is set.
+            if (File.Exists(globalFb.AppDir + "//udb.dll"))
+                globalFbAp.updateDB();
 
             if (Convert.ToInt32(globalFb.executeScalarCommand("select count(*) from planct")) == 0)
                 globalFbAp.createDefaultDatabase();
