@@ -7,6 +7,7 @@ using WControl;
 using WData;
 using System.Data.Common;
 using System.Data;
+using System.Transactions;
 
 namespace Contabilitate
 {
@@ -174,24 +175,35 @@ namespace Contabilitate
 
         /// <summary>
         /// Saving replaces the year: its stored forecasts are cleared first, then every visible
-        /// row, parent rows included, is inserted through the "previziuni" adapter.
+        /// row, parent rows included, is inserted through the "previziuni" adapter, all in one
+        /// transaction.
         /// </summary>
         private void FormProiectBuget_InsertButtonClick(object sender, EventArgs e)
         {
             try
             {
-                (globalFb as GlobalFbAp).clearPreviziuni(wNumericBoxAn.int32Value);
-                (globalFb as GlobalFbAp).createPreviziuniFbda();
-                // Loads the year's rows so the table has the adapter's schema for
-                // convertLviToDataRow.
-                globalFb.fbDataAdapters["previziuni"].SelectCommand.Parameters[0].Value = wNumericBoxAn.int32Value;
-                globalFb.fbDataAdapters["previziuni"].Fill(globalFb, "previziuni");
-                foreach (ListViewItem lvi in wListView1.Items)
+                // The delete and the inserts run in one transaction, so a failed insert leaves the
+                // year's stored forecasts as they were.
+                TransactionScope scope = new TransactionScope();
+                globalFb.fbConnection.Open();
+                globalFb.fbConnection.EnlistTransaction(Transaction.Current);
+                try
                 {
-                    DataRow dr = wListView1.convertLviToDataRow(lvi, globalFb.Tables["previziuni"]);
-                    globalFb.Tables["previziuni"].Rows.Add(dr);
+                    (globalFb as GlobalFbAp).clearPreviziuni(wNumericBoxAn.int32Value);
+                    (globalFb as GlobalFbAp).createPreviziuniFbda();
+                    // Loads the year's rows so the table has the adapter's schema for
+                    // convertLviToDataRow.
+                    globalFb.fbDataAdapters["previziuni"].SelectCommand.Parameters[0].Value = wNumericBoxAn.int32Value;
+                    globalFb.fbDataAdapters["previziuni"].Fill(globalFb, "previziuni");
+                    foreach (ListViewItem lvi in wListView1.Items)
+                    {
+                        DataRow dr = wListView1.convertLviToDataRow(lvi, globalFb.Tables["previziuni"]);
+                        globalFb.Tables["previziuni"].Rows.Add(dr);
+                    }
+                    globalFb.fbDataAdapters["previziuni"].Update(globalFb.Tables["previziuni"]);
+                    scope.Complete();
                 }
-                globalFb.fbDataAdapters["previziuni"].Update(globalFb.Tables["previziuni"]);
+                finally { scope.Dispose(); globalFb.fbConnection.Close(); }
                 WMessageBox.ShowBox("Datele au fost salvate cu succes");
             }
             catch

@@ -433,14 +433,26 @@ namespace Contabilitate.Tests
                 get(pb);
                 Assert.Equal("400.00", row(pb, 0, "7311")[3]);
                 WListView lv = field<WListView>(pb, "wListView1");
-                ListViewItem donatii = lv.Items.Cast<ListViewItem>().First(i => i.Text == "7331");
-                lv.StartEditing(lv.editControls[3], donatii, 3);
-                ((WNumericBox)lv.editControls[3]).decimalValue = 80;
-                typeof(WListView).GetMethod("EndEditing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lv, new object[] { true });
+                Action<string, decimal> edit = (cont, value) =>
+                {
+                    lv.StartEditing(lv.editControls[3], lv.Items.Cast<ListViewItem>().First(i => i.Text == cont), 3);
+                    ((WNumericBox)lv.editControls[3]).decimalValue = value;
+                    typeof(WListView).GetMethod("EndEditing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lv, new object[] { true });
+                };
+                edit("7331", 80);
                 Assert.Equal("480.00", lv.TotalItems[0].SubItems[3].Text);
                 Assert.Contains("salvate cu succes", click(pb, "buttonInsert"));
+                // A total too large for numeric(15,2) fails the save, and the year keeps what it had stored.
+                edit("7311", 100000000000000000m);
+                Assert.Contains("NU au fost salvate", click(pb, "buttonInsert"));
+                Assert.Equal("400.00 80.00", scalar("select list(total, ' ') from (select total from previziuni where anul = 2024 and cont in ('7311', '7331') order by cont)"));
+                // Saving again once corrected writes every row.
+                edit("7311", 500);
+                Assert.Contains("salvate cu succes", click(pb, "buttonInsert"));
+                Assert.Equal(lv.Items.Count, Convert.ToInt32(scalar("select count(*) from previziuni where anul = 2024")));
             });
             Assert.Equal("80.00 20.00 20.00 20.00 20.00", scalar("select total || ' ' || trim1 || ' ' || trim2 || ' ' || trim3 || ' ' || trim4 from previziuni where anul = 2024 and cont = '7331'"));
+            Assert.Equal(500m, scalar("select total from previziuni where anul = 2024 and cont = '7311'"));
         }
 
         [Fact]
