@@ -174,14 +174,16 @@ namespace Contabilitate
         }
 
         /// <summary>
-        /// Saving replaces the year: its stored forecasts are cleared first, then every visible
-        /// row, parent rows included, is inserted through the "previziuni" adapter, all in one
-        /// transaction.
+        /// Saving replaces the year the list was loaded for (the year its rows carry): its stored
+        /// forecasts are cleared first, then every visible row, parent rows included, is inserted
+        /// through the "previziuni" adapter, all in one transaction. Before the first Afisare there
+        /// is no such year and the save fails.
         /// </summary>
         private void FormProiectBuget_InsertButtonClick(object sender, EventArgs e)
         {
             try
             {
+                int anul = (int)wListView1.selectParameters[0];
                 // The delete and the inserts run in one transaction, so a failed insert leaves the
                 // year's stored forecasts as they were.
                 TransactionScope scope = new TransactionScope();
@@ -189,11 +191,11 @@ namespace Contabilitate
                 globalFb.fbConnection.EnlistTransaction(Transaction.Current);
                 try
                 {
-                    (globalFb as GlobalFbAp).clearPreviziuni(wNumericBoxAn.int32Value);
+                    (globalFb as GlobalFbAp).clearPreviziuni(anul);
                     (globalFb as GlobalFbAp).createPreviziuniFbda();
                     // Loads the year's rows so the table has the adapter's schema for
                     // convertLviToDataRow.
-                    globalFb.fbDataAdapters["previziuni"].SelectCommand.Parameters[0].Value = wNumericBoxAn.int32Value;
+                    globalFb.fbDataAdapters["previziuni"].SelectCommand.Parameters[0].Value = anul;
                     globalFb.fbDataAdapters["previziuni"].Fill(globalFb, "previziuni");
                     foreach (ListViewItem lvi in wListView1.Items)
                     {
@@ -211,11 +213,12 @@ namespace Contabilitate
                 WMessageBox.ShowBox("Datele NU au fost salvate");
             }
             // Edits since loading may have changed the totals, so the printed "Rezultat" row is
-            // recomputed after saving.
-            for (int i = 3; i < 8; i++)
-                wListView1.PrintSimpleReportCustomItemsAtTheEnd[2].SubItems[i].Text =
-                    (Convert.ToDecimal((wListView1.TotalItems[0] as ListViewItem).SubItems[i].Text)
-                    - Convert.ToDecimal((wListView1.TotalItems[1] as ListViewItem).SubItems[i].Text)).ToString("0.00");
+            // recomputed after saving. Before the first Afisare there is no such row.
+            if (wListView1.PrintSimpleReportCustomItemsAtTheEnd != null)
+                for (int i = 3; i < 8; i++)
+                    wListView1.PrintSimpleReportCustomItemsAtTheEnd[2].SubItems[i].Text =
+                        (Convert.ToDecimal((wListView1.TotalItems[0] as ListViewItem).SubItems[i].Text)
+                        - Convert.ToDecimal((wListView1.TotalItems[1] as ListViewItem).SubItems[i].Text)).ToString("0.00");
         }
 
         private void FormProiectBuget_DeleteButtonClick(object sender, EventArgs e)

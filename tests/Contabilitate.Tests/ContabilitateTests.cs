@@ -426,10 +426,13 @@ namespace Contabilitate.Tests
         public void ProiectDeBugetSpreadsTheYearOverQuartersAndSavesIt()
         {
             exec("insert into previziuni values (2024, '7311', 400, 100, 100, 100, 100)");
+            exec("insert into previziuni values (2025, '7311', 70, 10, 20, 20, 20)");
             onUiThread(() =>
             {
                 FormProiectBuget pb = TestApp.Show(new FormProiectBuget(), g);
                 field<WNumericBox>(pb, "wNumericBoxAn").int32Value = 2024;
+                // Saving before Afisare has no rows to save and keeps what the year has stored.
+                Assert.Contains("NU au fost salvate", click(pb, "buttonInsert"));
                 get(pb);
                 Assert.Equal("400.00", row(pb, 0, "7311")[3]);
                 WListView lv = field<WListView>(pb, "wListView1");
@@ -450,6 +453,10 @@ namespace Contabilitate.Tests
                 edit("7311", 500);
                 Assert.Contains("salvate cu succes", click(pb, "buttonInsert"));
                 Assert.Equal(lv.Items.Count, Convert.ToInt32(scalar("select count(*) from previziuni where anul = 2024")));
+                // With another year chosen but not shown, the rows shown still save into their own year.
+                field<WNumericBox>(pb, "wNumericBoxAn").int32Value = 2025;
+                Assert.Contains("salvate cu succes", click(pb, "buttonInsert"));
+                Assert.Equal(70m, scalar("select total from previziuni where anul = 2025 and cont = '7311'"));
             });
             Assert.Equal("80.00 20.00 20.00 20.00 20.00", scalar("select total || ' ' || trim1 || ' ' || trim2 || ' ' || trim3 || ' ' || trim4 from previziuni where anul = 2024 and cont = '7331'"));
             Assert.Equal(500m, scalar("select total from previziuni where anul = 2024 and cont = '7311'"));
