@@ -134,6 +134,28 @@ namespace WApp.Tests
             }
         }
 
+        [Fact]
+        public void FormSirutaInsertAddsAndRenamesALocalityWithItsFullName()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                GlobalFb globalFb = new GlobalFb();
+                globalFb.fbConnection = db.Connection();
+                globalFb.executeNonQueryCommand("insert into siruta values(?, ?, ?, ?, ?)", 1000, 39, null, "Franta", "Franta");
+                foreach (string name in new[] { "Pariss", "Paris" })
+                {
+                    object cod = globalFb.executeScalarCommand("select cod from siruta where codsup = ?", 1000);
+                    FormSirutaInsert f = new FormSirutaInsert { globalFb = globalFb, codsup = 1000, densup = "Franta", cod = Convert.ToInt32(cod ?? 0) };
+                    f.Show();
+                    f.Controls.Find("wTextBox1", true)[0].Text = name;
+                    click(f, "buttonInsert");
+                    Assert.True(f.returnType);
+                }
+
+                Assert.Equal("Paris, Franta", globalFb.executeScalarCommand("select denumire_completa from siruta where codsup = ?", 1000));
+            }
+        }
+
         private static void restoreEmptyDatabase()
         {
             string[] args = (string[])AppDomain.CurrentDomain.GetData("args");

@@ -67,9 +67,8 @@ namespace WApp
             }
             else
             {
-                // Only denumire changes; the parent and the joined name column keep their stored
-                // values.
-                if (globalFb.executeNonQueryCommand("update siruta set denumire = ? where cod = ?", new object[] { wTextBox1.Text, cod }) == true)
+                // The parent stays; the joined name column is rebuilt as on insert.
+                if (globalFb.executeNonQueryCommand("update siruta set denumire = ?, denumire_completa = ? where cod = ?", new object[] { wTextBox1.Text, wTextBox1.Text + ", " + densup, cod }) == true)
                 {
                     this.returnType = true;
                     this.Close();
