@@ -747,10 +747,12 @@ begin
     old.tip_partener, old.cod_partener, old.id_doc, old.data_valabilitatii, current_timestamp);
 end^
 
+/* The document forms reserve the ID with gen_id(gen_documente_id, 1) and insert it, so their lines
+   can be saved under it; an insert without an ID gets the next one here. */
 create trigger documente_bi for documente active before insert position 0
 as
 begin
-  new.id = gen_id(gen_documente_id, 1);
+  if (new.id is null) then new.id = gen_id(gen_documente_id, 1);
 end^
 
 create trigger siruta_bi for siruta active before insert position 0

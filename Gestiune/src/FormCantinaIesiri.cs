@@ -153,11 +153,9 @@ namespace Gestiune
             {
                 if (this.idDoc == 0)
                 {//Documentul este nou                    
-                    // The generator value is read and then incremented here, so the new document
-                    // ID is one above the value returned; the generator itself is not advanced by
-                    // this code.
-                    this.idDoc = globalFb.getInt64GeneratorValue("GEN_DOCUMENTE_ID");
-                    idDoc++;
+                    // The new document ID is reserved from the generator, so no other client
+                    // gets it.
+                    this.idDoc = Convert.ToInt64(globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
                     //Adaugare nou borderou
                     this.drDocument = globalFb.Tables["borderouCantinaConsumuri"].NewRow();
                     globalFb.Tables["borderouCantinaConsumuri"].Rows.Add(drDocument);                    

@@ -193,9 +193,9 @@ namespace Gestiune
                 if (idDoc == 0)
                 {
                     // apelez generatorul pt ID
-                    idDoc = globalFb.getInt64GeneratorValue("GEN_DOCUMENTE_ID");
-                    // The new document id is the generator's current value plus one.
-                    idDoc++;
+                    // The new document id is reserved from the generator, so no other client
+                    // gets it.
+                    idDoc = Convert.ToInt64(globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
                     // The row is added to the table before its fields are set, so the adapter
                     // update further down sends it as an insert; an existing row from the list is
                     // sent as an update instead.

@@ -44,11 +44,10 @@ namespace Gestiune
             {
                 if (this.idDoc == 0L)
                 {
-                    // A new document takes the generator's current value plus one as its id. The
-                    // same id goes into column 7 of the header row and into the ID of every line,
-                    // so both must keep using this one value.
-                    this.idDoc = base.globalFb.getInt64GeneratorValue("GEN_DOCUMENTE_ID");
-                    this.idDoc += 1L;
+                    // A new document reserves its id from the generator. The same id goes into
+                    // column 7 of the header row and into the ID of every line, so both must keep
+                    // using this one value.
+                    this.idDoc = Convert.ToInt64(base.globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
                     this.drDocument = base.globalFb.Tables["borderouMagazinIesiri"].NewRow();
                     base.globalFb.Tables["borderouMagazinIesiri"].Rows.Add(this.drDocument);
                 }

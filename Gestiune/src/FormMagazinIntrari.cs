@@ -325,10 +325,9 @@ namespace Gestiune
             {
                 if (idDoc == 0)
                 {
-                    // A new document takes the generator value plus one as its id, and its header
-                    // row is added to the shared table before being filled.
-                    idDoc = globalFb.getInt64GeneratorValue("GEN_DOCUMENTE_ID");
-                    idDoc ++;
+                    // A new document reserves its id from the generator, and its header row is
+                    // added to the shared table before being filled.
+                    idDoc = Convert.ToInt64(globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
                     drDocument = globalFb.Tables["borderouMagazinIntrari"].NewRow();
                     globalFb.Tables["borderouMagazinIntrari"].Rows.Add(drDocument);                    
                 }

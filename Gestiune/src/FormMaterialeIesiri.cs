@@ -141,10 +141,9 @@ namespace Gestiune
             {
                 if (idDoc == 0)
                 {
-                    // A new document takes the generator's current value plus one as its ID; the
-                    // same ID is then written on the header and on every line.
-                    idDoc = globalFb.getInt64GeneratorValue("GEN_DOCUMENTE_ID");
-                    idDoc++;
+                    // A new document reserves its ID from the generator; the same ID is then
+                    // written on the header and on every line.
+                    idDoc = Convert.ToInt64(globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
                     drDocument = this.globalFb.Tables["borderouMaterialeConsumuri"].NewRow();
                     this.globalFb.Tables["borderouMaterialeConsumuri"].Rows.Add(drDocument);
                 }

@@ -177,11 +177,10 @@ namespace Gestiune
 			{
 				if ( this.idDoc == 0 )
 				{
-					// The generator value is read and then incremented here, so idDoc is one past
-					// the value returned by the call; the new row goes into the shared table
-					// before Update so the adapter treats it as an insert.
-					this.idDoc = this.globalFb.getInt64GeneratorValue("GEN_DOCUMENTE_ID") ;
-					this.idDoc++ ;
+					// idDoc is reserved from the generator, so no other client gets it; the new
+					// row goes into the shared table before Update so the adapter treats it as an
+					// insert.
+					this.idDoc = Convert.ToInt64(this.globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database")) ;
 					this.drDocument = this.globalFb.Tables["borderouMaterialeIntrari"].NewRow() ;
 					this.globalFb.Tables["borderouMaterialeIntrari"].Rows.Add(this.drDocument) ;
 				}

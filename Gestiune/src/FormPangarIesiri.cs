@@ -293,11 +293,9 @@ namespace Gestiune
             {
                 if ( idDoc == 0 )
                 {
-                    // The generator value is read and then incremented locally. The new document
-                    // ID is taken to be one more than the value read, and every article line below
-                    // is keyed by this ID.
-                    idDoc = globalFb.getInt64GeneratorValue( "GEN_DOCUMENTE_ID" );
-                    idDoc++;
+                    // The new document ID is reserved from the generator, so no other client
+                    // gets it, and every article line below is keyed by this ID.
+                    idDoc = Convert.ToInt64( globalFb.executeScalarCommand( "select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database" ) );
                     drDocument = globalFb.Tables["borderouPangarIesiri"].NewRow( );
                     globalFb.Tables["borderouPangarIesiri"].Rows.Add( drDocument );
                 }

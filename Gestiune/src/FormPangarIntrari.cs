@@ -209,10 +209,8 @@ namespace Gestiune {
             // validation; an empty list is never saved.
             if(isDocumentDataValid() && wListView1.Items.Count > 0 && isListValid()) {
                 if(idDoc == 0) {
-                    // The new id is the generator's current value plus one; the generator itself
-                    // is only read here, not advanced.
-                    idDoc = globalFb.getInt64GeneratorValue("GEN_DOCUMENTE_ID");
-                    idDoc++;
+                    // The new id is reserved from the generator, so no other client gets it.
+                    idDoc = Convert.ToInt64(globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
                     drDocument = globalFb.Tables["borderouPangarIntrari"].NewRow();
                     globalFb.Tables["borderouPangarIntrari"].Rows.Add(drDocument);
                 }

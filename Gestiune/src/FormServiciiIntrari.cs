@@ -196,10 +196,9 @@ namespace Gestiune
 		  	{
 		  		if (idDoc == 0)
 	    		{
-	    			// A new document takes the generator's current value plus one. This assumes
-	    			// nothing else advances GEN_DOCUMENTE_ID between this read and the insert.
-	    			idDoc = globalFb.getInt64GeneratorValue("GEN_DOCUMENTE_ID");
-	    			idDoc += 1;
+	    			// A new document reserves its id from GEN_DOCUMENTE_ID, so no other client
+	    			// gets it.
+	    			idDoc = Convert.ToInt64(globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
 	    			
 	    			drDocument = globalFb.Tables["borderouServicii"].NewRow();
 	    			globalFb.Tables["borderouServicii"].Rows.Add(drDocument);

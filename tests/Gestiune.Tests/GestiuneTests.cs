@@ -219,6 +219,36 @@ namespace Gestiune.Tests
             Assert.Equal(domeniu == 3 && tipInregistrare == 1, validareStoc);
         }
 
+        /// <summary>Two clients (two connections) save new receipts at once: each document keeps its own lines.</summary>
+        [Fact]
+        public void ReceiptsSavedByTwoClientsAtOnceKeepTheirOwnLines()
+        {
+            product(3, 1, "Lumanari", 1m, 2m);
+            product(3, 2, "Tamaie", 5m, 8m);
+            GlobalFbAp g2 = TestApp.Open(db);
+            onUiThread(() =>
+            {
+                TestApp.Show(new FormPangarBorderouIntrari(), g);
+                TestApp.Show(new FormPangarBorderouIntrari(), g2);
+                FormPangarIntrari a = new FormPangarIntrari(g, null), b = new FormPangarIntrari(g2, null);
+                a.Show();
+                b.Show();
+                a.nrDoc = 21;
+                addLine(a, 1, 10);
+                b.nrDoc = 22;
+                addLine(b, 2, 3);
+                // The second client saves while the first one is writing its receipt.
+                bool saved = false;
+                g.fbDataAdapters["borderouPangarIntrari"].RowUpdating += (s, e) =>
+                {
+                    if (!saved) { saved = true; click(field<ButtonItem>(b, "buttonAdaug")); }
+                };
+                click(field<ButtonItem>(a, "buttonAdaug"));
+            });
+            DataTable lines = g.createTableFromSqlCommand("select d.nr_doc, a.cod_produs from documente d join articole a on a.id = d.id order by d.nr_doc");
+            Assert.Equal("21;1|22;2", string.Join("|", lines.Rows.Cast<DataRow>().Select(r => r[0] + ";" + r[1])));
+        }
+
         /// <summary>A delete the database refuses (the document is already gone) leaves the row listed and usable.</summary>
         [Theory]
         [InlineData(typeof(FormCantinaBorderouConsumuri), 8, 1)]
