@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Transactions;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using WData;
@@ -194,14 +195,12 @@ namespace Gestiune
                 drDocument[12] = 0;
                 //MUTER
                 drDocument[13] = System.DBNull.Value;
-                // The header row is written before the article lines, and the old lines are
-                // cleared after it, so a failure in the lines update leaves the header saved and
-                // the previous lines already removed.
+                // The header row is written before the article lines; the old lines are cleared
+                // and the new ones written in one transaction below, so a failure in the lines
+                // update leaves the header saved and the previous lines in place.
                 globalFb.fbDataAdapters["borderouCantinaConsumuri"].Update(new DataRow[] { this.drDocument });
                 this.borderouLVI = wListView1.convertDataRowToLvi(this.drDocument);
                 this.borderouLVI.Tag = this.drDocument;
-                //Sterge fostele inregistrari de articole
-                (globalFb as WAppControl.GlobalFbAp).clearArticole(idDoc);
                 //Salveaza articolele
                 DataTable dataTable;
                 // Clone copies only the schema, so every row added below is a new row and the
@@ -221,15 +220,26 @@ namespace Gestiune
                 }                
                 bool succes;
                 succes = true;
-                // Only the article update is guarded; an exception from the header update or from
-                // clearArticole propagates out of the click handler.
+                // Only the lines are guarded; an exception from the header update propagates out
+                // of the click handler.
+                TransactionScope scope = new TransactionScope();
+                globalFb.fbConnection.Open();
+                globalFb.fbConnection.EnlistTransaction(Transaction.Current);
                 try
                 {
+                    //Sterge fostele inregistrari de articole
+                    (globalFb as WAppControl.GlobalFbAp).clearArticole(idDoc);
                     globalFb.fbDataAdapters["articoleCantinaConsumuri"].Update(dataTable);
+                    scope.Complete();
                 }
                 catch 
                 {
                     succes = false;
+                }
+                finally
+                {
+                    scope.Dispose();
+                    globalFb.fbConnection.Close();
                 }
                 if (succes)
                 {                    

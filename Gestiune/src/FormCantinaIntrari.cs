@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Transactions;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using WControl;
@@ -237,9 +238,6 @@ namespace Gestiune
                 borderouLVI.Tag = drDocument;
 
 
-                // sterge articolele asociate deja documentului
-                (globalFb as GlobalFbAp).clearArticole(idDoc);
-
                 // construieste tabela virtuala pentru articole si apoi o insereaza in baza de date
                 DataTable artTable = globalFb.Tables["articoleCantinaIntrari"].Clone();
                 foreach (ListViewItem iLvi in wListView1.Items)
@@ -256,16 +254,28 @@ namespace Gestiune
 
                 // actualizarea bazei de date
                 bool noError = true;
+                TransactionScope scope = new TransactionScope();
+                globalFb.fbConnection.Open();
+                globalFb.fbConnection.EnlistTransaction(Transaction.Current);
                 try
                 {
                     // A failure while saving the items is caught silently. The document row has
-                    // already been written at that point and is left in place; only the error
+                    // already been written at that point and is left in place, and so are the old
+                    // items (the clear and the inserts run in one transaction); only the error
                     // message below is shown, and the form stays open.
+                    // sterge articolele asociate deja documentului
+                    (globalFb as GlobalFbAp).clearArticole(idDoc);
                     globalFb.fbDataAdapters["articoleCantinaIntrari"].Update(artTable);
+                    scope.Complete();
                 }
                 catch
                 {
                     noError = false;
+                }
+                finally
+                {
+                    scope.Dispose();
+                    globalFb.fbConnection.Close();
                 }
 
                 // Încerc salvarea inregistrarilor in registrul de incasari si plati

@@ -5,6 +5,7 @@ namespace Gestiune
     using System.Data;
     using System.Data.Common;
     using System.Drawing;
+    using System.Transactions;
     using System.Windows.Forms;
     using WControl;
     using WData;
@@ -80,7 +81,6 @@ namespace Gestiune
                 // save succeeds it stays null, as set in the constructor.
                 base.borderouLVI = base.wListView1.convertDataRowToLvi(this.drDocument);
                 base.borderouLVI.Tag = this.drDocument;
-                (base.globalFb as WAppControl.GlobalFbAp).clearArticole(this.idDoc);
                 // Clone copies only the schema, so every row added below is new and Update inserts
                 // it. The header row has already been written by this point.
                 DataTable articole = base.globalFb.Tables["articoleMagazin"].Clone();
@@ -92,16 +92,27 @@ namespace Gestiune
                     row["COD_DOMENIU"] = base.codDomeniu;
                     articole.Rows.Add(row);
                 }
-                // Any exception from writing the lines leaves the flag false. The form then stays
+                // Any exception from replacing the lines leaves the flag false and the old lines
+                // in place (the clear and the inserts run in one transaction). The form then stays
                 // open with an error message, and the header row written above is not undone.
                 bool flag = true;
+                TransactionScope scope = new TransactionScope();
+                base.globalFb.fbConnection.Open();
+                base.globalFb.fbConnection.EnlistTransaction(Transaction.Current);
                 try
                 {
+                    (base.globalFb as WAppControl.GlobalFbAp).clearArticole(this.idDoc);
                     base.globalFb.fbDataAdapters["articoleMagazin"].Update(articole);
+                    scope.Complete();
                 }
                 catch
                 {
                     flag = false;
+                }
+                finally
+                {
+                    scope.Dispose();
+                    base.globalFb.fbConnection.Close();
                 }
                 if (flag)
                 {

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Transactions;
 using WAppControl;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -374,8 +375,6 @@ namespace Gestiune
                 
                 borderouLVI.Tag = drDocument;
 
-                (globalFb as GlobalFbAp).clearArticole(idDoc);
-
                 //actualizez articolele
                 DataTable dtArticole = globalFb.Tables["articoleMagazin"].Clone();
                 foreach (ListViewItem lvi in wListView1.Items)
@@ -389,15 +388,25 @@ namespace Gestiune
                 }
 
                 bool articoleUpdated = true;
+                TransactionScope scope = new TransactionScope();
+                globalFb.fbConnection.Open();
+                globalFb.fbConnection.EnlistTransaction(Transaction.Current);
                 try
                 {
-                    // A failure here is caught and reported, but the header has already been
-                    // written and the old lines cleared at this point.
+                    // A failure here is caught and reported; the header has already been written,
+                    // and the old lines stay, as the clear and the inserts run in one transaction.
+                    (globalFb as GlobalFbAp).clearArticole(idDoc);
                     globalFb.fbDataAdapters["articoleMagazin"].Update(dtArticole);
+                    scope.Complete();
                 }
                 catch
                 {
                     articoleUpdated = false;
+                }
+                finally
+                {
+                    scope.Dispose();
+                    globalFb.fbConnection.Close();
                 }
 
                 if (articoleUpdated)

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.ComponentModel;
+using System.Transactions;
 using System.Windows.Forms;
 using WData;
 using WControl;
@@ -174,11 +175,10 @@ namespace Gestiune
                 drDocument[13] = DBNull.Value;
 
                 // The header is saved before the lines, so a failure while saving the lines leaves
-                // the header already stored.
+                // the header already stored (and the old lines, replaced in one transaction below).
                 this.globalFb.fbDataAdapters["borderouMaterialeConsumuri"].Update(new DataRow[] { this.drDocument });
                 this.borderouLVI = wListView1.convertDataRowToLvi(drDocument);
                 this.borderouLVI.Tag = drDocument;
-                (this.globalFb as GlobalFbAp).clearArticole(idDoc);
                 // Clone copies the structure only, so every row added below is new and the adapter
                 // inserts it.
                 DataTable tableArticole = this.globalFb.Tables["articoleMaterialeConsumuri"].Clone();
@@ -197,13 +197,23 @@ namespace Gestiune
                 bool success = true;
                 // Only the lines save is caught; any error there shows the message and keeps the
                 // screen open so the user can retry.
+                TransactionScope scope = new TransactionScope();
+                this.globalFb.fbConnection.Open();
+                this.globalFb.fbConnection.EnlistTransaction(Transaction.Current);
                 try
                 {
+                    (this.globalFb as GlobalFbAp).clearArticole(idDoc);
                     this.globalFb.fbDataAdapters["articoleMaterialeConsumuri"].Update(tableArticole); 
+                    scope.Complete();
                 }
                 catch
                 {
                     success = false;
+                }
+                finally
+                {
+                    scope.Dispose();
+                    this.globalFb.fbConnection.Close();
                 }
                 if (success)
                     this.Close();

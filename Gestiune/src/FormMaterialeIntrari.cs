@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Transactions;
 using System.Windows.Forms ;
 using DevComponents.DotNetBar;
 using WControl;
@@ -224,9 +225,6 @@ namespace Gestiune
 				this.borderouLVI = this.wListView1.convertDataRowToLvi(drDocument);	// pentru main form
 				this.borderouLVI.Tag = drDocument ;
 
-				// Dupa ce se insereaza documentul, se insereaza
-				// articolele asociate documentului
-				(this.globalFb as GlobalFbAp).clearArticole(this.idDoc) ;
 				// Clone copies only the schema, so the new table holds just this document's rows
 				// and the adapter inserts all of them.
 				DataTable dtArtMaterialeIntrari = this.globalFb.Tables["articoleMaterialeIntrari"].Clone() ;
@@ -242,16 +240,28 @@ namespace Gestiune
 					artMI["COD_DOMENIU"] = this.codDomeniu ;
 					dtArtMaterialeIntrari.Rows.Add( artMI ) ;
 				}
-				// If storing the lines fails, the header row has already been written; the user
-				// only gets a generic message and the form stays open.
+				// If storing the lines fails, the header row has already been written and the old
+				// lines stay (the clear and the inserts run in one transaction); the user only
+				// gets a generic message and the form stays open.
 				bool result = true ;
+				TransactionScope scope = new TransactionScope() ;
+				this.globalFb.fbConnection.Open() ;
+				this.globalFb.fbConnection.EnlistTransaction(Transaction.Current) ;
 				try
 				{
+					// Dupa ce se insereaza documentul, se insereaza
+					// articolele asociate documentului
+					(this.globalFb as GlobalFbAp).clearArticole(this.idDoc) ;
 					this.globalFb.fbDataAdapters["articoleMaterialeIntrari"].Update(
 						dtArtMaterialeIntrari) ;
+					scope.Complete() ;
 				} catch
 				{
                     result = false ;
+				} finally
+				{
+					scope.Dispose() ;
+					this.globalFb.fbConnection.Close() ;
 				}
 				if ( result )
 				{

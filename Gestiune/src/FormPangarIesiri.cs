@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.Common;
+using System.Transactions;
 using FirebirdSql.Data.FirebirdClient;
 using WData;
 using WControl;
@@ -332,9 +333,6 @@ namespace Gestiune
                 borderouLVI = wListView1.convertDataRowToLvi( drDocument );
                 borderouLVI.Tag = drDocument;
 
-                // sterg articolele care se folosesc
-                (globalFb as GlobalFbAp).clearArticole( idDoc );
-
                 // fac o tabela in care salvez datele articolelor din lista
                 DataTable clonedTable = globalFb.Tables["articolePangar"].Clone( );
                 foreach ( ListViewItem lvi in wListView1.Items )
@@ -349,15 +347,27 @@ namespace Gestiune
                 }
 
                 // A failure while saving the lines is swallowed. The form stays open with the
-                // document row already saved, so the user can retry.
+                // document row already saved and the old lines kept (the clear and the inserts run
+                // in one transaction), so the user can retry.
                 bool updateOk = true;
+                TransactionScope scope = new TransactionScope( );
+                globalFb.fbConnection.Open( );
+                globalFb.fbConnection.EnlistTransaction( Transaction.Current );
                 try
                 {
+                    // sterg articolele care se folosesc
+                    (globalFb as GlobalFbAp).clearArticole( idDoc );
                     globalFb.fbDataAdapters["articolePangar"].Update( clonedTable );
+                    scope.Complete( );
                 }
                 catch
                 {
                     updateOk = false;
+                }
+                finally
+                {
+                    scope.Dispose( );
+                    globalFb.fbConnection.Close( );
                 }
 
                 if ( updateOk )

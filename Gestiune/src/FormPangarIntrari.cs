@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Transactions;
 using System.Windows.Forms;
 using WAppControl;
 using WControl;
@@ -246,7 +247,6 @@ namespace Gestiune {
                 borderouLVI = wListView1.convertDataRowToLvi(drDocument);
                 borderouLVI.Tag = drDocument;
 
-                (globalFb as GlobalFbAp).clearArticole(idDoc);
                 DataTable dtAplicatii = globalFb.Tables["articolePangar"].Clone();
                 foreach(ListViewItem item in wListView1.Items) {
                     DataRow drAplicatie = wListView1.convertLviToDataRow(item, dtAplicatii);
@@ -258,12 +258,21 @@ namespace Gestiune {
                     dtAplicatii.Rows.Add(drAplicatie);
                 }
                 bool write = true;
+                TransactionScope scope = new TransactionScope();
+                globalFb.fbConnection.Open();
+                globalFb.fbConnection.EnlistTransaction(Transaction.Current);
                 try {
-                    // Any exception while writing the lines is swallowed and only turns into the
-                    // failure message below; the header row has already been written by then.
+                    // Any exception while replacing the lines is swallowed and only turns into the
+                    // failure message below; the header row has already been written by then, and
+                    // the old lines stay (the clear and the inserts run in one transaction).
+                    (globalFb as GlobalFbAp).clearArticole(idDoc);
                     globalFb.fbDataAdapters["articolePangar"].Update(dtAplicatii);
+                    scope.Complete();
                 } catch {
                     write = false;
+                } finally {
+                    scope.Dispose();
+                    globalFb.fbConnection.Close();
                 }
                 if(write) {
                     if(isRipValid()) {

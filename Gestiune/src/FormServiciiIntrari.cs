@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Transactions;
 using System.Windows.Forms;
 
 using Microsoft.Win32;
@@ -234,8 +235,6 @@ namespace Gestiune
 		  		borderouLVI = wListView1.convertDataRowToLvi(drDocument);
 		  		borderouLVI.Tag = drDocument;
 		  		
-		  		(globalFb as GlobalFbAp).clearArticole(idDoc);
-		  		
 		  		// Clone copies the schema only, so every line is added as a new row and the update
 		  		// inserts all of them.
 		  		DataTable servicii = globalFb.Tables["articoleServicii"].Clone();
@@ -254,15 +253,26 @@ namespace Gestiune
 
 				bool isUpdated = true;
 				// Any failure while saving the lines is reported only through isUpdated; the
-				// header row saved above remains.
+				// header row saved above remains, and so do the old lines (the clear and the
+				// inserts run in one transaction).
+				TransactionScope scope = new TransactionScope();
+				globalFb.fbConnection.Open();
+				globalFb.fbConnection.EnlistTransaction(Transaction.Current);
 				try //executam update
 				{
+					(globalFb as GlobalFbAp).clearArticole(idDoc);
 					globalFb.fbDataAdapters["articoleServicii"].Update(servicii);
+					scope.Complete();
 		  		}				
 		  		catch
 		  		{
 		  			isUpdated = false;
 		  		}
+				finally
+				{
+					scope.Dispose();
+					globalFb.fbConnection.Close();
+				}
 		  		
 		  		if (isUpdated)
 				{

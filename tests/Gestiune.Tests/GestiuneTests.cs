@@ -249,6 +249,56 @@ namespace Gestiune.Tests
             Assert.Equal("21;1|22;2", string.Join("|", lines.Rows.Cast<DataRow>().Select(r => r[0] + ";" + r[1])));
         }
 
+        /// <summary>
+        /// An edited document whose new lines cannot be saved (another user has just deleted a product
+        /// of one line) keeps its old lines; saved again without that line, it keeps the new ones.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(FormPangarBorderouIntrari), 3, 0)]
+        [InlineData(typeof(FormPangarBorderouIesiri), 3, 1)]
+        [InlineData(typeof(FormMaterialeBorderouIntrari), 5, 0)]
+        [InlineData(typeof(FormMaterialeBorderouConsumuri), 5, 1)]
+        [InlineData(typeof(FormServiciiBorderou), 6, 0)]
+        [InlineData(typeof(FormMagazinBorderouIntrari), 7, 0)]
+        [InlineData(typeof(FormMagazinBorderouIesiri), 7, 1)]
+        [InlineData(typeof(FormCantinaBorderouIntrari), 8, 0)]
+        [InlineData(typeof(FormCantinaBorderouConsumuri), 8, 1)]
+        public void FailedLinesSaveKeepsTheOldLines(Type borderouType, int domeniu, int tipInregistrare)
+        {
+            product(domeniu, 1, "Vechi", 1m, 2m);
+            product(domeniu, 2, "Sters", 1m, 2m);
+            product(domeniu, 3, "Nou", 1m, 2m);
+            partner(1, "Furnizor");
+            Assert.True(g.executeNonQueryCommand("insert into documente values (null, ?, ?, 0, 1, 'FC', 16, ?, 1, 10, 20, 0)", domeniu, tipInregistrare, day)
+                && g.executeNonQueryCommand("insert into articole values (1, ?, 1, 10, 1, 10, 2, 20, 0)", domeniu));
+            Func<string> lines = () => string.Join("|", g.createTableFromSqlCommand("select cod_produs, cantitate from articole where id = 1 order by cod_produs")
+                .Rows.Cast<DataRow>().Select(r => r[0] + ":" + Convert.ToDecimal(r[1]).ToString("0")));
+            string failed = null, afterFailure = null;
+            onUiThread(() =>
+            {
+                WDock.ContentV4 borderou = TestApp.Show((WDock.ContentV4)Activator.CreateInstance(borderouType), g);
+                WListView list = field<WListView>(borderou, "wListView1");
+                list.Items[0].Selected = list.Items[0].Focused = true;
+                withModals(() => click(field<ButtonItem>(borderou, "buttonUpdate")), m =>
+                {
+                    FormListDocument doc = (FormListDocument)m;
+                    field<CheckBoxItem>(doc, "checkBoxItemValidareStoc").Checked = false;
+                    addLine(doc, 3, 5);
+                    addLine(doc, 2, 3);
+                    Assert.True(g.executeNonQueryCommand("delete from produse where cod_domeniu = ? and cod_produs = 2", domeniu));
+                    failed = messages(() => click(field<ButtonItem>(doc, "buttonAdaug")));
+                    afterFailure = lines();
+                    WListView docList = field<WListView>(doc, "wListView1");
+                    docList.Items[2].Focused = true;
+                    click(field<ButtonItem>(doc, "buttonDeleteRow"));
+                    click(field<ButtonItem>(doc, "buttonAdaug"));
+                });
+            });
+            Assert.Contains("Operatia a esuat", failed);
+            Assert.Equal("1:10", afterFailure);
+            Assert.Equal("1:10|3:5", lines());
+        }
+
         /// <summary>A delete the database refuses (the document is already gone) leaves the row listed and usable.</summary>
         [Theory]
         [InlineData(typeof(FormCantinaBorderouConsumuri), 8, 1)]
