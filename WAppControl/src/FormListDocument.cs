@@ -665,6 +665,8 @@ namespace WAppControl
         {
             if (wListView1.FocusedItem != null)
                 wListView1.FocusedItem.Remove();
+            // The totals, saved in the header, follow the removed line.
+            wListView1.CalculateTotalItem1();
         }
 
         private void buttonHelp_Click(object sender, EventArgs e)

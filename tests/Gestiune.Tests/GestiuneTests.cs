@@ -176,7 +176,7 @@ namespace Gestiune.Tests
                     && g.executeNonQueryCommand("insert into articole values (1, ?, 1, 100, 1, 100, 2, 200, 0)", domeniu));
             string shown = null, reopened = null;
             bool validareStoc = false, headerFits = false;
-            DataTable docs = null;
+            DataTable docs = null, firstSave = null;
             onUiThread(() =>
             {
                 WDock.ContentV4 borderou = TestApp.Show((WDock.ContentV4)Activator.CreateInstance(borderouType), g);
@@ -189,8 +189,14 @@ namespace Gestiune.Tests
                     headerFits = header.Controls.Cast<Control>().All(c => !c.Visible || c.Right <= header.ClientSize.Width);
                     validareStoc = ((ToolStripControlHost)typeof(BaseItem).GetField("Item", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(field<CheckBoxItem>(doc, "checkBoxItemValidareStoc"))).Control.Visible;
                     addLine(doc, 1, 10);
+                    // A line deleted before saving leaves the header's totals.
+                    addLine(doc, 1, 5);
+                    WListView lines = field<WListView>(doc, "wListView1");
+                    lines.Items[1].Selected = lines.Items[1].Focused = true;
+                    click(field<ButtonItem>(doc, "buttonDeleteRow"));
                     click(field<ButtonItem>(doc, "buttonAdaug"));
                 });
+                firstSave = g.createTableFromSqlCommand("select valoare_intrare, valoare_iesire from documente where nr_doc = 15");
                 WListView list = field<WListView>(borderou, "wListView1");
                 // Opened again from the list, the document shows its line and saves unchanged.
                 list.Items[0].Selected = list.Items[0].Focused = true;
@@ -210,6 +216,7 @@ namespace Gestiune.Tests
             Assert.Equal(0, Convert.ToInt32(g.executeScalarCommand("select count(*) from documente where nr_doc = 15")));
             Assert.Equal(1, docs.Rows.Count);
             Assert.Equal(valori, Convert.ToDecimal(docs.Rows[0][0]).ToString("0.00") + "|" + Convert.ToDecimal(docs.Rows[0][1]).ToString("0.00"));
+            Assert.Equal(valori, Convert.ToDecimal(firstSave.Rows[0][0]).ToString("0.00") + "|" + Convert.ToDecimal(firstSave.Rows[0][1]).ToString("0.00"));
             Assert.Equal(10m, docs.Rows[0][2]);
             Assert.Contains("15", shown);
             Assert.Equal("15/1", reopened);
