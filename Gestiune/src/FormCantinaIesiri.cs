@@ -156,7 +156,7 @@ namespace Gestiune
                 {//Documentul este nou                    
                     // The new document ID is reserved from the generator, so no other client
                     // gets it.
-                    this.idDoc = Convert.ToInt64(globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
+                    this.idDoc = globalFb.getNextInt64GeneratorValue("GEN_DOCUMENTE_ID");
                     //Adaugare nou borderou
                     this.drDocument = globalFb.Tables["borderouCantinaConsumuri"].NewRow();
                     globalFb.Tables["borderouCantinaConsumuri"].Rows.Add(drDocument);                    

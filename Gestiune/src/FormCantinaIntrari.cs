@@ -196,7 +196,7 @@ namespace Gestiune
                     // apelez generatorul pt ID
                     // The new document id is reserved from the generator, so no other client
                     // gets it.
-                    idDoc = Convert.ToInt64(globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
+                    idDoc = globalFb.getNextInt64GeneratorValue("GEN_DOCUMENTE_ID");
                     // The row is added to the table before its fields are set, so the adapter
                     // update further down sends it as an insert; an existing row from the list is
                     // sent as an update instead.

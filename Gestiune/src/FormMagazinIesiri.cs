@@ -48,7 +48,7 @@ namespace Gestiune
                     // A new document reserves its id from the generator. The same id goes into
                     // column 7 of the header row and into the ID of every line, so both must keep
                     // using this one value.
-                    this.idDoc = Convert.ToInt64(base.globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
+                    this.idDoc = base.globalFb.getNextInt64GeneratorValue("GEN_DOCUMENTE_ID");
                     this.drDocument = base.globalFb.Tables["borderouMagazinIesiri"].NewRow();
                     base.globalFb.Tables["borderouMagazinIesiri"].Rows.Add(this.drDocument);
                 }

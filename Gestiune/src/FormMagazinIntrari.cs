@@ -328,7 +328,7 @@ namespace Gestiune
                 {
                     // A new document reserves its id from the generator, and its header row is
                     // added to the shared table before being filled.
-                    idDoc = Convert.ToInt64(globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
+                    idDoc = globalFb.getNextInt64GeneratorValue("GEN_DOCUMENTE_ID");
                     drDocument = globalFb.Tables["borderouMagazinIntrari"].NewRow();
                     globalFb.Tables["borderouMagazinIntrari"].Rows.Add(drDocument);                    
                 }

@@ -144,7 +144,7 @@ namespace Gestiune
                 {
                     // A new document reserves its ID from the generator; the same ID is then
                     // written on the header and on every line.
-                    idDoc = Convert.ToInt64(globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
+                    idDoc = globalFb.getNextInt64GeneratorValue("GEN_DOCUMENTE_ID");
                     drDocument = this.globalFb.Tables["borderouMaterialeConsumuri"].NewRow();
                     this.globalFb.Tables["borderouMaterialeConsumuri"].Rows.Add(drDocument);
                 }

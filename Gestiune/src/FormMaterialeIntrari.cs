@@ -181,7 +181,7 @@ namespace Gestiune
 					// idDoc is reserved from the generator, so no other client gets it; the new
 					// row goes into the shared table before Update so the adapter treats it as an
 					// insert.
-					this.idDoc = Convert.ToInt64(this.globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database")) ;
+					this.idDoc = this.globalFb.getNextInt64GeneratorValue("GEN_DOCUMENTE_ID") ;
 					this.drDocument = this.globalFb.Tables["borderouMaterialeIntrari"].NewRow() ;
 					this.globalFb.Tables["borderouMaterialeIntrari"].Rows.Add(this.drDocument) ;
 				}

@@ -296,7 +296,7 @@ namespace Gestiune
                 {
                     // The new document ID is reserved from the generator, so no other client
                     // gets it, and every article line below is keyed by this ID.
-                    idDoc = Convert.ToInt64( globalFb.executeScalarCommand( "select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database" ) );
+                    idDoc = globalFb.getNextInt64GeneratorValue( "GEN_DOCUMENTE_ID" );
                     drDocument = globalFb.Tables["borderouPangarIesiri"].NewRow( );
                     globalFb.Tables["borderouPangarIesiri"].Rows.Add( drDocument );
                 }

@@ -211,7 +211,7 @@ namespace Gestiune {
             if(isDocumentDataValid() && wListView1.Items.Count > 0 && isListValid()) {
                 if(idDoc == 0) {
                     // The new id is reserved from the generator, so no other client gets it.
-                    idDoc = Convert.ToInt64(globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
+                    idDoc = globalFb.getNextInt64GeneratorValue("GEN_DOCUMENTE_ID");
                     drDocument = globalFb.Tables["borderouPangarIntrari"].NewRow();
                     globalFb.Tables["borderouPangarIntrari"].Rows.Add(drDocument);
                 }

@@ -199,7 +199,7 @@ namespace Gestiune
 	    		{
 	    			// A new document reserves its id from GEN_DOCUMENTE_ID, so no other client
 	    			// gets it.
-	    			idDoc = Convert.ToInt64(globalFb.executeScalarCommand("select gen_id(GEN_DOCUMENTE_ID, 1) from rdb$database"));
+	    			idDoc = globalFb.getNextInt64GeneratorValue("GEN_DOCUMENTE_ID");
 	    			
 	    			drDocument = globalFb.Tables["borderouServicii"].NewRow();
 	    			globalFb.Tables["borderouServicii"].Rows.Add(drDocument);

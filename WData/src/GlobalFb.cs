@@ -129,6 +129,12 @@ namespace WData
             return Convert.ToInt64(executeScalarCommand("select gen_id(" + generator + ", 0) from rdb$database"));
         }
 
+        // Advances the generator and returns the new value, so no other client gets it.
+        public long getNextInt64GeneratorValue(string generator)
+        {
+            return Convert.ToInt64(executeScalarCommand("select gen_id(" + generator + ", 1) from rdb$database"));
+        }
+
         public DataTable filterDataTable(string dataTable, string rowFilter)
         {
             return new DataView(Tables[dataTable], rowFilter, "", DataViewRowState.CurrentRows).ToTable();
